@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using DevComponents.Editors.DateTimeAdv;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.Schedule.Model;
 using Co_curricular.DA;
 using Co_curricular.Varaint;
 

@@ -13,8 +13,6 @@ using Co_curricular.DA;
 using Co_curricular.Varaint;
 
 
-using AForge.Video;
-using AForge.Video.DirectShow;
 using DevComponents.DotNetBar;
 
 

@@ -2,9 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using Co_curricular.DA;
-using Co_curricular.BLL;
 using Co_curricular.Varaint;
-using Co_curricular.Common;
 using DevComponents.DotNetBar;
 
 namespace Co_curricular.Stock

@@ -3,14 +3,11 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using System.Data.SqlClient;
 using DevComponents.DotNetBar.SuperGrid;
-using DevComponents.DotNetBar.SuperGrid.Style;
 using DevComponents.AdvTree;
 using DevComponents.Editors;
 using System.Drawing.Drawing2D;
 using DevComponents.DotNetBar.Controls;
 using Co_curricular.DA;
-using Co_curricular.BLL;
-using Co_curricular.tools;
 
 namespace Co_curricular.SysSettings
 {

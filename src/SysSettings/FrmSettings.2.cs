@@ -6,20 +6,12 @@ using DevComponents.DotNetBar;
 using Co_curricular.DA;
 using System.Data.SqlClient;
 using System.Data.OleDb;
-using DevComponents.Tree;
 using Co_curricular.Varaint;
 using DevComponents.DotNetBar.Controls;
 using System.Net.Sockets;
-using Co_curricular.FormFindAccout;
 using Co_curricular.DAL;
 using DevComponents.AdvTree;
-using Co_curricular.Fee;
-using Co_curricular.Fee.Print;
-using Co_curricular.Fee.Part2;
 using FastReport;
-using AForge.Controls;
-using AForge.Video;
-using AForge.Video.DirectShow;
 using System.Management;
 
 namespace Co_curricular.SysSettings

@@ -1,15 +1,10 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using Symbol.Data;
 using DevComponents.DotNetBar.Controls;
-using Symbol.WindowsForms.Controls;
 using DevComponents.AdvTree;
 using System.Management;
-using WindowsPreviewer.PreviewPane;
 using System.Web;
-using Symbol.SysSettings;
-using WindowsPreviewer;
 using System.Data.SqlClient;
 
 namespace Co_curricular.SysSettings

@@ -2,11 +2,8 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 using Co_curricular.Varaint;
-using Co_curricular.BA;
 using Co_curricular.DA;
-using Co_curricular.SysSettings.SubForm;
 using System.Data.OleDb;
-using Co_curricular.Exam.SysSetting;
 
 namespace Co_curricular.SysSettings
 {

@@ -2,9 +2,7 @@ using Co_curricular.DA;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Co_curricular.BA;
 using DevComponents.DotNetBar;
-using Co_curricular.Tools;
 using DevComponents.DotNetBar.Metro;
 
 namespace Co_curricular.TeachManage

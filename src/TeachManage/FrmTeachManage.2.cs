@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar.SuperGrid;
-using DevComponents.DotNetBar.Office2007;
 using DevComponents.DotNetBar.Metro;
 using Co_curricular.Varaint;
 using Co_curricular.DA;
@@ -596,7 +595,7 @@ namespace Co_curricular.TeachManage
             // Repaints the row header background before drawing, so the number is not drawn over
             // the default header.
             Rectangle rectangle = new Rectangle(2, e.RowBounds.Top, Dbview.RowHeadersWidth - 2, e.RowBounds.Height - 1);
-            using (Brush b = new SolidBrush(Color.FromArgb(System.SystemColors.Control.ToArgb())))
+            using (Brush b = new SolidBrush(Color.FromArgb(System.Drawing.SystemColors.Control.ToArgb())))
             {
                 e.Graphics.FillRectangle(b, rectangle);
             }
@@ -617,7 +616,7 @@ namespace Co_curricular.TeachManage
         private void Dbview1_RowPostPaint(object sender, DataGridViewRowPostPaintEventArgs e)
         {
             Rectangle rectangle = new Rectangle(2, e.RowBounds.Top, Dbview1.RowHeadersWidth - 2, e.RowBounds.Height - 1);
-            using (Brush b = new SolidBrush(Color.FromArgb(System.SystemColors.Control.ToArgb())))
+            using (Brush b = new SolidBrush(Color.FromArgb(System.Drawing.SystemColors.Control.ToArgb())))
             {
                 e.Graphics.FillRectangle(b, rectangle);
             }

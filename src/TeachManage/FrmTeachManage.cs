@@ -8,14 +8,9 @@ using DevComponents.AdvTree;
 using DevComponents.Editors;
 using System.Threading;
 using System.Net.NetworkInformation;
-using DevComponents.DotNetBar.Schedule;
-using Co_curricular.Common;
-using Co_curricular.Fee;
 using Co_curricular.Teacher;
 using Co_curricular.Student;
-using Co_curricular.SystemSet;
 using Co_curricular.Varaint;
-using Co_curricular.Payment;
 using Co_curricular.DA;
 using System.Web;
 
