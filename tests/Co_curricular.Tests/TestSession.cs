@@ -1,0 +1,97 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Reflection;
+using System.Windows.Forms;
+using Co_curricular.DA;
+using Co_curricular.Varaint;
+using Xunit;
+
+namespace Co_curricular.Tests
+{
+    [CollectionDefinition("db", DisableParallelization = true)]
+    public class DbCollection { }
+
+    /// <summary>
+    /// Test helpers: log in as the program does, call private handlers, and answer the message
+    /// boxes the program's code shows (a timer on the test's thread closes them and keeps their text).
+    /// </summary>
+    public static class TestSession
+    {
+        public static SqlServerDataBase Db { get { return new SqlServerDataBase(); } }
+
+        /// <summary>Texts of the message boxes shown so far (caption + text).</summary>
+        public static readonly List<string> Messages = new List<string>();
+
+        /// <summary>The answer the next message boxes get.</summary>
+        public static DialogResult Answer = DialogResult.OK;
+
+        [ThreadStatic] private static Timer closer;
+
+        public static void LoginAdmin()
+        {
+            Login("admin", "123456");
+        }
+
+        public static void Login(string user, string password)
+        {
+            LoadSettings();
+            StartCloser();
+            Frmlogin frm = new Frmlogin();
+            Assert.True(frm.LoginUser(user, password), string.Join("\n", Messages));
+            frm.Dispose();
+        }
+
+        /// <summary>The test host reads its own config, so the program's settings are read from Co_curricular.exe.config.</summary>
+        public static void LoadSettings()
+        {
+            Configuration cfg = ConfigurationManager.OpenExeConfiguration(typeof(Frmlogin).Assembly.Location);
+            foreach (KeyValueConfigurationElement e in cfg.AppSettings.Settings)
+                ConfigurationManager.AppSettings.Set(e.Key, e.Value);
+            Frmlogin.LoadSettings();
+        }
+
+        public static object Invoke(object target, string method, params object[] args)
+        {
+            MethodInfo m = target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
+            if (args.Length == 0 && m.GetParameters().Length == 2)
+                args = new object[] { target, EventArgs.Empty };
+            try { return m.Invoke(target, args); }
+            catch (TargetInvocationException ex) { throw ex.InnerException; }
+        }
+
+        public static T Field<T>(object target, string name)
+        {
+            return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(target);
+        }
+
+        public static object Scalar(string sql)
+        {
+            System.Data.DataSet ds = Db.Select(sql, null);
+            Assert.True(ds != null, sql);
+            return ds.Tables[0].Rows.Count == 0 ? null : ds.Tables[0].Rows[0][0];
+        }
+
+        public static void StartCloser()
+        {
+            if (closer != null) return;
+            closer = new Timer { Interval = 50 };
+            closer.Tick += delegate
+            {
+                foreach (Form f in new List<Form>(GetOpenForms()))
+                {
+                    if (!f.Modal || !f.GetType().FullName.Contains("MessageBox")) continue;
+                    FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                    Messages.Add(f.Text + ":" + (text == null ? "" : text.GetValue(f)));
+                    f.DialogResult = Answer;
+                }
+            };
+            closer.Start();
+        }
+
+        private static IEnumerable<Form> GetOpenForms()
+        {
+            foreach (Form f in Application.OpenForms) yield return f;
+        }
+    }
+}
