@@ -53,6 +53,8 @@ namespace DevComponents.Editors
     // Value is a double shown with two decimals; Text may be set to "" and reads back "" until a value is entered.
     public class DoubleInput : NumericUpDown
     {
+        bool blank, settingText;
+
         public DoubleInput()
         {
             DecimalPlaces = 2;
@@ -66,7 +68,36 @@ namespace DevComponents.Editors
         public new double Value
         {
             get => (double)base.Value;
-            set => base.Value = Math.Max(Minimum, Math.Min(Maximum, ToDecimal(value)));
+            set
+            {
+                bool wasBlank = blank;
+                blank = false;
+                base.Value = Math.Max(Minimum, Math.Min(Maximum, ToDecimal(value)));
+                if (wasBlank) UpdateEditText();
+            }
+        }
+
+        public override string Text
+        {
+            get => blank ? "" : base.Text;
+            set
+            {
+                if (settingText) { base.Text = value; return; }
+                settingText = true;
+                try { blank = string.IsNullOrEmpty(value); base.Text = value; }
+                finally { settingText = false; }
+            }
+        }
+
+        protected override void UpdateEditText()
+        {
+            if (!blank) base.UpdateEditText();
+        }
+
+        protected override void OnTextBoxTextChanged(object source, EventArgs e)
+        {
+            if (!settingText) blank = false;
+            base.OnTextBoxTextChanged(source, e);
         }
 
         public double MinValue
