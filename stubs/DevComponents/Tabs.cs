@@ -31,6 +31,7 @@ namespace DevComponents.DotNetBar
         internal Size FixedSize;
         internal ImageList Images;
         internal Font SelectedFont;
+        internal Font TabFont;
 
         internal TabStrip(Control owner, IList tabs, Action raise)
         {
@@ -85,7 +86,7 @@ namespace DevComponents.DotNetBar
             {
                 ITab t = At(i);
                 if (t == null || !t.Visible) continue;
-                Font f = i == Index && SelectedFont != null ? SelectedFont : owner.Font;
+                Font f = i == Index && SelectedFont != null ? SelectedFont : TabFont ?? owner.Font;
                 int w = FixedSize.Width > 0 ? FixedSize.Width : TextRenderer.MeasureText(g, t.Text, f).Width + 16;
                 list.Add(new KeyValuePair<int, Rectangle>(i, new Rectangle(x, 2, w, Height - 2)));
                 x += w + 2;
@@ -111,7 +112,7 @@ namespace DevComponents.DotNetBar
                     g.DrawImage(img, r.X + (r.Width - img.Width) / 2, r.Y + 4, img.Width, img.Height);
                     tr = new Rectangle(r.X, r.Y + img.Height + 4, r.Width, r.Height - img.Height - 4);
                 }
-                TextRenderer.DrawText(g, t.Text, sel && SelectedFont != null ? SelectedFont : owner.Font, tr, SystemColors.ControlText,
+                TextRenderer.DrawText(g, t.Text, sel && SelectedFont != null ? SelectedFont : TabFont ?? owner.Font, tr, SystemColors.ControlText,
                     TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
             }
         }
@@ -177,7 +178,7 @@ namespace DevComponents.DotNetBar
         public Size FixedTabSize { get => strip.FixedSize; set { strip.FixedSize = value; PerformLayout(); Invalidate(); } }
         public ImageList ImageList { get => strip.Images; set { strip.Images = value; Invalidate(); } }
         public Font SelectedTabFont { get => strip.SelectedFont; set { strip.SelectedFont = value; Invalidate(); } }
-        public Font TabFont { get => Font; set => Font = value; }
+        public Font TabFont { get => strip.TabFont ?? Font; set { strip.TabFont = value; Invalidate(); } }
         public ImageAlignment ImageAlignment { get; set; }
         public bool ReorderTabsEnabled { get; set; }
         public eItemAlignment TextAlignment { get; set; }
