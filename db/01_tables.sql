@@ -58,7 +58,7 @@ CREATE TABLE T_USER (
   F_SCH_ID INT NOT NULL,
   F_CAMP_ID INT,
   F_USER_NAME VARCHAR(50) NOT NULL,                -- login name
-  F_USER_PASSWORD VARCHAR(100) NOT NULL DEFAULT '',-- plain text, compared as typed
+  F_USER_PWD VARCHAR(100) NOT NULL DEFAULT '',     -- plain text, compared as typed
   F_USER_TITLE VARCHAR(50) NOT NULL DEFAULT '',    -- display name
   F_SYSADMIN_FLAG INT NOT NULL DEFAULT 0,          -- 1 = administrator (PubVaraint.UserSysAdmin)
   F_ENABLED_FLAG INT NOT NULL DEFAULT 1,
