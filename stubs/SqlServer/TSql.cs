@@ -122,7 +122,7 @@ public static class TSql
                     || (u == "SELECT" && prev is not ("UNION" or "ALL" or "EXCEPT" or "INTERSECT") && !(first is "INSERT" or "WITH" && !sel)));
                 if (brk) { Add(start, i); start = i; first = null; sel = false; }
                 first ??= u;
-                if (u == "SELECT") sel = true;
+                if (u is "SELECT" or "VALUES") sel = true;
             }
             if (first == null && k.K != K.Ws) first = k.U;
             if (k.K != K.Ws) prev = k.U;
@@ -320,6 +320,7 @@ public static class TSql
             case "GETUTCDATE" when n == 0: return G("UTC_TIMESTAMP()");
             case "SCOPE_IDENTITY" or "IDENT_CURRENT": return G("LAST_INSERT_ID()");
             case "NEWID": return G("UUID()");
+            case "DB_NAME" when n == 0: return G("DATABASE()", true);
             case "ISNULL" when n == 2: return G($"IFNULL({A(0)},{A(1)})", Tx(0) || Tx(1));
             case "COALESCE": return G($"COALESCE({All()})", Enumerable.Range(0, n).Any(Tx));
             case "LEN" when n == 1: return G($"CHAR_LENGTH(RTRIM({A(0)}))");
