@@ -9,7 +9,8 @@ SOCK=$RUN/mysql.sock
 FRESH=0; [ "${1:-}" = "--fresh" ] && FRESH=1
 mkdir -p "$RUN"
 
-alive() { [ -f "$RUN/$1.pid" ] && kill -0 "$(cat "$RUN/$1.pid")" 2>/dev/null; }
+alive() { # name: its pid file names a running process of that name (pids of an earlier boot may be reused)
+  local p; p=$(cat "$RUN/$1.pid" 2>/dev/null) && kill -0 "$p" 2>/dev/null && grep -qai "$1" "/proc/$p/cmdline"; }
 wait_port() { # port name
   for _ in $(seq 1 120); do
     (exec 3<>/dev/tcp/127.0.0.1/$1) 2>/dev/null && return 0

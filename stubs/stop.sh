@@ -7,7 +7,7 @@ for name in SqlServer WXService mariadb; do
   f=$RUN/$name.pid
   [ -f "$f" ] || continue
   pid=$(cat "$f")
-  if kill "$pid" 2>/dev/null; then
+  if grep -qai "$name" "/proc/$pid/cmdline" 2>/dev/null && kill "$pid" 2>/dev/null; then
     for _ in $(seq 1 60); do kill -0 "$pid" 2>/dev/null || break; sleep 0.5; done
   fi
   rm -f "$f"
