@@ -132,6 +132,14 @@ END $$
 
 CREATE PROCEDURE P_SAVE_STUDENT_UNSIGN(p_SchID INT, p_SchType INT, p_UserID INT, p_StuID INT, p_SubjectID INT, p_HourFlag INT)
 BEGIN
+  -- a cancelled sign-in has no sign-out either
+  IF p_SchType = 2 THEN
+    UPDATE T_SCHEX_STUDENT SET F_LEAVE_FLAG = NULL, F_SIGNOUT_TIME = NULL, F_STU_SIGNOUT_MODE_ID = NULL
+     WHERE F_SCHEX_ID = p_SchID AND F_STU_ID = p_StuID AND F_SIGN_FLAG = 0;
+  ELSE
+    UPDATE T_SCHEDULE SET F_LEAVE_FLAG = NULL, F_SIGNOUT_TIME = NULL, F_STU_SIGNOUT_MODE_ID = NULL
+     WHERE F_SCH_ID = p_SchID AND F_SIGN_FLAG = 0;
+  END IF;
   CALL SP_STU_HOUR_BACK(p_SchID, p_SchType, p_StuID, p_UserID, '取消签到退还课时');
   CALL SP_SIGN_RESULT(p_SchID, p_SchType, p_StuID, p_SubjectID, '取消签到成功');
 END $$
@@ -256,8 +264,9 @@ BEGIN
     0, F_CONTRACT_NO, p_AccountID, p_Desc, COALESCE(FN_TO_DATE(p_Date), CURDATE()), p_UserID
   FROM T_CHARGE WHERE F_CHARGE_ID = p_ChargeID;
   SET v_NewID = LAST_INSERT_ID();
-  UPDATE T_CHARGE SET F_OWE_PRICE = GREATEST(F_OWE_PRICE - p_Price, 0),
-    F_OWE_FLAG = CASE WHEN F_OWE_PRICE - p_Price <= 0 THEN 2 ELSE 1 END,
+  -- (MariaDB assigns left to right: the flag first, from the old debt)
+  UPDATE T_CHARGE SET F_OWE_FLAG = CASE WHEN F_OWE_PRICE - p_Price <= 0 THEN 2 ELSE 1 END,
+    F_OWE_PRICE = GREATEST(F_OWE_PRICE - p_Price, 0),
     F_REPAY_DATE = FN_TO_DATE(p_RepayDate)
    WHERE F_CHARGE_ID = p_ChargeID;
   SELECT v_NewID AS F_CHARGE_ID, p_ChargeID AS F_OWE_CHARGE_ID;
