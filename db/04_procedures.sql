@@ -263,7 +263,7 @@ BEGIN
     100, p_Price, p_Discount, p_Price - p_Discount, 0, 0, F_CHARGE_ID,
     0, F_CONTRACT_NO, p_AccountID, p_Desc, COALESCE(FN_TO_DATE(p_Date), CURDATE()), p_UserID
   FROM T_CHARGE WHERE F_CHARGE_ID = p_ChargeID;
-  SET v_NewID = LAST_INSERT_ID();
+  SET v_NewID = CASE WHEN ROW_COUNT() > 0 THEN LAST_INSERT_ID() ELSE -1 END;
   -- (MariaDB assigns left to right: the flag first, from the old debt)
   UPDATE T_CHARGE SET F_OWE_FLAG = CASE WHEN F_OWE_PRICE - p_Price <= 0 THEN 2 ELSE 1 END,
     F_OWE_PRICE = GREATEST(F_OWE_PRICE - p_Price, 0),
