@@ -19,10 +19,11 @@ wait_port() { # port name
   done
   echo "$2 does not answer on port $1" >&2; return 1
 }
-sql() { mariadb --socket="$SOCK" -uroot --default-character-set=utf8mb4 "$@"; }
+port_up() { (exec 3<>/dev/tcp/127.0.0.1/$1) 2>/dev/null; }
+sql() { mariadb --protocol=TCP -h127.0.0.1 -P13306 -uroot --default-character-set=utf8mb4 "$@"; }
 
 # MariaDB on a private data directory
-if ! alive mariadb; then
+if ! alive mariadb && ! port_up 13306; then  # one MariaDB per machine, whichever checkout started it
   if [ ! -d "$RUN/mariadb/mysql" ]; then
     mariadb-install-db --user=root --datadir="$RUN/mariadb" --auth-root-authentication-method=normal \
       --skip-test-db >"$RUN/mariadb-install.log" 2>&1
@@ -49,7 +50,7 @@ fi
 # the .NET stand-in services
 start_svc() { # name port args...
   local name=$1 port=$2; shift 2
-  alive "$name" && return 0
+  { alive "$name" || port_up "$port"; } && return 0
   [ -d "stubs/$name" ] || return 0
   dotnet build "stubs/$name" -c Release -o "$RUN/bin/$name" -nologo -v q >"$RUN/$name-build.log" 2>&1 \
     || { cat "$RUN/$name-build.log" >&2; return 1; }

@@ -137,7 +137,7 @@ public static class TSql
         if (w[0].Is("BACKUP"))
         {
             int d = w.FindIndex(x => x.Is("DISK"));
-            var path = w.Skip(d + 1).FirstOrDefault(x => x.K == K.Str)?.V;
+            var path = w.Skip(d + 1).FirstOrDefault(x => x.K is K.Str or K.Var) is Tok pt ? (pt.K == K.Var ? pt.S : pt.V) : null; // a literal, or @name of a parameter
             var db = w.Count > 2 ? w[2].V ?? w[2].S : null;
             return new Stmt(null, path, db);
         }

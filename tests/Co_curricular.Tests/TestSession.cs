@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Configuration;
 using System.Reflection;
 using System.Windows.Forms;
 using Co_curricular.DA;
@@ -42,12 +41,9 @@ namespace Co_curricular.Tests
             frm.Dispose();
         }
 
-        /// <summary>The test host reads its own config, so the program's settings are read from Co_curricular.exe.config.</summary>
+        /// <summary>The tests' config is the program's App.config.</summary>
         public static void LoadSettings()
         {
-            Configuration cfg = ConfigurationManager.OpenExeConfiguration(typeof(Frmlogin).Assembly.Location);
-            foreach (KeyValueConfigurationElement e in cfg.AppSettings.Settings)
-                ConfigurationManager.AppSettings.Set(e.Key, e.Value);
             Frmlogin.LoadSettings();
         }
 

@@ -1,0 +1,85 @@
+using System.IO;
+using System.Windows.Forms;
+using Co_curricular.Varaint;
+using Xunit;
+
+namespace Co_curricular.Tests
+{
+    [Collection("db")]
+    public class LoginTests
+    {
+        [Fact]
+        public void AdminLogsInThroughTheForm()
+        {
+            TestSession.LoadSettings();
+            TestSession.StartCloser();
+            using (Frmlogin frm = new Frmlogin())
+            {
+                TestSession.Field<TextBox>(frm, "edusername").Text = "admin";
+                TestSession.Field<TextBox>(frm, "edpassword").Text = "123456";
+                TestSession.Invoke(frm, "btnlogin_Click");
+                Assert.Equal(DialogResult.OK, frm.DialogResult);
+            }
+            Assert.Equal("1", PubVaraint.UserSysAdmin);
+            Assert.Equal("1", PubVaraint.SchID);
+            Assert.NotEmpty(PubVaraint.SchName);
+            Assert.Contains("1", PubVaraint.ReadCampIDList);
+            Assert.Contains("F_CAMP_ID IN (1", PubVaraint.ReadCampFilter);
+            Assert.Equal(0, PubVaraint.WXSchFuncFlag);
+        }
+
+        [Fact]
+        public void WrongPasswordAndEmptyFieldsAreRefused()
+        {
+            TestSession.LoadSettings();
+            TestSession.StartCloser();
+            using (Frmlogin frm = new Frmlogin())
+            {
+                TestSession.Messages.Clear();
+                Assert.False(frm.LoginUser("admin", "wrong"));
+                Assert.False(frm.LoginUser("", "123456"));
+                Assert.False(frm.LoginUser("admin", ""));
+                Assert.Contains("用户名或密码错误", TestSession.Messages[0]);
+                Assert.Contains("用户名不能为空", TestSession.Messages[1]);
+                Assert.Contains("密码不能为空", TestSession.Messages[2]);
+            }
+        }
+
+        [Fact]
+        public void ChangedPasswordReplacesTheOldOne()
+        {
+            TestSession.Db.Update("INSERT INTO T_USER(F_SCH_ID,F_CAMP_ID,F_USER_NAME,F_USER_PWD,F_USER_TITLE) VALUES(1,1,'pwduser','old','改密用户')", null);
+            TestSession.Login("pwduser", "old");
+            using (var frm = new Co_curricular.MyCoCurricular.FrmChangePwd())
+            {
+                TestSession.Field<TextBox>(frm, "edoldpwd").Text = "bad";
+                TestSession.Invoke(frm, "btnsave_Click");
+                Assert.NotEqual(DialogResult.OK, frm.DialogResult);
+                TestSession.Field<TextBox>(frm, "edoldpwd").Text = "old";
+                TestSession.Field<TextBox>(frm, "ednewpwd").Text = "new";
+                TestSession.Field<TextBox>(frm, "edconfirmpwd").Text = "new2";
+                TestSession.Invoke(frm, "btnsave_Click");
+                Assert.NotEqual(DialogResult.OK, frm.DialogResult);
+                TestSession.Field<TextBox>(frm, "edconfirmpwd").Text = "new";
+                TestSession.Invoke(frm, "btnsave_Click");
+                Assert.Equal(DialogResult.OK, frm.DialogResult);
+            }
+            Assert.False(new Frmlogin().LoginUser("pwduser", "old"));
+            Assert.True(new Frmlogin().LoginUser("pwduser", "new"));
+        }
+
+        [Fact]
+        public void BackupWritesAFileIntoTheFolder()
+        {
+            TestSession.LoginAdmin();
+            string dir = Path.Combine(Path.GetTempPath(), "cocur-backup-" + System.Guid.NewGuid().ToString("N"));
+            using (var frm = new Co_curricular.Login.FrmBackupData(dir))
+            {
+                Assert.True((bool)TestSession.Invoke(frm, "BackupData"));
+            }
+            string[] files = Directory.GetFiles(dir);
+            Assert.Single(files);
+            Assert.Contains("T_USER", File.ReadAllText(files[0]));
+        }
+    }
+}
