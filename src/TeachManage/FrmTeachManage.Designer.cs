@@ -399,7 +399,6 @@
             this.groupPanel3.SuspendLayout();
             this.panelEx28.SuspendLayout();
             this.panelEx29.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.nodeConnector1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.tabControl1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.Dbview1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dateTimeInput1)).BeginInit();
@@ -2716,7 +2715,6 @@
             this.Load += new System.EventHandler(this.FrmTeachManage_Load);
             this.Shown += new System.EventHandler(this.FrmTeachManage_Shown);
             this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.FrmTeachManage_KeyPress);
-            ((System.ComponentModel.ISupportInitialize)(this.nodeConnector1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.tabControl1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.Dbview1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dateTimeInput1)).EndInit();
