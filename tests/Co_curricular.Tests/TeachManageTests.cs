@@ -76,6 +76,8 @@ namespace Co_curricular.Tests
         [Fact]
         public void EveryMenuItemOpensItsPage()
         {
+            string card, tcard;
+            Setup(out card, out tcard);
             using (FrmTeachManage frm = Teach())
             {
                 frm.Show();
@@ -93,6 +95,11 @@ namespace Co_curricular.Tests
                 // no licence row: the WeChat class page shows the buy panel and is not created
                 Assert.Null(TestSession.Field<FrmWXClass>(frm, "FormWXClass"));
                 Assert.True(TestSession.Field<Control>(frm, "PanBuyWxsch").Visible);
+                // student query of the attendance page (paged)
+                TestSession.Field<TextBox>(frm, "edcardno1").Text = card;
+                TestSession.Invoke(frm, "buttonX42_Click");
+                Assert.Equal(1, TestSession.Field<DataGridView>(frm, "Dsview1").Rows.Count);
+                Assert.Equal("共1条数据", TestSession.Field<Label>(frm, "lbrecordcount1").Text);
             }
         }
 
