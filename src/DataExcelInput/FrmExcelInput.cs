@@ -265,10 +265,17 @@ namespace Co_curricular.DataExcelInput
             {
                 return;
             }
-            if (DownloadFile("http://www.download.example/Cocurricular/ExcelMode/数据导入模板.xls", MyDialog.FileName.ToString()) == true)
+            if (DownloadFile(System.Configuration.ConfigurationManager.AppSettings["ExcelModeUrl"], MyDialog.FileName.ToString()) == true)
             {
                 MessageBox.Show("Excel数据模板下载成功！");
-                System.Diagnostics.Process.Start(MyDialog.FileName.ToString());
+                try
+                {
+                    System.Diagnostics.Process.Start(MyDialog.FileName.ToString());
+                }
+                catch (System.ComponentModel.Win32Exception)
+                {
+                    //没有打开.xls文件的程序
+                }
             }
             else
             {
