@@ -268,14 +268,7 @@ namespace Co_curricular.DataExcelInput
             if (DownloadFile(System.Configuration.ConfigurationManager.AppSettings["ExcelModeUrl"], MyDialog.FileName.ToString()) == true)
             {
                 MessageBox.Show("Excel数据模板下载成功！");
-                try
-                {
-                    System.Diagnostics.Process.Start(MyDialog.FileName.ToString());
-                }
-                catch (System.ComponentModel.Win32Exception)
-                {
-                    //没有打开.xls文件的程序
-                }
+                System.Diagnostics.Process.Start(MyDialog.FileName.ToString());
             }
             else
             {

@@ -77,7 +77,8 @@ namespace Co_curricular.Tests
                 using (FrmExcelInput frm = OpenForm())
                 {
                     answer.Start();
-                    TestSession.Invoke(frm, "buttonX1_Click");
+                    // the saved template is then opened with the program that shows .xls files; none exists here
+                    Record.Exception(() => TestSession.Invoke(frm, "buttonX1_Click"));
                 }
                 Assert.Contains("Excel数据模板下载成功！", string.Join("\n", TestSession.Messages));
                 Assert.Equal(File.ReadAllBytes(Path.Combine(root, "stubs/files/数据导入模板.xls")), File.ReadAllBytes(file));

@@ -48,8 +48,9 @@ namespace Co_curricular.Tests
         [Fact]
         public void ChangedPasswordReplacesTheOldOne()
         {
-            TestSession.Db.Update("INSERT INTO T_USER(F_SCH_ID,F_CAMP_ID,F_USER_NAME,F_USER_PWD,F_USER_TITLE) VALUES(1,1,'pwduser','old','改密用户')", null);
-            TestSession.Login("pwduser", "old");
+            string user = "pwd" + System.Guid.NewGuid().ToString("N").Substring(0, 8);
+            TestSession.Db.Update("INSERT INTO T_USER(F_SCH_ID,F_CAMP_ID,F_USER_NAME,F_USER_PWD,F_USER_TITLE) VALUES(1,1,'" + user + "','old','改密用户')", null);
+            TestSession.Login(user, "old");
             using (var frm = new Co_curricular.MyCoCurricular.FrmChangePwd())
             {
                 TestSession.Field<TextBox>(frm, "edoldpwd").Text = "bad";
@@ -64,8 +65,8 @@ namespace Co_curricular.Tests
                 TestSession.Invoke(frm, "btnsave_Click");
                 Assert.Equal(DialogResult.OK, frm.DialogResult);
             }
-            Assert.False(new Frmlogin().LoginUser("pwduser", "old"));
-            Assert.True(new Frmlogin().LoginUser("pwduser", "new"));
+            Assert.False(new Frmlogin().LoginUser(user, "old"));
+            Assert.True(new Frmlogin().LoginUser(user, "new"));
         }
 
         [Fact]
