@@ -42,11 +42,6 @@ namespace Co_curricular.Tests
             return Id("INSERT INTO T_STU_SUBJECT(F_STU_ID,F_SUBJECT_ID,F_SUBJECT_COUNT,F_BUY_COUNT) VALUES(@p0,@p1,@p2,@p2)", stu, subject, hours);
         }
 
-        public static decimal Hours(int stu, int subject)
-        {
-            return Convert.ToDecimal(V("SELECT SUM(F_SUBJECT_COUNT) AS F_SUBJECT_COUNT FROM V_STU_CLASS_HOUR WHERE F_STU_ID=" + stu + " AND F_SUBJECT_ID=" + subject));
-        }
-
         /// <summary>A one-to-one lesson (subject 1, 2 class hours) of the student.</summary>
         public static int Lesson(int stu, DateTime begin)
         {
@@ -77,7 +72,7 @@ namespace Co_curricular.Tests
             DataTable t = Rows.Q("SELECT * FROM  V_STUDENT WHERE F_STU_ID = " + stu + " AND   F_SCH_ID=" + Co_curricular.Varaint.PubVaraint.SchID.ToString());
             Assert.Equal(1, t.Rows.Count);
             Assert.Equal("F_STU_ID", t.Columns[0].ColumnName);
-            Assert.Contains("F_STU_NAME", ColumnNames(t));
+            Assert.Equal("F_STU_NAME", t.Columns["F_STU_NAME"].ColumnName);
             Assert.Equal("视图学员", t.Rows[0]["F_STU_NAME"]);
             Assert.Equal("总校区", t.Rows[0]["F_CAMP_NAME"]);
             Assert.Equal(stu.ToString(), t.Rows[0]["F_STU_ID"].ToString());
@@ -114,7 +109,7 @@ namespace Co_curricular.Tests
             // TeachManage/FrmTeachManage.4.cs:375 (CONVERT 102 + ' ' + CONVERT 108)
             Assert.True(TestSession.Db.Update("UPDATE T_SCHEDULE SET F_SIGN_FLAG=1,F_SIGNIN_TIME=CONVERT(VARCHAR(20),GETDATE(),102)+' '+CONVERT(VARCHAR(20),GETDATE(),108) WHERE F_SCH_ID=" + sch, null));
             // TeachManage/FrmEditSchTime.cs:75 (the date kept, the time replaced)
-            Assert.True(TestSession.Db.Update("UPDATE T_SCHEDULE SET F_BEGIN_TIME=CONVERT(VARCHAR(10),F_BEGIN_TIME,102)+' " + "08:30:00" + "',F_END_TIME=CONVERT(VARCHAR(10),F_END_TIME,102)+' " + "10:00:00" + "' WHERE F_SCH_ID IN(" + sch + ")", null));
+            Assert.True(TestSession.Db.Update("UPDATE T_SCHEDULE SET F_BEGIN_TIME=CONVERT(VARCHAR(10),F_BEGIN_TIME,102)+' 08:30:00',F_END_TIME=CONVERT(VARCHAR(10),F_END_TIME,102)+' 10:00:00' WHERE F_SCH_ID IN(" + sch + ")", null));
             DataRow r = Rows.Q("SELECT * FROM V_ALL_SCHEDULE WHERE F_SCH_TYPE=1 AND F_SCH_ID=" + sch).Rows[0];
             Assert.Equal("1", r["F_SIGN_FLAG"].ToString());
             Assert.InRange((DateTime)r["F_SIGNIN_TIME"], DateTime.Now.AddMinutes(-2), DateTime.Now.AddMinutes(2));
@@ -137,7 +132,7 @@ namespace Co_curricular.Tests
             Assert.Equal(1, Rows.Q(due + "30,GETDATE())").Rows.Count);
             Assert.Equal(0, Rows.Q(due + "60,GETDATE())").Rows.Count);
             // TeachManage/FrmNOSchSign.cs:287-288 (a number glued to AND, CONVERT 102 + text compared with a date)
-            string today = "SELECT * FROM V_ALL_SCHEDULE WHERE F_STU_ID=" + stu + " AND F_SUBJECT_ID=" + 1 + "AND F_BEGIN_TIME>=CONVERT(VARCHAR(10),GETDATE(),102)+' 00:00:01'";
+            string today = "SELECT * FROM V_ALL_SCHEDULE WHERE F_STU_ID=" + stu + " AND F_SUBJECT_ID=1AND F_BEGIN_TIME>=CONVERT(VARCHAR(10),GETDATE(),102)+' 00:00:01'";
             Assert.Equal(1, Rows.Q(today).Rows.Count);
             TestSession.Db.Update("UPDATE T_SCHEDULE SET F_BEGIN_TIME=@t WHERE F_SCH_ID=@id",
                 new[] { new SqlParameter("@t", DateTime.Today.AddDays(-1)), new SqlParameter("@id", sch) });
@@ -186,13 +181,6 @@ namespace Co_curricular.Tests
             Assert.Equal("F_OPEN_TYPE", t.Columns[1].ColumnName);
             foreach (DataRow r in t.Rows)
                 Assert.Equal(r["F_OPEN_FLAG"].ToString() == "1" ? "已开通" : "未开通", r["F_OPEN_TYPE"]);
-        }
-
-        private static string[] ColumnNames(DataTable t)
-        {
-            string[] n = new string[t.Columns.Count];
-            for (int i = 0; i < n.Length; i++) n[i] = t.Columns[i].ColumnName;
-            return n;
         }
     }
 }
