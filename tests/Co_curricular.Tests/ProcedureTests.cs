@@ -18,7 +18,7 @@ namespace Co_curricular.Tests
 
         private static string Tag() { return Guid.NewGuid().ToString("N").Substring(0, 6); }
 
-        private static DataTable E(string sql) { return Rows.Q(sql); }
+        private static DataTable E(string sql) { return DbRows.Q(sql); }
 
         /// <summary>The class hours left, as TeachManage/FrmTeachManage.2.cs:251 reads them.</summary>
         private static decimal Left(int stu, int subject)
@@ -38,10 +38,10 @@ namespace Co_curricular.Tests
         public void AttendanceGridSignLeaveAbsenceAndCancelsTakeAndGiveBackHours()
         {
             string name = "考勤" + Tag();
-            int stu = Rows.Student(name);
-            Rows.Enrol(stu, 1, 10);
+            int stu = DbRows.Student(name);
+            DbRows.Enrol(stu, 1, 10);
             DateTime day = DateTime.Today.AddDays(1);
-            Rows.Lesson(stu, day.AddHours(9)); Rows.Lesson(stu, day.AddHours(11)); Rows.Lesson(stu, day.AddHours(14));
+            DbRows.Lesson(stu, day.AddHours(9)); DbRows.Lesson(stu, day.AddHours(11)); DbRows.Lesson(stu, day.AddHours(14));
             // TeachManage/frmTeachManage.3.cs:276-317 and :209-215
             string filter = PubVaraint.ReadCampFilter + "and (F_STU_NAME like @%" + name + "%@ )and (F_SIGN_FLAG = 0 )"
                 + "and (F_BEGIN_TIME >= @" + day.ToString("yyyy.MM.dd 00:00:00") + "@   and F_BEGIN_TIME<= @" + day.ToString("yyyy.MM.dd 23:59:59") + "@ ) ";
@@ -52,7 +52,7 @@ namespace Co_curricular.Tests
             Assert.Equal("1", a[4].ToString());
             Assert.Equal("1", a[18].ToString());
             Assert.Equal(name, a["F_STU_NAME"]);
-            Func<DataRow, string> flag = r => Rows.V("SELECT F_SIGN_FLAG FROM T_SCHEDULE WHERE F_SCH_ID=" + r[0]).ToString();
+            Func<DataRow, string> flag = r => DbRows.V("SELECT F_SIGN_FLAG FROM T_SCHEDULE WHERE F_SCH_ID=" + r[0]).ToString();
 
             // sign in by hand (TeachManage/FrmTeachManage.4.cs:375, :388): 2 hours taken
             Assert.True(TestSession.Db.Update("UPDATE T_SCHEDULE SET F_SIGN_FLAG=1,F_SIGNIN_TIME=CONVERT(VARCHAR(20),GETDATE(),102)+' '+CONVERT(VARCHAR(20),GETDATE(),108) WHERE F_SCH_ID=" + a[0], null));
@@ -63,14 +63,14 @@ namespace Co_curricular.Tests
             Assert.Equal(8m, Left(stu, 1));
             // sign out (FrmTeachManage.2.cs:697, IDCARD_ID): no hours
             E("EXEC P_SAVE_STUDENT_SIGN_OUT " + a[0] + "," + a[4] + "," + U + "," + stu + "," + a[2] + "," + a[18] + "," + 2);
-            Assert.Equal("1", Rows.V("SELECT F_LEAVE_FLAG FROM V_ALL_SCHEDULE WHERE F_SCH_TYPE=1 AND F_SCH_ID=" + a[0]).ToString());
+            Assert.Equal("1", DbRows.V("SELECT F_LEAVE_FLAG FROM V_ALL_SCHEDULE WHERE F_SCH_TYPE=1 AND F_SCH_ID=" + a[0]).ToString());
             Assert.Equal(8m, Left(stu, 1));
             // cancel the sign-in (FrmTeachManage.4.cs:283, :294): hours back, sign-out gone
             Assert.True(TestSession.Db.Update("UPDATE T_SCHEDULE SET F_SIGN_FLAG=0,F_SIGNIN_TIME=NULL,F_STU_SIGN_MODE_ID=NULL WHERE F_SCH_ID=" + a[0], null));
             E("EXEC P_SAVE_STUDENT_UNSIGN " + Cells(a));
             Assert.Equal(10m, Left(stu, 1));
             Assert.Equal("0", flag(a));
-            Assert.Equal(DBNull.Value, Rows.V("SELECT F_LEAVE_FLAG FROM T_SCHEDULE WHERE F_SCH_ID=" + a[0]));
+            Assert.Equal(DBNull.Value, DbRows.V("SELECT F_LEAVE_FLAG FROM T_SCHEDULE WHERE F_SCH_ID=" + a[0]));
 
             // leave (frmTeachManage.3.cs:552, :570) and its cancel (FrmTeachManage.4.cs:63, :85)
             Assert.NotEqual(0, E("EXEC P_SAVE_STUDENT_LEAVECLASS " + Cells(b) + ",3").Rows.Count);
@@ -99,9 +99,9 @@ namespace Co_curricular.Tests
         [Fact]
         public void FingerprintSignOfAGroupLessonFindsItSignsItAndSignsOut()
         {
-            int stu = Rows.Student("指纹" + Tag());
-            Rows.Enrol(stu, 2, 5);
-            int x = Rows.GroupLesson(DateTime.Now.AddMinutes(10), stu);
+            int stu = DbRows.Student("指纹" + Tag());
+            DbRows.Enrol(stu, 2, 5);
+            int x = DbRows.GroupLesson(DateTime.Now.AddMinutes(10), stu);
             // FrmMain.cs:976 then :994
             DataTable s = E("EXEC P_GET_SCHEDULE_SIGN " + stu.ToString() + "," + PubVaraint.SignBeginMI + ",1");
             Assert.Equal(1, s.Rows.Count);
@@ -118,7 +118,7 @@ namespace Co_curricular.Tests
             Assert.Equal(0, E("EXEC P_GET_SCHEDULE_SIGN " + stu.ToString() + "," + PubVaraint.SignBeginMI + ",2").Rows.Count);
             // FrmMain.cs:765
             E("EXEC P_SAVE_STUDENT_SIGN_OUT " + x + ",2," + U + "," + stu + ",2,1," + 1);
-            Assert.Equal("1", Rows.V("SELECT F_LEAVE_FLAG FROM T_SCHEX_STUDENT WHERE F_SCHEX_ID=" + x + " AND F_STU_ID=" + stu).ToString());
+            Assert.Equal("1", DbRows.V("SELECT F_LEAVE_FLAG FROM T_SCHEX_STUDENT WHERE F_SCHEX_ID=" + x + " AND F_STU_ID=" + stu).ToString());
             Assert.Equal(4m, Left(stu, 2));
             // FrmMain.cs:1100: the default windows cover the whole day
             Assert.Equal(DateTime.Now.Hour < 12 ? "1" : "2", E("EXEC P_GET_SIGN_TIMETYPE " + PubVaraint.SchID.ToString()).Rows[0]["F_SIGN_TYPE"].ToString());
@@ -128,8 +128,8 @@ namespace Co_curricular.Tests
         public void SignWithoutScheduleMakesTheLessonSignedAndTakesTheHours()
         {
             string n1 = "补签甲" + Tag(), n2 = "补签乙" + Tag();
-            int s1 = Rows.Student(n1), s2 = Rows.Student(n2);
-            Rows.Enrol(s1, 1, 6); Rows.Enrol(s1, 2, 6); Rows.Enrol(s2, 2, 6);
+            int s1 = DbRows.Student(n1), s2 = DbRows.Student(n2);
+            DbRows.Enrol(s1, 1, 6); DbRows.Enrol(s1, 2, 6); DbRows.Enrol(s2, 2, 6);
             string b = DateTime.Now.ToString("yyyy.MM.dd") + " " + DateTime.Now.ToString("HH:mm:00"), e = DateTime.Now.ToString("yyyy.MM.dd") + " " + DateTime.Now.AddHours(1).ToString("HH:mm:00");
             string now = DateTime.Now.ToString("yyyy.MM.dd") + " " + DateTime.Now.ToString("HH:mm:ss");
             // TeachManage/FrmNOSchSign.cs:447, a one-to-one course (type 1, by hours), teacher -1, room 1, 2 hours
@@ -145,7 +145,7 @@ namespace Co_curricular.Tests
             DataRow g2 = E("EXEC P_SAVE_NOSCH_SIGN 2,1," + s2 + ",2,-1,-1,'" + b + "','" + e + "',1,'未排课手工签到',13,'" + now + "'," + U + ",'" + n2 + "'," + SchExID).Rows[0];
             Assert.Equal(SchExID, g2["F_SCH_ID"].ToString());
             Assert.Equal(2, E("SELECT * FROM V_ALL_SCHEDULE WHERE F_SCH_TYPE=2 AND F_SIGN_FLAG=1 AND F_SCH_ID=" + SchExID).Rows.Count);
-            Assert.Equal(n1 + "," + n2, Rows.V("SELECT F_STU_LIST FROM T_SCHEDULE_EX WHERE F_SCHEX_ID=" + SchExID));
+            Assert.Equal(n1 + "," + n2, DbRows.V("SELECT F_STU_LIST FROM T_SCHEDULE_EX WHERE F_SCHEX_ID=" + SchExID));
             Assert.Equal(5m, Left(s1, 2));
             Assert.Equal(5m, Left(s2, 2));
         }
@@ -168,15 +168,15 @@ namespace Co_curricular.Tests
             Assert.Equal("", c["F_FOLLOWUP_DATE"].ToString());
             Assert.Equal(U, c["F_CUST_OWNER"].ToString());
             string cust = c["F_CUST_ID"].ToString();
-            Assert.Equal("想学钢琴", Rows.V("SELECT F_TRAC_INFO FROM T_CUSTOM_TRACK WHERE F_CUST_ID=" + cust));
+            Assert.Equal("想学钢琴", DbRows.V("SELECT F_TRAC_INFO FROM T_CUSTOM_TRACK WHERE F_CUST_ID=" + cust));
             E("EXEC P_SAVE_CUSTOM -1,1,'表客" + t + "','男','2014.01.02','','','','','','','','','','2024.05.07','2024.06.01','','" + now + "','" + now + "'," + U + ",'',1,1,1,0,0,''");
-            Assert.Equal("0", Rows.V("SELECT F_CUST_OWNER FROM T_CUSTOM WHERE F_STU_NAME='表客" + t + "'").ToString());
+            Assert.Equal("0", DbRows.V("SELECT F_CUST_OWNER FROM T_CUSTOM WHERE F_STU_NAME='表客" + t + "'").ToString());
 
             // Consultation/Frmtackinfo.cs:80, :86
             E("EXEC P_SAVE_TRACK -1," + cust + "," + U + ",'2024.06.02 ','电话回访','下周再约'");
             E("EXEC P_SAVE_TRACK_EX -1," + stu + "," + U + ",'2024.06.03 ','家长会','跟进'");
-            Assert.Equal("下周再约", Rows.V("SELECT F_NEXT_TRAC_INFO FROM T_CUSTOM_TRACK WHERE F_TRAC_INFO='电话回访' AND F_CUST_ID=" + cust));
-            Assert.Equal(new DateTime(2024, 6, 3), Rows.V("SELECT F_TRAC_DATE FROM T_CUSTOM_TRACK WHERE F_STU_ID=" + stu));
+            Assert.Equal("下周再约", DbRows.V("SELECT F_NEXT_TRAC_INFO FROM T_CUSTOM_TRACK WHERE F_TRAC_INFO='电话回访' AND F_CUST_ID=" + cust));
+            Assert.Equal(new DateTime(2024, 6, 3), DbRows.V("SELECT F_TRAC_DATE FROM T_CUSTOM_TRACK WHERE F_STU_ID=" + stu));
 
             // Consultation/FrmAudInfo.cs:361
             string aud = E("EXEC P_SAVE_AUDITION -1," + cust + ",-1,1,3,1," + U + ",1,1,'2024-06-03 14:30:00','反馈','留言'").Rows[0]["F_AUD_ID"].ToString();
@@ -186,12 +186,12 @@ namespace Co_curricular.Tests
 
             // TeachManage/FrmStuTests.cs:73
             E("EXEC P_SAVE_STU_TESTS -1," + stu + ",'期中','数学','2024.06.01 ','95.5','好'," + U);
-            Assert.Equal(95.5m, Convert.ToDecimal(Rows.V("SELECT F_TESTS_SCORE FROM T_STU_TESTS WHERE F_STU_ID=" + stu)));
+            Assert.Equal(95.5m, Convert.ToDecimal(DbRows.V("SELECT F_TESTS_SCORE FROM T_STU_TESTS WHERE F_STU_ID=" + stu)));
 
             // Student/FrmStudent.cs:924: copied once, then refused
             Assert.Equal("：复制成功", E("EXEC P_COPY_TO_CUSTOM " + U + "," + stu).Rows[0]["F_BACK_MSG"]);
             Assert.Contains("已存在", E("EXEC P_COPY_TO_CUSTOM " + U + "," + stu).Rows[0]["F_BACK_MSG"].ToString());
-            Assert.Equal("13800000000", Rows.V("SELECT F_STU_TELNO FROM T_CUSTOM WHERE F_STU_ID=" + stu));
+            Assert.Equal("13800000000", DbRows.V("SELECT F_STU_TELNO FROM T_CUSTOM WHERE F_STU_ID=" + stu));
         }
 
         [Fact]
@@ -207,7 +207,7 @@ namespace Co_curricular.Tests
             Assert.Equal(new DateTime(2020, 9, 1), r["F_ENTRY_DATE"]);
             // DataExcelInput/FrmExcelInput.cs:462 (17 args)
             E("EXEC P_SAVE_TEACHER -1,1,1,1,'表师" + t + "','男','T02','1991.01.02','','','','','','2021.09.01','','',''");
-            Assert.Equal("0", Rows.V("SELECT F_MANYCAMP_FLAG FROM T_TEACHER WHERE F_TEACH_NAME='表师" + t + "'").ToString());
+            Assert.Equal("0", DbRows.V("SELECT F_MANYCAMP_FLAG FROM T_TEACHER WHERE F_TEACH_NAME='表师" + t + "'").ToString());
             // FrmMain.cs:1237, TeachManage/FrmTeachManage.2.cs:56
             DataSet dsr = TestSession.Db.Select("EXEC P_SAVE_TEACHSIGN -1," + id.ToString() + ",'指纹签到','','','',''", null);
             Assert.True(dsr != null && dsr.Tables.Count > 0);
@@ -218,8 +218,8 @@ namespace Co_curricular.Tests
         [Fact]
         public void DebtPaymentsAndSpendings()
         {
-            int stu = Rows.Student("欠费" + Tag());
-            int charge = Rows.Id("INSERT INTO T_CHARGE(F_STU_ID,F_CAMP_ID,F_SUBJECT_ID,F_CHARGE_ITEM,F_CHARGE_ALL_FACTPRICE,F_OWE_PRICE,F_OWE_FLAG,F_CHARGE_DATE) VALUES(@p0,1,1,'钢琴课',700,300,1,@p1)", stu, DateTime.Today);
+            int stu = DbRows.Student("欠费" + Tag());
+            int charge = DbRows.Id("INSERT INTO T_CHARGE(F_STU_ID,F_CAMP_ID,F_SUBJECT_ID,F_CHARGE_ITEM,F_CHARGE_ALL_FACTPRICE,F_OWE_PRICE,F_OWE_FLAG,F_CHARGE_DATE) VALUES(@p0,1,1,'钢琴课',700,300,1,@p1)", stu, DateTime.Today);
             // BillManage/FrmOweCharge.cs:164: part paid with a reminder date, then the rest without one
             DataSet ds = TestSession.Db.Select("EXEC P_SAVE_CHARGE_OWE " + charge.ToString() + ",1," + 100m.ToString("0.00") + "," + 0m.ToString("0.00") + ",'先交一部分'," + U + ",'2024.06.05','2024.07.01'", null);
             string sChargeID = ds.Tables[0].Rows[0]["F_CHARGE_ID"].ToString();
@@ -251,7 +251,7 @@ namespace Co_curricular.Tests
         public void PagedStudentListCountsPagesAndItems()
         {
             string name = "分页" + Tag();
-            for (int i = 0; i < 3; i++) Rows.Student(name + i);
+            for (int i = 0; i < 3; i++) DbRows.Student(name + i);
             // Student/FrmStudent.cs:655-700 and :290-298
             string Filter = "(1=1)and (F_STU_NAME like @%" + name + "%@ )";
             string filter = "(F_SCH_ID=" + PubVaraint.SchID + ") and (" + Filter + ") and (" + PubVaraint.ReadCampFilter + ")";
@@ -271,31 +271,31 @@ namespace Co_curricular.Tests
         [Fact]
         public void ClassesShiftsAndWeChatBookings()
         {
-            int stu = Rows.Student("转班" + Tag());
+            int stu = DbRows.Student("转班" + Tag());
             // TeachManage/FrmClassInfo.cs:195 (sort number as text, may be empty)
             int from = int.Parse(E("EXEC P_SAVE_SCHEUULE_CLASS -1,1,2," + U + ",'甲班','',''").Rows[0][0].ToString());
             int to = int.Parse(E("EXEC P_SAVE_SCHEUULE_CLASS -1,1,2," + U + ",'乙班','说明','2'").Rows[0][0].ToString());
-            Rows.Id("INSERT INTO T_CLASS_STUDENT(F_CLASS_ID,F_STU_ID) VALUES(@p0,@p1)", from, stu);
-            int xo = Rows.GroupLesson(DateTime.Now.AddDays(5), stu), xn = Rows.GroupLesson(DateTime.Now.AddDays(5));
+            DbRows.Id("INSERT INTO T_CLASS_STUDENT(F_CLASS_ID,F_STU_ID) VALUES(@p0,@p1)", from, stu);
+            int xo = DbRows.GroupLesson(DateTime.Now.AddDays(5), stu), xn = DbRows.GroupLesson(DateTime.Now.AddDays(5));
             TestSession.Db.Update("UPDATE T_SCHEDULE_EX SET F_CLASS_ID=CASE WHEN F_SCHEX_ID=" + xo + " THEN " + from + " ELSE " + to + " END WHERE F_SCHEX_ID IN (" + xo + "," + xn + ")", null);
             // TeachManage/FrmShiftClass.cs:118: exactly one row; membership and future lessons move
             Assert.Equal(1, E("EXEC P_CLASS_SHIFTSTUDENT " + to + "," + from + "," + stu + ",'转班'").Rows.Count);
-            Assert.Equal(to.ToString(), Rows.V("SELECT F_CLASS_ID FROM T_CLASS_STUDENT WHERE F_STU_ID=" + stu).ToString());
-            Assert.Equal(xn.ToString(), Rows.V("SELECT F_SCHEX_ID FROM T_SCHEX_STUDENT WHERE F_STU_ID=" + stu).ToString());
+            Assert.Equal(to.ToString(), DbRows.V("SELECT F_CLASS_ID FROM T_CLASS_STUDENT WHERE F_STU_ID=" + stu).ToString());
+            Assert.Equal(xn.ToString(), DbRows.V("SELECT F_SCHEX_ID FROM T_SCHEX_STUDENT WHERE F_STU_ID=" + stu).ToString());
 
             // TeachManage/FrmWXClassInfo.cs:257: a booking class opening at 2 students
             int w = int.Parse(E("EXEC P_SAVE_SCHEUULE_WXCLASS -1,1,2,1,0,2,5,2," + U + ",'周末班','',0,1,0,0," + 0).Rows[0][0].ToString());
-            int x = Rows.GroupLesson(DateTime.Now.AddDays(6));
-            int s1 = Rows.Student("约甲" + Tag()), s2 = Rows.Student("约乙" + Tag());
+            int x = DbRows.GroupLesson(DateTime.Now.AddDays(6));
+            int s1 = DbRows.Student("约甲" + Tag()), s2 = DbRows.Student("约乙" + Tag());
             // TeachManage/FrmWXClass.cs:98 and :143
             string book = "," + x + ",'" + PubVaraint.UserTitle.Replace("'", "''") + "(电脑端预约)'";
             Assert.NotEqual(0, E("EXEC P_WXCLASS_ADDSTUDENT " + w + "," + s1 + ",'约甲'" + book).Rows.Count);
-            Assert.Equal("1", Rows.V("SELECT F_DELEX_FLAG FROM T_SCHEX_STUDENT WHERE F_SCHEX_ID=" + x + " AND F_STU_ID=" + s1).ToString());
+            Assert.Equal("1", DbRows.V("SELECT F_DELEX_FLAG FROM T_SCHEX_STUDENT WHERE F_SCHEX_ID=" + x + " AND F_STU_ID=" + s1).ToString());
             Assert.Equal("0", E("EXEC P_WXCLASS_OPENSTATUS " + w + "," + x.ToString()).Rows[0]["F_WXSCH_FLAG"].ToString());
             Assert.Equal(0, E("EXEC P_WXCLASS_ADDSTUDENT " + w + "," + s1 + ",'约甲'" + book).Rows.Count);
             E("EXEC P_WXCLASS_ADDSTUDENT " + w + "," + s2 + ",'约乙'" + book);
             Assert.Equal("1", E("EXEC P_WXCLASS_OPENSTATUS " + w + "," + x.ToString()).Rows[0]["F_WXSCH_FLAG"].ToString());
-            Assert.Equal(w.ToString(), Rows.V("SELECT F_WXSCH_ID FROM T_SCHEDULE_EX WHERE F_SCHEX_ID=" + x).ToString());
+            Assert.Equal(w.ToString(), DbRows.V("SELECT F_WXSCH_ID FROM T_SCHEDULE_EX WHERE F_SCHEX_ID=" + x).ToString());
         }
 
         [Fact]
@@ -318,24 +318,24 @@ namespace Co_curricular.Tests
             E("EXEC P_SAVE_PRN_PAGE_FORMATE " + InPrnTypeID.ToString() + "," + PubVaraint.SchID.ToString() + ",'" + "<Report Name='a'/>".Replace("'", "''") + "',1");
             E("EXEC P_SAVE_PRN_PAGE_FORMATE " + InPrnTypeID.ToString() + "," + PubVaraint.SchID.ToString() + ",'" + "<Report Name='b'/>".Replace("'", "''") + "',1");
             E("EXEC P_SAVE_PRN_PAGE_FORMATE " + InPrnTypeID.ToString() + ",0,'" + "<Report Name='c'/>".Replace("'", "''") + "',1");
-            Assert.Equal("<Report Name='b'/>", Rows.V("SELECT F_FORMATE FROM T_PRN_PAGE_FORMATE WHERE F_SCH_ID=1 AND F_PRN_TYPE_ID=" + InPrnTypeID));
+            Assert.Equal("<Report Name='b'/>", DbRows.V("SELECT F_FORMATE FROM T_PRN_PAGE_FORMATE WHERE F_SCH_ID=1 AND F_PRN_TYPE_ID=" + InPrnTypeID));
             Assert.Equal(2, E("SELECT * FROM T_PRN_PAGE_FORMATE WHERE F_PRN_TYPE_ID=" + InPrnTypeID).Rows.Count);
 
             // SysSettings/FrmSettings.2.cs:410: a new account of the school
             DataTable wx = E("EXEC P_SAVE_WEIXIN -1,'测试号','wxno','appid','appkey',1," + 30);
             Assert.Equal(1, wx.Rows.Count);
             string WeixinID = wx.Rows[0]["F_WX_ID"].ToString();
-            Assert.Equal("30", Rows.V("SELECT F_NOSIGN_TIME FROM T_WX_WEIXIN WHERE F_WX_ID=" + WeixinID).ToString());
+            Assert.Equal("30", DbRows.V("SELECT F_NOSIGN_TIME FROM T_WX_WEIXIN WHERE F_WX_ID=" + WeixinID).ToString());
             // SysSettings/FrmSettings.3.cs:200, :260
             string menu = E("EXEC P_SAVE_WX_MENU -1," + WeixinID + ",1,'课程','MENU_2_4',2,4,''").Rows[0]["F_WX_MENU_ID"].ToString();
-            Assert.Equal("课程", Rows.V("SELECT F_WX_MENU_NAME FROM T_WX_MENU WHERE F_WX_MENU_KEY='MENU_2_4' AND F_WX_ID=" + WeixinID));
+            Assert.Equal("课程", DbRows.V("SELECT F_WX_MENU_NAME FROM T_WX_MENU WHERE F_WX_MENU_KEY='MENU_2_4' AND F_WX_ID=" + WeixinID));
             Assert.Equal(menu, E("EXEC P_SAVE_WX_MENU -1," + WeixinID + ",1,'课表','MENU_2_4',2,4,''").Rows[0]["F_WX_MENU_ID"].ToString());
             E("EXEC P_SAVE_WX_TEMPLATE -1,1," + WeixinID + ",'签到通知','SYS01','TM001','',1,'','学员签到后通知家长'");
-            Assert.Equal("SYS01", Rows.V("SELECT F_WX_TMP_SYSID FROM T_WX_TEMPLATE WHERE F_WX_ID=" + WeixinID));
+            Assert.Equal("SYS01", DbRows.V("SELECT F_WX_TMP_SYSID FROM T_WX_TEMPLATE WHERE F_WX_ID=" + WeixinID));
             // SysSettings/FrmWXSubbackMsg.cs:141: one text per reply type
             E("EXEC P_SAVE_WXUSERDEF_MSG " + WeixinID + ",1,'欢迎'");
             E("EXEC P_SAVE_WXUSERDEF_MSG " + WeixinID + ",1,'" + "It's".Replace("'", "''") + "'");
-            Assert.Equal("It's", Rows.V("SELECT F_MSG_INFO FROM T_WX_USERDEF_MSG WHERE F_WXDEF_TYPE_ID=1 AND F_WX_ID=" + WeixinID));
+            Assert.Equal("It's", DbRows.V("SELECT F_MSG_INFO FROM T_WX_USERDEF_MSG WHERE F_WXDEF_TYPE_ID=1 AND F_WX_ID=" + WeixinID));
             Assert.Equal(1, E("SELECT * FROM T_WX_USERDEF_MSG WHERE F_WX_ID=" + WeixinID).Rows.Count);
         }
     }
