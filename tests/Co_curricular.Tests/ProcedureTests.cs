@@ -120,8 +120,10 @@ namespace Co_curricular.Tests
             E("EXEC P_SAVE_STUDENT_SIGN_OUT " + x + ",2," + U + "," + stu + ",2,1," + 1);
             Assert.Equal("1", DbRows.V("SELECT F_LEAVE_FLAG FROM T_SCHEX_STUDENT WHERE F_SCHEX_ID=" + x + " AND F_STU_ID=" + stu).ToString());
             Assert.Equal(4m, Left(stu, 2));
-            // FrmMain.cs:1100: the default windows cover the whole day
-            Assert.Equal(DateTime.Now.Hour < 12 ? "1" : "2", E("EXEC P_GET_SIGN_TIMETYPE " + PubVaraint.SchID.ToString()).Rows[0]["F_SIGN_TYPE"].ToString());
+            // FrmMain.cs:1100: the window now lies in, by the school's settings the login read
+            string hm = DateTime.Now.ToString("HH:mm");
+            Func<string, string, bool> inside = (a, b) => string.CompareOrdinal(hm, a) >= 0 && string.CompareOrdinal(hm, b) <= 0;
+            Assert.Equal(inside(PubVaraint.SignMornBeginTime, PubVaraint.SignMornEndTime) ? "1" : inside(PubVaraint.SignAfternonnBeginTime, PubVaraint.SignAfternonnEndTime) ? "2" : "0", E("EXEC P_GET_SIGN_TIMETYPE " + PubVaraint.SchID.ToString()).Rows[0]["F_SIGN_TYPE"].ToString());
         }
 
         [Fact]
