@@ -1,0 +1,34 @@
+using System;
+using System.Windows.Forms;
+
+namespace Co_curricular.BillManage
+{
+    /// <summary>
+    /// 财务管理：学员交费查询（FrmBillQuery）与日常支出（FrmBillSpend）两页
+    /// </summary>
+    public partial class FrmBillManage : DevComponents.DotNetBar.OfficeForm
+    {
+        public FrmBillQuery FormBillQuery;
+        public FrmBillSpend FormBillSpend;
+
+        public FrmBillManage()
+        {
+            InitializeComponent();
+            this.EnableGlass = false;
+
+            FormBillQuery = new FrmBillQuery();
+            ShowPage(FormBillQuery, tabControlPanel1);
+            FormBillSpend = new FrmBillSpend();
+            ShowPage(FormBillSpend, tabControlPanel2);
+        }
+
+        private static void ShowPage(Form frm, Control parent)
+        {
+            frm.TopLevel = false;
+            frm.Dock = DockStyle.Fill;
+            frm.FormBorderStyle = FormBorderStyle.None;
+            frm.Parent = parent;
+            frm.Show();
+        }
+    }
+}
