@@ -40,7 +40,6 @@ namespace Co_curricular.BillManage
             // 
             // tabControl1
             // 
-            this.tabControl1.BackColor = System.Drawing.Color.Transparent;
             this.tabControl1.CanReorderTabs = false;
             this.tabControl1.Controls.Add(this.tabControlPanel1);
             this.tabControl1.Controls.Add(this.tabControlPanel2);
