@@ -54,7 +54,15 @@ namespace DevComponents.DotNetBar.Controls
         }
     }
 
-    public class DataGridViewX : DataGridView { }
+    public class DataGridViewX : DataGridView
+    {
+        // Mono leaves the inherited row style without a font; the program draws row numbers with it.
+        protected override void OnRowPostPaint(DataGridViewRowPostPaintEventArgs e)
+        {
+            if (e.InheritedRowStyle.Font == null) e.InheritedRowStyle.Font = Font;
+            base.OnRowPostPaint(e);
+        }
+    }
 
     public class BeforeCellPaintEventArgs : EventArgs { }
 

@@ -279,7 +279,7 @@ namespace DevComponents.DotNetBar
         {
             Tabs = new TabsCollection(this);
             strip = new TabStrip(this, Tabs, () => SelectedTabChanged?.Invoke(this, new TabStripTabChangedEventArgs()));
-            SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer | ControlStyles.AllPaintingInWmPaint | ControlStyles.UserPaint, true);
+            SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer | ControlStyles.AllPaintingInWmPaint | ControlStyles.UserPaint | ControlStyles.SupportsTransparentBackColor, true);
         }
 
         public TabsCollection Tabs { get; }
