@@ -1,0 +1,78 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Printing;
+using System.Windows.Forms;
+
+namespace Co_curricular.GridPrint
+{
+    /// <summary>
+    /// 打印表格：选择打印机后，把表格可见列的表头和可见行逐页打印出来
+    /// </summary>
+    public static class PrintDGV
+    {
+        /// <summary>打印控制器；为 null 时用打印机本身的（测试可换成 PreviewPrintController）</summary>
+        public static PrintController Controller = null;
+
+        public static void Print_DataGridView(DataGridView dgv)
+        {
+            List<DataGridViewColumn> cols = new List<DataGridViewColumn>();
+            foreach (DataGridViewColumn c in dgv.Columns)
+                if (c.Visible) cols.Add(c);
+            cols.Sort(delegate (DataGridViewColumn a, DataGridViewColumn b) { return a.DisplayIndex.CompareTo(b.DisplayIndex); });
+            List<string[]> lines = new List<string[]>();
+            string[] head = new string[cols.Count];
+            for (int i = 0; i < cols.Count; i++) head[i] = cols[i].HeaderText;
+            foreach (DataGridViewRow r in dgv.Rows)
+            {
+                if (!r.Visible || r.IsNewRow) continue;
+                string[] line = new string[cols.Count];
+                for (int i = 0; i < cols.Count; i++) line[i] = Convert.ToString(r.Cells[cols[i].Index].FormattedValue);
+                lines.Add(line);
+            }
+
+            PrintDocument doc = new PrintDocument();
+            doc.DocumentName = dgv.FindForm() == null ? "表格打印" : dgv.FindForm().Text;
+            if (Controller != null) doc.PrintController = Controller;
+            int next = 0;
+            doc.BeginPrint += delegate { next = 0; };
+            doc.PrintPage += delegate (object sender, PrintPageEventArgs e)
+            {
+                Font font = new Font("宋体", 9);
+                Rectangle m = e.MarginBounds;
+                float h = font.GetHeight(e.Graphics) + 4;
+                float[] w = new float[cols.Count];
+                float total = 0;
+                for (int i = 0; i < cols.Count; i++) total += cols[i].Width;
+                for (int i = 0; i < cols.Count; i++) w[i] = total == 0 ? 0 : m.Width * cols[i].Width / total;
+                float y = m.Top;
+                DrawLine(e.Graphics, font, head, w, m.Left, y, h);
+                y += h;
+                while (next < lines.Count && y + h <= m.Bottom)
+                {
+                    DrawLine(e.Graphics, font, lines[next], w, m.Left, y, h);
+                    y += h;
+                    next++;
+                }
+                e.HasMorePages = next < lines.Count;
+                font.Dispose();
+            };
+
+            PrintDialog dlg = new PrintDialog();
+            dlg.Document = doc;
+            dlg.UseEXDialog = true;
+            if (dlg.ShowDialog() != DialogResult.OK) return;
+            doc.Print();
+        }
+
+        private static void DrawLine(Graphics g, Font font, string[] cells, float[] w, float x, float y, float h)
+        {
+            for (int i = 0; i < cells.Length; i++)
+            {
+                g.DrawRectangle(Pens.Black, x, y, w[i], h);
+                g.DrawString(cells[i], font, Brushes.Black, new RectangleF(x + 2, y + 2, w[i] - 4, h - 2));
+                x += w[i];
+            }
+        }
+    }
+}
