@@ -10,6 +10,30 @@ namespace Co_curricular.Student
     /// </summary>
     public partial class FrmEditSubject : DevComponents.DotNetBar.OfficeForm
     {
+        public struct ComboBoxItem<TKey, TValue>
+        {
+            private TKey key;
+            private TValue value;
+
+            public ComboBoxItem(TKey key, TValue value)
+            {
+                this.key = key;
+                this.value = value;
+            }
+            public TKey Key
+            {
+                get { return key; }
+            }
+            public TValue Value
+            {
+                get { return value; }
+            }
+            public override string ToString()
+            {
+                return Value.ToString();
+            }
+        }
+
         private int iStuID = -1;
 
         public FrmEditSubject(int StuID, int SubjectID)
@@ -24,7 +48,7 @@ namespace Co_curricular.Student
             lbname.Text = ds.Tables[0].Rows[0]["F_STU_NAME"].ToString();
             foreach (DataRow dr in ds.Tables[0].Rows)
             {
-                edold.Items.Add(new FrmStudent.ComboBoxItem<int, string>(int.Parse(dr["F_SUBJECT_ID"].ToString()), dr["F_SUBJECT_NAME"].ToString()));
+                edold.Items.Add(new ComboBoxItem<int, string>(int.Parse(dr["F_SUBJECT_ID"].ToString()), dr["F_SUBJECT_NAME"].ToString()));
                 if (dr["F_SUBJECT_ID"].ToString() == SubjectID.ToString() || edold.Items.Count == 1)
                     edold.SelectedIndex = edold.Items.Count - 1;
             }
@@ -34,7 +58,7 @@ namespace Co_curricular.Student
                 + " AND F_SUBJECT_ID NOT IN (SELECT F_SUBJECT_ID FROM V_STUDENT_SUBJECT WHERE F_STU_ID=@F_STU_ID)", p);
             if (ds == null) return;
             foreach (DataRow dr in ds.Tables[0].Rows)
-                ednew.Items.Add(new FrmStudent.ComboBoxItem<int, string>(int.Parse(dr["F_SUBJECT_ID"].ToString()), dr["F_SUBJECT_NAME"].ToString()));
+                ednew.Items.Add(new ComboBoxItem<int, string>(int.Parse(dr["F_SUBJECT_ID"].ToString()), dr["F_SUBJECT_NAME"].ToString()));
         }
 
         private void Btncancle_Click(object sender, EventArgs e)
@@ -55,10 +79,10 @@ namespace Co_curricular.Student
                 ednew.Focus();
                 return;
             }
-            FrmStudent.ComboBoxItem<int, string> olds = (FrmStudent.ComboBoxItem<int, string>)edold.SelectedItem;
-            FrmStudent.ComboBoxItem<int, string> news = (FrmStudent.ComboBoxItem<int, string>)ednew.SelectedItem;
+            ComboBoxItem<int, string> olds = (ComboBoxItem<int, string>)edold.SelectedItem;
+            ComboBoxItem<int, string> news = (ComboBoxItem<int, string>)ednew.SelectedItem;
             DA.SqlServerDataBase db = new DA.SqlServerDataBase();
-            if (!db.Update("UPDATE T_STUDENT_SUBJECT SET F_SUBJECT_ID=@F_NEW_ID WHERE F_STU_ID=@F_STU_ID AND F_SUBJECT_ID=@F_OLD_ID",
+            if (!db.Update("UPDATE T_STU_SUBJECT SET F_SUBJECT_ID=@F_NEW_ID WHERE F_STU_ID=@F_STU_ID AND F_SUBJECT_ID=@F_OLD_ID AND F_DEL_FLAG=0",
                 new SqlParameter[] { new SqlParameter("@F_NEW_ID", news.Key), new SqlParameter("@F_STU_ID", iStuID), new SqlParameter("@F_OLD_ID", olds.Key) }))
             {
                 MessageBox.Show("保存错误，请与系统管理员联系！" + db.ErrorMessage, " 修改课程", MessageBoxButtons.OK, MessageBoxIcon.Warning);

@@ -141,6 +141,7 @@ namespace Co_curricular.Student
             this.edsubject.Size = new System.Drawing.Size(398, 21);
             this.edsubject.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             this.edsubject.TabIndex = 6;
+            this.edsubject.SelectedIndexChanged += new System.EventHandler(this.edsubject_SelectedIndexChanged);
             // 
             // lb_ednum
             // 
@@ -170,7 +171,6 @@ namespace Co_curricular.Student
             this.ednum.Location = new System.Drawing.Point(92, 72);
             this.ednum.Name = "ednum";
             this.ednum.Size = new System.Drawing.Size(150, 21);
-            this.ednum.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             this.ednum.TabIndex = 9;
             this.ednum.Value = 1;
             this.ednum.ValueChanged += new System.EventHandler(this.edprice_ValueChanged);
@@ -212,7 +212,6 @@ namespace Co_curricular.Student
             this.edprice.Location = new System.Drawing.Point(92, 102);
             this.edprice.Name = "edprice";
             this.edprice.Size = new System.Drawing.Size(150, 21);
-            this.edprice.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             this.edprice.TabIndex = 13;
             this.edprice.ValueChanged += new System.EventHandler(this.edprice_ValueChanged);
             // 
@@ -234,7 +233,6 @@ namespace Co_curricular.Student
             this.edagio.Location = new System.Drawing.Point(340, 102);
             this.edagio.Name = "edagio";
             this.edagio.Size = new System.Drawing.Size(150, 21);
-            this.edagio.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             this.edagio.TabIndex = 15;
             this.edagio.Value = 100;
             this.edagio.ValueChanged += new System.EventHandler(this.edprice_ValueChanged);
@@ -275,7 +273,6 @@ namespace Co_curricular.Student
             this.edyhprice.Location = new System.Drawing.Point(340, 132);
             this.edyhprice.Name = "edyhprice";
             this.edyhprice.Size = new System.Drawing.Size(150, 21);
-            this.edyhprice.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             this.edyhprice.TabIndex = 19;
             this.edyhprice.ValueChanged += new System.EventHandler(this.edprice_ValueChanged);
             // 
@@ -307,7 +304,6 @@ namespace Co_curricular.Student
             this.edfact.Location = new System.Drawing.Point(92, 162);
             this.edfact.Name = "edfact";
             this.edfact.Size = new System.Drawing.Size(150, 21);
-            this.edfact.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             this.edfact.TabIndex = 22;
             this.edfact.ValueChanged += new System.EventHandler(this.edprice_ValueChanged);
             // 

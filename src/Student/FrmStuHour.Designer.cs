@@ -116,7 +116,6 @@ namespace Co_curricular.Student
             this.edhour.Location = new System.Drawing.Point(92, 222);
             this.edhour.Name = "edhour";
             this.edhour.Size = new System.Drawing.Size(120, 21);
-            this.edhour.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             this.edhour.TabIndex = 3;
             // 
             // labelX4

@@ -58,7 +58,7 @@ namespace Co_curricular.Student
             }
             string subjectid = Dbview.CurrentRow.Cells[0].Value.ToString();
             DA.SqlServerDataBase db = new DA.SqlServerDataBase();
-            if (!db.Update("UPDATE T_STUDENT_SUBJECT SET F_SUBJECT_COUNT=ISNULL(F_SUBJECT_COUNT,0)+@F_SUBJECT_COUNT WHERE F_STU_ID=@F_STU_ID AND F_SUBJECT_ID=@F_SUBJECT_ID",
+            if (!db.Update("UPDATE T_STU_SUBJECT SET F_SUBJECT_COUNT=F_SUBJECT_COUNT+@F_SUBJECT_COUNT WHERE F_STU_ID=@F_STU_ID AND F_SUBJECT_ID=@F_SUBJECT_ID AND F_DEL_FLAG=0",
                 new SqlParameter[] { new SqlParameter("@F_SUBJECT_COUNT", edhour.Value), new SqlParameter("@F_STU_ID", iStuID),
                     new SqlParameter("@F_SUBJECT_ID", int.Parse(subjectid)) }))
             {

@@ -12,6 +12,30 @@ namespace Co_curricular.Student
     /// </summary>
     public partial class FrmStudentInfo : DevComponents.DotNetBar.OfficeForm
     {
+        public struct ComboBoxItem<TKey, TValue>
+        {
+            private TKey key;
+            private TValue value;
+
+            public ComboBoxItem(TKey key, TValue value)
+            {
+                this.key = key;
+                this.value = value;
+            }
+            public TKey Key
+            {
+                get { return key; }
+            }
+            public TValue Value
+            {
+                get { return value; }
+            }
+            public override string ToString()
+            {
+                return Value.ToString();
+            }
+        }
+
         private int iLoadType = 0;
         private int iStuID = -1;
         private int iCustID = -1;
@@ -28,7 +52,7 @@ namespace Co_curricular.Student
             eddate.Text = DateTime.Now.ToString();
             for (int i = 0; i < PubVaraint.ReadCampIDList.Count; i++)
             {
-                edcamp.Items.Add(new FrmStudent.ComboBoxItem<int, string>(int.Parse(PubVaraint.ReadCampIDList[i]), PubVaraint.ReadCampNameList[i]));
+                edcamp.Items.Add(new ComboBoxItem<int, string>(int.Parse(PubVaraint.ReadCampIDList[i]), PubVaraint.ReadCampNameList[i]));
             }
             if (edcamp.Items.Count > 0) edcamp.SelectedIndex = 0;
             if (iLoadType == 1)
@@ -47,7 +71,7 @@ namespace Co_curricular.Student
             DataRow dr = ds.Tables[0].Rows[0];
             for (int i = 0; i < edcamp.Items.Count; i++)
             {
-                if (((FrmStudent.ComboBoxItem<int, string>)edcamp.Items[i]).Key.ToString() == dr["F_CAMP_ID"].ToString())
+                if (((ComboBoxItem<int, string>)edcamp.Items[i]).Key.ToString() == dr["F_CAMP_ID"].ToString())
                     edcamp.SelectedIndex = i;
             }
             edname.Text = dr["F_STU_NAME"].ToString();
@@ -81,7 +105,7 @@ namespace Co_curricular.Student
         {
             lstsubject.Items.Clear();
             if (edcamp.SelectedIndex < 0) return;
-            FrmStudent.ComboBoxItem<int, string> camp = (FrmStudent.ComboBoxItem<int, string>)edcamp.SelectedItem;
+            ComboBoxItem<int, string> camp = (ComboBoxItem<int, string>)edcamp.SelectedItem;
             DA.SqlServerDataBase db = new DA.SqlServerDataBase();
             DataSet ds = db.Select("SELECT F_SUBJECT_ID,F_SUBJECT_NAME FROM V_DICT_SUBJECT WHERE F_SCH_ID=@F_SCH_ID AND ISNULL(F_DEL_FLAG,0)<>1"
                 + " AND F_SUBT_TYPE_ID IN (SELECT F_SUBT_TYPE_ID FROM V_SUBJECT_TYPE WHERE F_CAMP_ID=@F_CAMP_ID)",
@@ -90,7 +114,7 @@ namespace Co_curricular.Student
             foreach (DataRow r in ds.Tables[0].Rows)
             {
                 int id = int.Parse(r["F_SUBJECT_ID"].ToString());
-                lstsubject.Items.Add(new FrmStudent.ComboBoxItem<int, string>(id, r["F_SUBJECT_NAME"].ToString()), OldSubjects.Contains(id));
+                lstsubject.Items.Add(new ComboBoxItem<int, string>(id, r["F_SUBJECT_NAME"].ToString()), OldSubjects.Contains(id));
             }
         }
 
@@ -117,7 +141,7 @@ namespace Co_curricular.Student
                 edname.Focus();
                 return;
             }
-            FrmStudent.ComboBoxItem<int, string> camp = (FrmStudent.ComboBoxItem<int, string>)edcamp.SelectedItem;
+            ComboBoxItem<int, string> camp = (ComboBoxItem<int, string>)edcamp.SelectedItem;
             string now = DateTime.Now.ToString("yyyy.MM.dd HH:mm:ss");
             DA.SqlServerDataBase db = new DA.SqlServerDataBase();
             DataSet ds = db.Select("EXEC P_SAVE_STUDENT @F_STU_ID,@F_CAMP_ID,@F_STU_NAME,@F_STU_NO,@F_STU_SEX,@F_STU_CARDNO,@F_STU_DOB,"
@@ -142,15 +166,17 @@ namespace Co_curricular.Student
             }
             iStuID = int.Parse(ds.Tables[0].Rows[0]["F_STU_ID"].ToString());
 
-            //报名课程：新勾选的加入，取消勾选的删除
+            //报名课程：新勾选的加入，取消勾选的标记删除
             for (int i = 0; i < lstsubject.Items.Count; i++)
             {
-                int id = ((FrmStudent.ComboBoxItem<int, string>)lstsubject.Items[i]).Key;
-                SqlParameter[] p = new SqlParameter[] { new SqlParameter("@F_STU_ID", iStuID), new SqlParameter("@F_SUBJECT_ID", id) };
+                int id = ((ComboBoxItem<int, string>)lstsubject.Items[i]).Key;
+                SqlParameter[] p = new SqlParameter[] { new SqlParameter("@F_STU_ID", iStuID), new SqlParameter("@F_SUBJECT_ID", id),
+                    new SqlParameter("@F_USER_ID", PubVaraint.UserID) };
                 if (lstsubject.GetItemChecked(i) && !OldSubjects.Contains(id))
-                    db.Insert("INSERT INTO T_STUDENT_SUBJECT(F_STU_ID,F_SUBJECT_ID,F_SUBJECT_COUNT) VALUES(@F_STU_ID,@F_SUBJECT_ID,0)", p);
+                    db.Insert("INSERT INTO T_STU_SUBJECT(F_STU_ID,F_SUBJECT_ID,F_CLASS_HOUR_FLAG,F_SUBJECT_COUNT,F_USER_ID)"
+                        + " SELECT @F_STU_ID,F_SUBJECT_ID,F_CLASS_HOUR_FLAG,0,@F_USER_ID FROM T_DICT_SUBJECT WHERE F_SUBJECT_ID=@F_SUBJECT_ID", p);
                 else if (!lstsubject.GetItemChecked(i) && OldSubjects.Contains(id))
-                    db.Delete("DELETE FROM T_STUDENT_SUBJECT WHERE F_STU_ID=@F_STU_ID AND F_SUBJECT_ID=@F_SUBJECT_ID", p);
+                    db.Update("UPDATE T_STU_SUBJECT SET F_DEL_FLAG=1 WHERE F_STU_ID=@F_STU_ID AND F_SUBJECT_ID=@F_SUBJECT_ID", p);
             }
             this.DialogResult = DialogResult.OK;
         }
