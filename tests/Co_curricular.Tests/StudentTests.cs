@@ -1,0 +1,381 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Co_curricular.Varaint;
+using Xunit;
+
+namespace Co_curricular.Tests
+{
+    /// <summary>The student tab and the dialogs it opens (jobs STU-*), through the real forms.</summary>
+    [Collection("db")]
+    public class StudentTests
+    {
+        private readonly string tag = "T" + Guid.NewGuid().ToString("N").Substring(0, 8);
+        private readonly int campId;
+        private readonly int subjectId;
+        private readonly int subject2Id;
+
+        public StudentTests()
+        {
+            TestSession.LoginAdmin();
+            TestSession.Messages.Clear();
+            TestSession.Answer = DialogResult.OK;
+            campId = int.Parse(PubVaraint.ReadCampIDList[0]);
+            Exec("INSERT INTO T_DICT_SUBJECT_TYPE(F_CAMP_ID,F_SUBT_TYPE_NAME) VALUES(" + campId + ",'" + tag + "')");
+            string type = TestSession.Scalar("SELECT MAX(F_SUBT_TYPE_ID) FROM T_DICT_SUBJECT_TYPE WHERE F_SUBT_TYPE_NAME='" + tag + "'").ToString();
+            Exec("INSERT INTO T_DICT_SUBJECT(F_SUBT_TYPE_ID,F_SUBJECT_NAME,F_SUBJECT_PRICE) VALUES(" + type + ",'" + tag + "钢琴',100)");
+            Exec("INSERT INTO T_DICT_SUBJECT(F_SUBT_TYPE_ID,F_SUBJECT_NAME,F_SUBJECT_PRICE) VALUES(" + type + ",'" + tag + "书法',80)");
+            subjectId = Id("SELECT F_SUBJECT_ID FROM T_DICT_SUBJECT WHERE F_SUBJECT_NAME='" + tag + "钢琴'");
+            subject2Id = Id("SELECT F_SUBJECT_ID FROM T_DICT_SUBJECT WHERE F_SUBJECT_NAME='" + tag + "书法'");
+            if (TestSession.Scalar("SELECT COUNT(*) FROM T_DICT_ACCOUNT WHERE F_CAMP_ID=" + campId).ToString() == "0")
+                Exec("INSERT INTO T_DICT_ACCOUNT(F_CAMP_ID,F_ACCOUNT_NAME) VALUES(" + campId + ",'现金')");
+        }
+
+        private static void Exec(string sql)
+        {
+            Assert.True(TestSession.Db.Update(sql, null), sql);
+        }
+
+        private static int Id(string sql)
+        {
+            return Convert.ToInt32(TestSession.Scalar(sql));
+        }
+
+        private static T Ctl<T>(object form, string name)
+        {
+            return TestSession.Field<T>(form, name);
+        }
+
+        private static void Pick(ComboBox box, string text)
+        {
+            for (int i = 0; i < box.Items.Count; i++)
+                if (box.Items[i].ToString() == text) box.SelectedIndex = i;
+            Assert.Equal(text, box.SelectedItem.ToString());
+        }
+
+        /// <summary>When a modal form of type T shows, runs act on it (e.g. fill and save), then closes it if still open.</summary>
+        private static void OnDialog<T>(Action<T> act) where T : Form
+        {
+            Timer t = new Timer { Interval = 50 };
+            t.Tick += delegate
+            {
+                T f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible);
+                if (f == null) return;
+                t.Stop();
+                t.Dispose();
+                act(f);
+                if (f.Visible) f.Close();
+            };
+            t.Start();
+        }
+
+        /// <summary>Adds a student through the new-student dialog, enrolled in the first test course.</summary>
+        private int NewStudent(string name)
+        {
+            var frm = new Student.FrmStudentInfo(0, -1, -1);
+            Pick(Ctl<ComboBox>(frm, "edcamp"), PubVaraint.ReadCampNameList[0]);
+            Ctl<TextBox>(frm, "edname").Text = name;
+            Ctl<TextBox>(frm, "edtelno").Text = "13800000000";
+            CheckedListBox subjects = Ctl<CheckedListBox>(frm, "lstsubject");
+            for (int i = 0; i < subjects.Items.Count; i++)
+                if (subjects.Items[i].ToString() == tag + "钢琴") subjects.SetItemChecked(i, true);
+            TestSession.Invoke(frm, "btnsave_Click");
+            Assert.Equal(DialogResult.OK, frm.DialogResult);
+            frm.Dispose();
+            return Id("SELECT F_STU_ID FROM T_STUDENT WHERE F_STU_NAME='" + name + "' AND F_DEL_FLAG=0");
+        }
+
+        private Student.FrmStudent StudentTab(int loadType, string name)
+        {
+            var frm = new Student.FrmStudent(loadType);
+            TestSession.Invoke(frm, "FrmStudent_Load");
+            Ctl<TextBox>(frm, "edname").Text = name;
+            TestSession.Invoke(frm, "btnquery_Click");
+            return frm;
+        }
+
+        private static DataGridView Grid(object frm)
+        {
+            return Ctl<DataGridView>(frm, "Dbview");
+        }
+
+        [Fact]
+        public void AddStudentWithCourse()
+        {
+            int id = NewStudent(tag + "甲");
+            Assert.Equal("13800000000", TestSession.Scalar("SELECT F_STU_TELNO FROM T_STUDENT WHERE F_STU_ID=" + id));
+            Assert.Equal(tag + "钢琴", TestSession.Scalar("SELECT F_SUBJECT_LIST FROM V_STUDENT WHERE F_STU_ID=" + id));
+        }
+
+        [Fact]
+        public void AddStudentWithoutNameIsRefused()
+        {
+            var frm = new Student.FrmStudentInfo(0, -1, -1);
+            TestSession.Invoke(frm, "btnsave_Click");
+            Assert.NotEqual(DialogResult.OK, frm.DialogResult);
+            Assert.Contains(TestSession.Messages, m => m.Contains("学员姓名不能为空"));
+        }
+
+        [Fact]
+        public void EditStudentFromTheTab()
+        {
+            int id = NewStudent(tag + "乙");
+            var tab = StudentTab(1, tag + "乙");
+            Assert.Equal(1, Grid(tab).Rows.Count);
+            OnDialog<Student.FrmStudentInfo>(f =>
+            {
+                Assert.Equal(tag + "乙", Ctl<TextBox>(f, "edname").Text);
+                Assert.True(Ctl<CheckedListBox>(f, "lstsubject").CheckedItems.Count == 1);
+                Ctl<TextBox>(f, "edtelno").Text = "13900000000";
+                TestSession.Invoke(f, "btnsave_Click");
+            });
+            TestSession.Invoke(tab, "btnedit_Click");
+            Assert.Equal("13900000000", TestSession.Scalar("SELECT F_STU_TELNO FROM T_STUDENT WHERE F_STU_ID=" + id));
+            Assert.Equal("13900000000", Grid(tab).Rows[0].Cells["Column9"].Value.ToString());
+        }
+
+        [Fact]
+        public void SearchPageAndDelete()
+        {
+            string sql = "INSERT INTO T_STUDENT(F_CAMP_ID,F_STU_NAME) VALUES";
+            for (int i = 0; i < 55; i++) sql += (i == 0 ? "" : ",") + "(" + campId + ",'" + tag + "页" + i + "')";
+            Exec(sql);
+            var tab = StudentTab(1, tag + "页");
+            Assert.Equal(50, Grid(tab).Rows.Count);
+            Assert.Equal("共55条数据", Ctl<Control>(tab, "lbrecordcount").Text);
+            TestSession.Invoke(tab, "btnnextpage_Click");
+            Assert.Equal(5, Grid(tab).Rows.Count);
+
+            Grid(tab).ClearSelection();
+            Grid(tab).Rows[0].Selected = true;
+            int id = Convert.ToInt32(Grid(tab).Rows[0].Cells[0].Value);
+            TestSession.Answer = DialogResult.Yes;
+            TestSession.Invoke(tab, "btndel_Click");
+            Assert.Equal("1", TestSession.Scalar("SELECT F_DEL_FLAG FROM T_STUDENT WHERE F_STU_ID=" + id).ToString());
+            TestSession.Invoke(tab, "btnquery_Click");
+            Assert.Equal("共54条数据", Ctl<Control>(tab, "lbrecordcount").Text);
+        }
+
+        [Fact]
+        public void PrintStudentGrid()
+        {
+            NewStudent(tag + "印");
+            var tab = StudentTab(1, tag + "印");
+            var preview = new System.Drawing.Printing.PreviewPrintController();
+            GridPrint.PrintDGV.Controller = preview;
+            try
+            {
+                OnDialog<Form>(f => f.DialogResult = DialogResult.OK);
+                TestSession.Invoke(tab, "buttonX1_Click");
+            }
+            finally { GridPrint.PrintDGV.Controller = null; }
+            Assert.Single(preview.GetPreviewPageInfo());
+        }
+
+        [Fact]
+        public void EnrolAndPayThenListPayments()
+        {
+            int id = NewStudent(tag + "丙");
+            var tab = StudentTab(2, tag + "丙");
+            OnDialog<Student.FrmStuCharge>(f =>
+            {
+                Pick(Ctl<ComboBox>(f, "edsubject"), tag + "书法");
+                Ctl<DevComponents.Editors.IntegerInput>(f, "ednum").Value = 10;
+                Ctl<DevComponents.Editors.DoubleInput>(f, "edfact").Value = 700;
+                TestSession.Invoke(f, "btnsave_Click");
+            });
+            TestSession.Invoke(tab, "buttonX3_Click");
+            DataSet ds = TestSession.Db.Select("SELECT * FROM V_CHARGE_LIST WHERE F_STU_ID=" + id, null);
+            Assert.Single(ds.Tables[0].Rows);
+            Assert.Equal(800.0, Convert.ToDouble(ds.Tables[0].Rows[0]["F_CHARGE_ALL_PRICE"]));
+            Assert.Equal(100.0, Convert.ToDouble(ds.Tables[0].Rows[0]["F_OWE_PRICE"]));
+            Assert.Equal(10.0, Convert.ToDouble(TestSession.Scalar("SELECT F_SUBJECT_COUNT FROM T_STU_SUBJECT WHERE F_DEL_FLAG=0 AND F_STU_ID=" + id + " AND F_SUBJECT_ID=" + subject2Id)));
+
+            var list = new Student.FrmChageList(id);
+            Assert.Equal(1, Grid(list).Rows.Count);
+            Assert.Contains("实收合计700.00元", Ctl<Control>(list, "lbsum").Text);
+        }
+
+        [Fact]
+        public void PaymentWithoutCourseIsRefused()
+        {
+            int id = NewStudent(tag + "丁");
+            var frm = new Student.FrmStuCharge(id);
+            TestSession.Invoke(frm, "btnsave_Click");
+            Assert.NotEqual(DialogResult.OK, frm.DialogResult);
+            Assert.Equal("0", TestSession.Scalar("SELECT COUNT(*) FROM T_CHARGE WHERE F_STU_ID=" + id).ToString());
+        }
+
+        [Fact]
+        public void AdjustClassHours()
+        {
+            int id = NewStudent(tag + "戊");
+            Exec("UPDATE T_STU_SUBJECT SET F_SUBJECT_COUNT=10 WHERE F_STU_ID=" + id);
+            var frm = new Student.FrmStuHour(id);
+            Assert.Equal(1, Grid(frm).Rows.Count);
+            var hour = Ctl<DevComponents.Editors.DoubleInput>(frm, "edhour");
+            hour.Value = -2;
+            TestSession.Invoke(frm, "btnsave_Click");
+            Assert.Contains(TestSession.Messages, m => m.Contains("调整原因不能为空"));
+            Assert.Equal(10.0, Convert.ToDouble(TestSession.Scalar("SELECT F_SUBJECT_COUNT FROM T_STU_SUBJECT WHERE F_STU_ID=" + id)));
+            hour.Value = -2;
+            Ctl<TextBox>(frm, "edmemo").Text = "补录请假";
+            TestSession.Invoke(frm, "btnsave_Click");
+            Assert.Equal(8.0, Convert.ToDouble(TestSession.Scalar("SELECT F_SUBJECT_COUNT FROM T_STU_SUBJECT WHERE F_STU_ID=" + id)));
+            Assert.Equal("8.00", Grid(frm).Rows[0].Cells[2].FormattedValue.ToString());
+        }
+
+        [Fact]
+        public void ChangeEnrolledCourse()
+        {
+            int id = NewStudent(tag + "己");
+            var tab = StudentTab((int)STUType.LEAVEEX, tag + "己");
+            OnDialog<Student.FrmEditSubject>(f =>
+            {
+                TestSession.Invoke(f, "btnsave_Click");
+                Assert.Contains(TestSession.Messages, m => m.Contains("请选择新课程"));
+                Pick(Ctl<ComboBox>(f, "ednew"), tag + "书法");
+                TestSession.Invoke(f, "btnsave_Click");
+            });
+            TestSession.Invoke(tab, "buttonX12_Click");
+            Assert.Equal(subject2Id, Id("SELECT F_SUBJECT_ID FROM T_STU_SUBJECT WHERE F_DEL_FLAG=0 AND F_STU_ID=" + id));
+            Assert.Equal(tag + "书法", Grid(tab).Rows[0].Cells["Column13"].Value.ToString());
+        }
+
+        [Fact]
+        public void FollowUpFromTheTab()
+        {
+            int id = NewStudent(tag + "庚");
+            var tab = StudentTab(1, tag + "庚");
+            OnDialog<Student.FrmStuTrack>(f =>
+            {
+                OnDialog<Consultation.Frmtackinfo>(t =>
+                {
+                    Ctl<TextBox>(t, "edinfo").Text = "家长来电";
+                    TestSession.Invoke(t, "btnsave_Click");
+                });
+                TestSession.Invoke(f, "btnnew_Click");
+                Assert.Equal(1, Grid(f).Rows.Count);
+            });
+            TestSession.Invoke(tab, "buttonX16_Click");
+            Assert.Equal("家长来电", TestSession.Scalar("SELECT F_TRAC_INFO FROM V_CUSTOM_TRACK WHERE F_STU_ID=" + id));
+        }
+
+        [Fact]
+        public void LessonsByDateAndRegularTimetable()
+        {
+            int id = NewStudent(tag + "辛");
+            DateTime d = DateTime.Today.AddDays(2).AddHours(9);
+            Exec("INSERT INTO T_SCHEDULE(F_CAMP_ID,F_STU_ID,F_SUBJECT_ID,F_BEGIN_TIME,F_END_TIME) VALUES(" + campId + "," + id + ","
+                + subjectId + ",'" + d.ToString("yyyy.MM.dd HH:mm") + "','" + d.AddHours(1).ToString("yyyy.MM.dd HH:mm") + "')");
+            var tab = StudentTab(3, tag + "辛");
+            OnDialog<SubjectSch.FrmSchView>(f => Assert.Equal(1, Grid(f).Rows.Count));
+            TestSession.Invoke(tab, "buttonX4_Click");
+
+            var view = new SubjectSch.FrmSchView(1, id, 1);
+            Ctl<DevComponents.Editors.DateTimeAdv.DateTimeInput>(view, "eddate1").Value = DateTime.Today.AddDays(5);
+            Ctl<DevComponents.Editors.DateTimeAdv.DateTimeInput>(view, "eddate2").Value = DateTime.Today;
+            TestSession.Invoke(view, "btnquery_Click");
+            Assert.Contains(TestSession.Messages, m => m.Contains("开始日期不能晚于结束日期"));
+
+            var week = new Student.FrmStuSchList(id);
+            Assert.Equal(1, Grid(week).Rows.Count);
+            Assert.Equal("09:00-10:00", Grid(week).Rows[0].Cells[1].Value);
+        }
+
+        [Fact]
+        public void PickerReturnsChosenStudents()
+        {
+            int a = NewStudent(tag + "选A");
+            int b = NewStudent(tag + "选B");
+            string filter = "F_SCH_ID=" + PubVaraint.SchID + " AND F_STU_NAME LIKE '" + tag + "选%'";
+            PubVaraint.SelStuID = -1;
+            var one = new SubjectSch.FrmSelstudent(filter, "V_STUDENT", 1, -100);
+            Assert.Equal(2, Grid(one).Rows.Count);
+            Grid(one).CurrentCell = Grid(one).Rows[1].Cells[2];
+            TestSession.Invoke(one, "btnok_Click");
+            Assert.Equal(DialogResult.OK, one.DialogResult);
+            Assert.Equal(b, PubVaraint.SelStuID);
+            Assert.Equal(tag + "选B", PubVaraint.SelStuName);
+
+            var many = new SubjectSch.FrmSelstudent("F_SUBJECT_ID=" + subjectId, "V_STUDENT_SUBJECT", 2, 1);
+            TestSession.Invoke(many, "btnok_Click");
+            Assert.Contains(TestSession.Messages, m => m.Contains("请勾选学员"));
+            Grid(many).Rows[0].Cells[0].Value = true;
+            Grid(many).Rows[1].Cells[0].Value = true;
+            TestSession.Invoke(many, "btnok_Click");
+            Assert.NotEqual(DialogResult.OK, many.DialogResult);
+            Assert.Contains(TestSession.Messages, m => m.Contains("最多只能选择1名学员"));
+            Grid(many).Rows[1].Cells[0].Value = false;
+            TestSession.Invoke(many, "btnok_Click");
+            Assert.Equal(DialogResult.OK, many.DialogResult);
+            Assert.Equal(new[] { a.ToString() }, PubVaraint.SelStuIDList.ToArray());
+        }
+
+        [Fact]
+        public void WeChatAndSmsGoThroughTheService()
+        {
+            int id = NewStudent(tag + "壬");
+            PubVaraint.WeixinID = "1";
+            var qr = new Weixin.FrmViewQCode(1, id);
+            Assert.Contains("ticket=ticket-1-1" + id, Ctl<TextBox>(qr, "edurl").Text);
+
+            var wx = new Weixin.FrmSendWXMsg(id.ToString(), "", "");
+            TestSession.Invoke(wx, "btnsend_Click");
+            Assert.Contains(TestSession.Messages, m => m.Contains("消息内容不能为空"));
+            Ctl<TextBox>(wx, "edinfo").Text = tag + "明天停课";
+            TestSession.Invoke(wx, "btnsend_Click");
+            Assert.Equal(DialogResult.OK, wx.DialogResult);
+
+            var sms = new Varaint.FrmSendSMS("", id.ToString(), "", "", "");
+            TestSession.Invoke(sms, "btnsend_Click");
+            Assert.NotEqual(DialogResult.OK, sms.DialogResult);
+            Ctl<TextBox>(sms, "edinfo").Text = tag + "请按时到校";
+            TestSession.Invoke(sms, "btnsend_Click");
+            Assert.Equal(DialogResult.OK, sms.DialogResult);
+
+            string outbox = Path.Combine(RepoRoot(), ".run", "wx-outbox.txt");
+            if (File.Exists(outbox))
+            {
+                string text = File.ReadAllText(outbox);
+                Assert.Contains("stuId=" + id + " teachId=-1 schId=-1 schExId=-1 userId=" + PubVaraint.UserID + " target=" + tag + "明天停课", text);
+                Assert.Contains("content=" + tag + "请按时到校", text);
+            }
+        }
+
+        private static string RepoRoot()
+        {
+            string d = AppDomain.CurrentDomain.BaseDirectory;
+            while (d != null && !Directory.Exists(Path.Combine(d, "stubs"))) d = Path.GetDirectoryName(d);
+            return d ?? "";
+        }
+
+        [Fact]
+        public void FaceFunctionStaysLockedUnlessPaid()
+        {
+            var tab = StudentTab(1, tag);
+            OnDialog<Charge.FrmUserCharge>(f => TestSession.Invoke(f, "btnpay_Click"));
+            TestSession.Invoke(tab, "buttonX18_Click");
+            Assert.Contains(TestSession.Messages, m => m.Contains("您尚未开通人脸识别签到功能"));
+            Assert.Contains(TestSession.Messages, m => m.Contains("未完成付款"));
+            Assert.Equal("0", TestSession.Scalar("SELECT COUNT(*) FROM T_SCH_SYS_FUNC WHERE F_SYS_FUNC_ID=11").ToString());
+
+            var buy = new Charge.FrmUserCharge(6, 11);
+            Charge.FrmUserCharge.PayService = delegate { return true; };
+            try
+            {
+                TestSession.Invoke(buy, "btnpay_Click");
+                Assert.Equal(DialogResult.OK, buy.DialogResult);
+                Assert.Equal(DateTime.Today.AddMonths(12), Convert.ToDateTime(TestSession.Scalar(
+                    "SELECT F_CANUSE_DATE FROM T_SCH_SYS_FUNC WHERE F_SYS_FUNC_ID=11 AND F_SCH_ID=" + PubVaraint.SchID)));
+            }
+            finally
+            {
+                Charge.FrmUserCharge.PayService = delegate { return false; };
+                Exec("DELETE FROM T_SCH_SYS_FUNC WHERE F_SYS_FUNC_ID=11");
+            }
+        }
+    }
+}
