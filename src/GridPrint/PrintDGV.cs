@@ -16,6 +16,26 @@ namespace Co_curricular.GridPrint
 
         public static void Print_DataGridView(DataGridView dgv)
         {
+            PrintDocument doc = CreateDocument(dgv);
+            PrintDialog dlg = new PrintDialog();
+            dlg.Document = doc;
+            dlg.UseEXDialog = true;
+            if (dlg.ShowDialog() != DialogResult.OK) return;
+            try
+            {
+                doc.Print();
+            }
+            catch (InvalidPrinterException ex)
+            {
+                MessageBox.Show("打印失败：" + ex.Message, " 打印", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
+        }
+
+        /// <summary>
+        /// 打印文档：每页先画表头，再画放得下的行
+        /// </summary>
+        public static PrintDocument CreateDocument(DataGridView dgv)
+        {
             List<DataGridViewColumn> cols = new List<DataGridViewColumn>();
             foreach (DataGridViewColumn c in dgv.Columns)
                 if (c.Visible) cols.Add(c);
@@ -57,12 +77,7 @@ namespace Co_curricular.GridPrint
                 e.HasMorePages = next < lines.Count;
                 font.Dispose();
             };
-
-            PrintDialog dlg = new PrintDialog();
-            dlg.Document = doc;
-            dlg.UseEXDialog = true;
-            if (dlg.ShowDialog() != DialogResult.OK) return;
-            doc.Print();
+            return doc;
         }
 
         private static void DrawLine(Graphics g, Font font, string[] cells, float[] w, float x, float y, float h)

@@ -1,7 +1,11 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
+using System.Drawing;
+using System.Drawing.Printing;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Co_curricular.Varaint;
 using Xunit;
@@ -158,20 +162,49 @@ namespace Co_curricular.Tests
             Assert.Equal("共54条数据", Ctl<Control>(tab, "lbrecordcount").Text);
         }
 
+        /// <summary>Prints pages into bitmaps instead of a printer.</summary>
+        private class BitmapPrintController : PrintController
+        {
+            public readonly List<Bitmap> Pages = new List<Bitmap>();
+            public override Graphics OnStartPage(PrintDocument document, PrintPageEventArgs e)
+            {
+                Pages.Add(new Bitmap(850, 1100));
+                return Graphics.FromImage(Pages[Pages.Count - 1]);
+            }
+        }
+
         [Fact]
         public void PrintStudentGrid()
         {
-            NewStudent(tag + "印");
+            string sql = "INSERT INTO T_STUDENT(F_CAMP_ID,F_STU_NAME) VALUES";
+            for (int i = 0; i < 80; i++) sql += (i == 0 ? "" : ",") + "(" + campId + ",'" + tag + "印" + i + "')";
+            Exec(sql);
             var tab = StudentTab(1, tag + "印");
-            var preview = new System.Drawing.Printing.PreviewPrintController();
-            GridPrint.PrintDGV.Controller = preview;
+            Ctl<ComboBox>(tab, "comboxpagenum").SelectedIndex = 1;
+            Assert.Equal(80, Grid(tab).Rows.Count);
+
+            //the page layout: 80 rows and a header do not fit on one page
+            PrintDocument doc = GridPrint.PrintDGV.CreateDocument(Grid(tab));
+            Bitmap page = new Bitmap(850, 1100);
+            var e = new PrintPageEventArgs(Graphics.FromImage(page), new Rectangle(50, 50, 750, 1000), new Rectangle(0, 0, 850, 1100), new PageSettings());
+            typeof(PrintDocument).GetMethod("OnPrintPage", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(doc, new object[] { e });
+            Assert.True(e.HasMorePages);
+            Assert.Equal(255, page.GetPixel(5, 5).R);
+            Assert.NotEqual(255, page.GetPixel(50, 60).R);
+
+            //through the button: the print dialog, then the printer (here none may be installed)
+            var pages = new BitmapPrintController();
+            GridPrint.PrintDGV.Controller = pages;
             try
             {
                 OnDialog<Form>(f => f.DialogResult = DialogResult.OK);
                 TestSession.Invoke(tab, "buttonX1_Click");
             }
             finally { GridPrint.PrintDGV.Controller = null; }
-            Assert.Single(preview.GetPreviewPageInfo());
+            if (PrinterSettings.InstalledPrinters.Count == 0)
+                Assert.Contains(TestSession.Messages, m => m.Contains("打印失败"));
+            else
+                Assert.Equal(2, pages.Pages.Count);
         }
 
         [Fact]
