@@ -49,7 +49,6 @@ namespace Co_curricular.Student
             this.lb_edyhprice = new DevComponents.DotNetBar.LabelX();
             this.edyhprice = new DevComponents.Editors.DoubleInput();
             this.lb_edfact = new DevComponents.DotNetBar.LabelX();
-            this.lr_edfact = new DevComponents.DotNetBar.LabelX();
             this.edfact = new DevComponents.Editors.DoubleInput();
             this.lb_lbowe = new DevComponents.DotNetBar.LabelX();
             this.lbowe = new DevComponents.DotNetBar.LabelX();
@@ -285,16 +284,6 @@ namespace Co_curricular.Student
             this.lb_edfact.TabIndex = 20;
             this.lb_edfact.Text = "实收：";
             // 
-            // lr_edfact
-            // 
-            this.lr_edfact.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.lr_edfact.ForeColor = System.Drawing.Color.Red;
-            this.lr_edfact.Location = new System.Drawing.Point(82, 162);
-            this.lr_edfact.Name = "lr_edfact";
-            this.lr_edfact.Size = new System.Drawing.Size(10, 23);
-            this.lr_edfact.TabIndex = 21;
-            this.lr_edfact.Text = "*";
-            // 
             // edfact
             // 
             this.edfact.BackgroundStyle.Class = "DateTimeInputBackground";
@@ -304,7 +293,7 @@ namespace Co_curricular.Student
             this.edfact.Location = new System.Drawing.Point(92, 162);
             this.edfact.Name = "edfact";
             this.edfact.Size = new System.Drawing.Size(150, 21);
-            this.edfact.TabIndex = 22;
+            this.edfact.TabIndex = 21;
             this.edfact.ValueChanged += new System.EventHandler(this.edprice_ValueChanged);
             // 
             // lb_lbowe
@@ -313,7 +302,7 @@ namespace Co_curricular.Student
             this.lb_lbowe.Location = new System.Drawing.Point(260, 162);
             this.lb_lbowe.Name = "lb_lbowe";
             this.lb_lbowe.Size = new System.Drawing.Size(70, 23);
-            this.lb_lbowe.TabIndex = 23;
+            this.lb_lbowe.TabIndex = 22;
             this.lb_lbowe.Text = "欠费：";
             // 
             // lbowe
@@ -322,7 +311,7 @@ namespace Co_curricular.Student
             this.lbowe.Location = new System.Drawing.Point(340, 162);
             this.lbowe.Name = "lbowe";
             this.lbowe.Size = new System.Drawing.Size(150, 21);
-            this.lbowe.TabIndex = 24;
+            this.lbowe.TabIndex = 23;
             this.lbowe.Text = "0.00元";
             // 
             // lb_edAccount
@@ -331,7 +320,7 @@ namespace Co_curricular.Student
             this.lb_edAccount.Location = new System.Drawing.Point(12, 192);
             this.lb_edAccount.Name = "lb_edAccount";
             this.lb_edAccount.Size = new System.Drawing.Size(70, 23);
-            this.lb_edAccount.TabIndex = 25;
+            this.lb_edAccount.TabIndex = 24;
             this.lb_edAccount.Text = "收费账户：";
             // 
             // lr_edAccount
@@ -341,7 +330,7 @@ namespace Co_curricular.Student
             this.lr_edAccount.Location = new System.Drawing.Point(82, 192);
             this.lr_edAccount.Name = "lr_edAccount";
             this.lr_edAccount.Size = new System.Drawing.Size(10, 23);
-            this.lr_edAccount.TabIndex = 26;
+            this.lr_edAccount.TabIndex = 25;
             this.lr_edAccount.Text = "*";
             // 
             // edAccount
@@ -354,7 +343,7 @@ namespace Co_curricular.Student
             this.edAccount.Name = "edAccount";
             this.edAccount.Size = new System.Drawing.Size(150, 21);
             this.edAccount.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
-            this.edAccount.TabIndex = 27;
+            this.edAccount.TabIndex = 26;
             // 
             // lb_edcontract
             // 
@@ -362,7 +351,7 @@ namespace Co_curricular.Student
             this.lb_edcontract.Location = new System.Drawing.Point(260, 192);
             this.lb_edcontract.Name = "lb_edcontract";
             this.lb_edcontract.Size = new System.Drawing.Size(70, 23);
-            this.lb_edcontract.TabIndex = 28;
+            this.lb_edcontract.TabIndex = 27;
             this.lb_edcontract.Text = "合同号：";
             // 
             // edcontract
@@ -372,7 +361,7 @@ namespace Co_curricular.Student
             this.edcontract.Location = new System.Drawing.Point(340, 192);
             this.edcontract.Name = "edcontract";
             this.edcontract.Size = new System.Drawing.Size(150, 21);
-            this.edcontract.TabIndex = 29;
+            this.edcontract.TabIndex = 28;
             // 
             // lb_eddate
             // 
@@ -380,7 +369,7 @@ namespace Co_curricular.Student
             this.lb_eddate.Location = new System.Drawing.Point(12, 222);
             this.lb_eddate.Name = "lb_eddate";
             this.lb_eddate.Size = new System.Drawing.Size(70, 23);
-            this.lb_eddate.TabIndex = 30;
+            this.lb_eddate.TabIndex = 29;
             this.lb_eddate.Text = "收费日期：";
             // 
             // eddate
@@ -393,7 +382,7 @@ namespace Co_curricular.Student
             this.eddate.Name = "eddate";
             this.eddate.Size = new System.Drawing.Size(150, 21);
             this.eddate.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
-            this.eddate.TabIndex = 31;
+            this.eddate.TabIndex = 30;
             // 
             // lb_eduser
             // 
@@ -401,7 +390,7 @@ namespace Co_curricular.Student
             this.lb_eduser.Location = new System.Drawing.Point(260, 222);
             this.lb_eduser.Name = "lb_eduser";
             this.lb_eduser.Size = new System.Drawing.Size(70, 23);
-            this.lb_eduser.TabIndex = 32;
+            this.lb_eduser.TabIndex = 31;
             this.lb_eduser.Text = "收费人：";
             // 
             // eduser
@@ -410,7 +399,7 @@ namespace Co_curricular.Student
             this.eduser.Location = new System.Drawing.Point(340, 222);
             this.eduser.Name = "eduser";
             this.eduser.Size = new System.Drawing.Size(150, 21);
-            this.eduser.TabIndex = 33;
+            this.eduser.TabIndex = 32;
             this.eduser.Text = "";
             // 
             // lb_eddesc
@@ -419,7 +408,7 @@ namespace Co_curricular.Student
             this.lb_eddesc.Location = new System.Drawing.Point(12, 252);
             this.lb_eddesc.Name = "lb_eddesc";
             this.lb_eddesc.Size = new System.Drawing.Size(70, 23);
-            this.lb_eddesc.TabIndex = 34;
+            this.lb_eddesc.TabIndex = 33;
             this.lb_eddesc.Text = "说明：";
             // 
             // eddesc
@@ -430,7 +419,7 @@ namespace Co_curricular.Student
             this.eddesc.Location = new System.Drawing.Point(92, 252);
             this.eddesc.Name = "eddesc";
             this.eddesc.Size = new System.Drawing.Size(398, 21);
-            this.eddesc.TabIndex = 35;
+            this.eddesc.TabIndex = 34;
             // 
             // line1
             // 
@@ -438,7 +427,7 @@ namespace Co_curricular.Student
             this.line1.Location = new System.Drawing.Point(12, 285);
             this.line1.Name = "line1";
             this.line1.Size = new System.Drawing.Size(478, 10);
-            this.line1.TabIndex = 36;
+            this.line1.TabIndex = 35;
             // 
             // btnsave
             // 
@@ -448,7 +437,7 @@ namespace Co_curricular.Student
             this.btnsave.Name = "btnsave";
             this.btnsave.Size = new System.Drawing.Size(98, 37);
             this.btnsave.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
-            this.btnsave.TabIndex = 37;
+            this.btnsave.TabIndex = 36;
             this.btnsave.Text = "保存(&O)";
             this.btnsave.Click += new System.EventHandler(this.btnsave_Click);
             // 
@@ -460,7 +449,7 @@ namespace Co_curricular.Student
             this.Btncancle.Name = "Btncancle";
             this.Btncancle.Size = new System.Drawing.Size(98, 37);
             this.Btncancle.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
-            this.Btncancle.TabIndex = 38;
+            this.Btncancle.TabIndex = 37;
             this.Btncancle.Text = "取消(&C)";
             this.Btncancle.Click += new System.EventHandler(this.Btncancle_Click);
             // 
@@ -487,7 +476,6 @@ namespace Co_curricular.Student
             this.Controls.Add(this.lbowe);
             this.Controls.Add(this.lb_lbowe);
             this.Controls.Add(this.edfact);
-            this.Controls.Add(this.lr_edfact);
             this.Controls.Add(this.lb_edfact);
             this.Controls.Add(this.edyhprice);
             this.Controls.Add(this.lb_edyhprice);
@@ -550,7 +538,6 @@ namespace Co_curricular.Student
         private DevComponents.DotNetBar.LabelX lb_edyhprice;
         private DevComponents.Editors.DoubleInput edyhprice;
         private DevComponents.DotNetBar.LabelX lb_edfact;
-        private DevComponents.DotNetBar.LabelX lr_edfact;
         private DevComponents.Editors.DoubleInput edfact;
         private DevComponents.DotNetBar.LabelX lb_lbowe;
         private DevComponents.DotNetBar.LabelX lbowe;
