@@ -77,10 +77,11 @@ namespace Co_curricular.Charge
             DateTime from = DateTime.Today;
             if (lbdate.Text != "未开通" && DateTime.Parse(lbdate.Text) > from) from = DateTime.Parse(lbdate.Text);
             DA.SqlServerDataBase db = new DA.SqlServerDataBase();
-            SqlParameter[] p = new SqlParameter[] { new SqlParameter("@F_SCH_ID", PubVaraint.SchID), new SqlParameter("@F_SYS_FUNC_ID", iFuncID),
-                new SqlParameter("@F_CANUSE_DATE", from.AddMonths(Months()).ToString("yyyy.MM.dd")) };
-            db.Delete("DELETE FROM T_SCH_SYS_FUNC WHERE F_SCH_ID=@F_SCH_ID AND F_SYS_FUNC_ID=@F_SYS_FUNC_ID", p);
-            if (!db.Insert("INSERT INTO T_SCH_SYS_FUNC(F_SCH_ID,F_SYS_FUNC_ID,F_CANUSE_DATE) VALUES(@F_SCH_ID,@F_SYS_FUNC_ID,@F_CANUSE_DATE)", p))
+            db.Delete("DELETE FROM T_SCH_SYS_FUNC WHERE F_SCH_ID=@F_SCH_ID AND F_SYS_FUNC_ID=@F_SYS_FUNC_ID",
+                new SqlParameter[] { new SqlParameter("@F_SCH_ID", PubVaraint.SchID), new SqlParameter("@F_SYS_FUNC_ID", iFuncID) });
+            if (!db.Insert("INSERT INTO T_SCH_SYS_FUNC(F_SCH_ID,F_SYS_FUNC_ID,F_CANUSE_DATE) VALUES(@F_SCH_ID,@F_SYS_FUNC_ID,@F_CANUSE_DATE)",
+                new SqlParameter[] { new SqlParameter("@F_SCH_ID", PubVaraint.SchID), new SqlParameter("@F_SYS_FUNC_ID", iFuncID),
+                    new SqlParameter("@F_CANUSE_DATE", from.AddMonths(Months()).ToString("yyyy.MM.dd")) }))
             {
                 MessageBox.Show("保存错误，请与系统管理员联系！" + db.ErrorMessage, " 功能开通", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;

@@ -90,6 +90,12 @@ namespace Co_curricular.Student
             lbowe.Text = (AllPrice() - edyhprice.Value - edfact.Value).ToString("0.00") + "元";
         }
 
+        private SqlParameter[] HourParameters(int SubjectID)
+        {
+            return new SqlParameter[] { new SqlParameter("@F_STU_ID", iStuID), new SqlParameter("@F_SUBJECT_ID", SubjectID),
+                new SqlParameter("@F_SUBJECT_COUNT", ednum.Value), new SqlParameter("@F_USER_ID", PubVaraint.UserID) };
+        }
+
         private void Btncancle_Click(object sender, EventArgs e)
         {
             this.Close();
@@ -134,15 +140,15 @@ namespace Co_curricular.Student
                 return;
             }
             //所购课时记到该课程上，未报名的先报名
-            SqlParameter[] p = new SqlParameter[] { new SqlParameter("@F_STU_ID", iStuID), new SqlParameter("@F_SUBJECT_ID", subject.Key),
-                new SqlParameter("@F_SUBJECT_COUNT", ednum.Value), new SqlParameter("@F_USER_ID", PubVaraint.UserID) };
-            DataSet ds = db.Select("SELECT COUNT(*) FROM T_STU_SUBJECT WHERE F_STU_ID=@F_STU_ID AND F_SUBJECT_ID=@F_SUBJECT_ID AND F_DEL_FLAG=0", p);
+            DataSet ds = db.Select("SELECT COUNT(*) FROM T_STU_SUBJECT WHERE F_STU_ID=@F_STU_ID AND F_SUBJECT_ID=@F_SUBJECT_ID AND F_DEL_FLAG=0",
+                HourParameters(subject.Key));
             if (ds != null && ds.Tables[0].Rows[0][0].ToString() == "0")
                 db.Insert("INSERT INTO T_STU_SUBJECT(F_STU_ID,F_SUBJECT_ID,F_CLASS_HOUR_FLAG,F_SUBJECT_COUNT,F_BUY_COUNT,F_USER_ID)"
-                    + " SELECT @F_STU_ID,F_SUBJECT_ID,F_CLASS_HOUR_FLAG,@F_SUBJECT_COUNT,@F_SUBJECT_COUNT,@F_USER_ID FROM T_DICT_SUBJECT WHERE F_SUBJECT_ID=@F_SUBJECT_ID", p);
+                    + " SELECT @F_STU_ID,F_SUBJECT_ID,F_CLASS_HOUR_FLAG,@F_SUBJECT_COUNT,@F_SUBJECT_COUNT,@F_USER_ID FROM T_DICT_SUBJECT WHERE F_SUBJECT_ID=@F_SUBJECT_ID",
+                    HourParameters(subject.Key));
             else
                 db.Update("UPDATE T_STU_SUBJECT SET F_SUBJECT_COUNT=F_SUBJECT_COUNT+@F_SUBJECT_COUNT,F_BUY_COUNT=F_BUY_COUNT+@F_SUBJECT_COUNT"
-                    + " WHERE F_STU_ID=@F_STU_ID AND F_SUBJECT_ID=@F_SUBJECT_ID AND F_DEL_FLAG=0", p);
+                    + " WHERE F_STU_ID=@F_STU_ID AND F_SUBJECT_ID=@F_SUBJECT_ID AND F_DEL_FLAG=0", HourParameters(subject.Key));
             this.DialogResult = DialogResult.OK;
         }
     }

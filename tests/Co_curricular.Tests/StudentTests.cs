@@ -26,7 +26,7 @@ namespace Co_curricular.Tests
             TestSession.LoginAdmin();
             TestSession.Messages.Clear();
             TestSession.Answer = DialogResult.OK;
-            campId = int.Parse(PubVaraint.ReadCampIDList[0]);
+            campId = int.Parse(Pv<List<string>>("ReadCampIDList")[0]);
             Exec("INSERT INTO T_DICT_SUBJECT_TYPE(F_CAMP_ID,F_SUBT_TYPE_NAME) VALUES(" + campId + ",'" + tag + "')");
             string type = TestSession.Scalar("SELECT MAX(F_SUBT_TYPE_ID) FROM T_DICT_SUBJECT_TYPE WHERE F_SUBT_TYPE_NAME='" + tag + "'").ToString();
             Exec("INSERT INTO T_DICT_SUBJECT(F_SUBT_TYPE_ID,F_SUBJECT_NAME,F_SUBJECT_PRICE) VALUES(" + type + ",'" + tag + "钢琴',100)");
@@ -35,6 +35,17 @@ namespace Co_curricular.Tests
             subject2Id = Id("SELECT F_SUBJECT_ID FROM T_DICT_SUBJECT WHERE F_SUBJECT_NAME='" + tag + "书法'");
             if (TestSession.Scalar("SELECT COUNT(*) FROM T_DICT_ACCOUNT WHERE F_CAMP_ID=" + campId).ToString() == "0")
                 Exec("INSERT INTO T_DICT_ACCOUNT(F_CAMP_ID,F_ACCOUNT_NAME) VALUES(" + campId + ",'现金')");
+        }
+
+        /// <summary>Session values (PubVaraint is internal to the program).</summary>
+        private static T Pv<T>(string name)
+        {
+            return (T)typeof(Student.FrmStudentInfo).Assembly.GetType("Co_curricular.Varaint.PubVaraint").GetField(name).GetValue(null);
+        }
+
+        private static void SetPv(string name, object value)
+        {
+            typeof(Student.FrmStudentInfo).Assembly.GetType("Co_curricular.Varaint.PubVaraint").GetField(name).SetValue(null, value);
         }
 
         private static void Exec(string sql)
@@ -79,7 +90,7 @@ namespace Co_curricular.Tests
         private int NewStudent(string name)
         {
             var frm = new Student.FrmStudentInfo(0, -1, -1);
-            Pick(Ctl<ComboBox>(frm, "edcamp"), PubVaraint.ReadCampNameList[0]);
+            Pick(Ctl<ComboBox>(frm, "edcamp"), Pv<List<string>>("ReadCampNameList")[0]);
             Ctl<TextBox>(frm, "edname").Text = name;
             Ctl<TextBox>(frm, "edtelno").Text = "13800000000";
             CheckedListBox subjects = Ctl<CheckedListBox>(frm, "lstsubject");
@@ -91,9 +102,10 @@ namespace Co_curricular.Tests
             return Id("SELECT F_STU_ID FROM T_STUDENT WHERE F_STU_NAME='" + name + "' AND F_DEL_FLAG=0");
         }
 
-        private Student.FrmStudent StudentTab(int loadType, string name)
+        /// <summary>The student tab in one of its modes, searched by name (created by name: it waits for forms of other areas).</summary>
+        private Form StudentTab(int loadType, string name)
         {
-            var frm = new Student.FrmStudent(loadType);
+            var frm = (Form)Activator.CreateInstance(typeof(Student.FrmStudentInfo).Assembly.GetType("Co_curricular.Student.FrmStudent", true), loadType);
             TestSession.Invoke(frm, "FrmStudent_Load");
             Ctl<TextBox>(frm, "edname").Text = name;
             TestSession.Invoke(frm, "btnquery_Click");
@@ -189,8 +201,8 @@ namespace Co_curricular.Tests
             var e = new PrintPageEventArgs(Graphics.FromImage(page), new Rectangle(50, 50, 750, 1000), new Rectangle(0, 0, 850, 1100), new PageSettings());
             typeof(PrintDocument).GetMethod("OnPrintPage", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(doc, new object[] { e });
             Assert.True(e.HasMorePages);
-            Assert.Equal(255, page.GetPixel(5, 5).R);
-            Assert.NotEqual(255, page.GetPixel(50, 60).R);
+            Assert.Equal(0, page.GetPixel(5, 5).A);
+            Assert.NotEqual(0, page.GetPixel(50, 60).A);
 
             //through the button: the print dialog, then the printer (here none may be installed)
             var pages = new BitmapPrintController();
@@ -323,15 +335,15 @@ namespace Co_curricular.Tests
         {
             int a = NewStudent(tag + "选A");
             int b = NewStudent(tag + "选B");
-            string filter = "F_SCH_ID=" + PubVaraint.SchID + " AND F_STU_NAME LIKE '" + tag + "选%'";
-            PubVaraint.SelStuID = -1;
+            string filter = "F_SCH_ID=" + Pv<string>("SchID") + " AND F_STU_NAME LIKE '" + tag + "选%'";
+            SetPv("SelStuID", -1);
             var one = new SubjectSch.FrmSelstudent(filter, "V_STUDENT", 1, -100);
             Assert.Equal(2, Grid(one).Rows.Count);
             Grid(one).CurrentCell = Grid(one).Rows[1].Cells[2];
             TestSession.Invoke(one, "btnok_Click");
             Assert.Equal(DialogResult.OK, one.DialogResult);
-            Assert.Equal(b, PubVaraint.SelStuID);
-            Assert.Equal(tag + "选B", PubVaraint.SelStuName);
+            Assert.Equal(b, Pv<int>("SelStuID"));
+            Assert.Equal(tag + "选B", Pv<string>("SelStuName"));
 
             var many = new SubjectSch.FrmSelstudent("F_SUBJECT_ID=" + subjectId, "V_STUDENT_SUBJECT", 2, 1);
             TestSession.Invoke(many, "btnok_Click");
@@ -344,14 +356,15 @@ namespace Co_curricular.Tests
             Grid(many).Rows[1].Cells[0].Value = false;
             TestSession.Invoke(many, "btnok_Click");
             Assert.Equal(DialogResult.OK, many.DialogResult);
-            Assert.Equal(new[] { a.ToString() }, PubVaraint.SelStuIDList.ToArray());
+            Assert.Equal(new[] { a.ToString() }, Pv<List<string>>("SelStuIDList").ToArray());
         }
 
         [Fact]
         public void WeChatAndSmsGoThroughTheService()
         {
             int id = NewStudent(tag + "壬");
-            PubVaraint.WeixinID = "1";
+            KeepSettingsFromWebServices();
+            SetPv("WeixinID", "1");
             var qr = new Weixin.FrmViewQCode(1, id);
             Assert.Contains("ticket=ticket-1-1" + id, Ctl<TextBox>(qr, "edurl").Text);
 
@@ -373,9 +386,22 @@ namespace Co_curricular.Tests
             if (File.Exists(outbox))
             {
                 string text = File.ReadAllText(outbox);
-                Assert.Contains("stuId=" + id + " teachId=-1 schId=-1 schExId=-1 userId=" + PubVaraint.UserID + " target=" + tag + "明天停课", text);
+                Assert.Contains("stuId=" + id + " teachId=-1 schId=-1 schExId=-1 userId=" + Pv<string>("UserID") + " target=" + tag + "明天停课", text);
                 Assert.Contains("content=" + tag + "请按时到校", text);
             }
+        }
+
+        /// <summary>
+        /// Under Mono, the first web-service proxy in the test host makes System.Web put its own configuration
+        /// system in place (the settings then read empty): make that happen once here and put the test's back.
+        /// </summary>
+        private static void KeepSettingsFromWebServices()
+        {
+            FieldInfo f = typeof(System.Configuration.ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic);
+            object saved = f == null ? null : f.GetValue(null);
+            try { Activator.CreateInstance(typeof(Weixin.FrmViewQCode).Assembly.GetType("Co_curricular.WXWebservice.WXWebservice")); }
+            catch (TargetInvocationException) { }
+            if (f != null) f.SetValue(null, saved);
         }
 
         private static string RepoRoot()
@@ -402,7 +428,7 @@ namespace Co_curricular.Tests
                 TestSession.Invoke(buy, "btnpay_Click");
                 Assert.Equal(DialogResult.OK, buy.DialogResult);
                 Assert.Equal(DateTime.Today.AddMonths(12), Convert.ToDateTime(TestSession.Scalar(
-                    "SELECT F_CANUSE_DATE FROM T_SCH_SYS_FUNC WHERE F_SYS_FUNC_ID=11 AND F_SCH_ID=" + PubVaraint.SchID)));
+                    "SELECT F_CANUSE_DATE FROM T_SCH_SYS_FUNC WHERE F_SYS_FUNC_ID=11 AND F_SCH_ID=" + Pv<string>("SchID"))));
             }
             finally
             {
