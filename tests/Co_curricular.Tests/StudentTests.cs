@@ -174,6 +174,28 @@ namespace Co_curricular.Tests
             Assert.Equal("共54条数据", Ctl<Control>(tab, "lbrecordcount").Text);
         }
 
+        [Fact]
+        public void ExportShownStudents()
+        {
+            NewStudent(tag + "出");
+            var tab = StudentTab(1, tag + "出");
+            string file = Path.Combine(Path.GetTempPath(), tag + ".xls");
+            TestSession.Answer = DialogResult.Yes;
+            OnDialog<Form>(f =>
+            {
+                //Mono's file dialog: type the name and press its save button (it asks whether to create the file)
+                object dlg = f.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
+                ((Control)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dlg)).Text = file;
+                ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dlg)).PerformClick();
+            });
+            TestSession.Invoke(tab, "buttonX9_Click");
+            string[] lines = File.ReadAllLines(file, System.Text.Encoding.GetEncoding("gb2312"));
+            File.Delete(file);
+            Assert.StartsWith("校区\t姓名\t学号", lines[0]);
+            Assert.Contains(tag + "出\t", lines[1]);
+            Assert.Contains(TestSession.Messages, m => m.Contains("数据导出成功"));
+        }
+
         /// <summary>Prints pages into bitmaps instead of a printer.</summary>
         private class BitmapPrintController : PrintController
         {
