@@ -29,7 +29,7 @@ namespace Co_curricular.Tests
             campId = int.Parse(Pv<List<string>>("ReadCampIDList")[0]);
             Exec("INSERT INTO T_DICT_SUBJECT_TYPE(F_CAMP_ID,F_SUBT_TYPE_NAME) VALUES(" + campId + ",'" + tag + "')");
             string type = TestSession.Scalar("SELECT MAX(F_SUBT_TYPE_ID) FROM T_DICT_SUBJECT_TYPE WHERE F_SUBT_TYPE_NAME='" + tag + "'").ToString();
-            Exec("INSERT INTO T_DICT_SUBJECT(F_SUBT_TYPE_ID,F_SUBJECT_NAME,F_SUBJECT_PRICE) VALUES(" + type + ",'" + tag + "钢琴',100)");
+            Exec("INSERT INTO T_DICT_SUBJECT(F_SUBT_TYPE_ID,F_SUBJECT_NAME,F_SUBJECT_PRICE,F_AUD_FLAG) VALUES(" + type + ",'" + tag + "钢琴',100,1)");
             Exec("INSERT INTO T_DICT_SUBJECT(F_SUBT_TYPE_ID,F_SUBJECT_NAME,F_SUBJECT_PRICE) VALUES(" + type + ",'" + tag + "书法',80)");
             subjectId = Id("SELECT F_SUBJECT_ID FROM T_DICT_SUBJECT WHERE F_SUBJECT_NAME='" + tag + "钢琴'");
             subject2Id = Id("SELECT F_SUBJECT_ID FROM T_DICT_SUBJECT WHERE F_SUBJECT_NAME='" + tag + "书法'");
@@ -328,6 +328,32 @@ namespace Co_curricular.Tests
             });
             TestSession.Invoke(tab, "buttonX16_Click");
             Assert.Equal("家长来电", TestSession.Scalar("SELECT F_TRAC_INFO FROM V_CUSTOM_TRACK WHERE F_STU_ID=" + id));
+        }
+
+        [Fact]
+        public void TrialLessonFromTheTab()
+        {
+            int id = NewStudent(tag + "试");
+            Exec("INSERT INTO T_TEACHER(F_CAMP_ID,F_TEACH_NAME) VALUES(" + campId + ",'" + tag + "师')");
+            Exec("INSERT INTO T_TEACH_SUBJECT(F_TEACH_ID,F_SUBJECT_ID) SELECT F_TEACH_ID," + subjectId + " FROM T_TEACHER WHERE F_TEACH_NAME='" + tag + "师'");
+            Exec("INSERT INTO T_CLASSROOM(F_CAMP_ID,F_CROOM_NAME) VALUES(" + campId + ",'" + tag + "室')");
+            Exec("INSERT INTO T_SUBJECT_CLASSROOM(F_SUBJECT_ID,F_CROOM_ID) SELECT " + subjectId + ",F_CROOM_ID FROM T_CLASSROOM WHERE F_CROOM_NAME='" + tag + "室'");
+            var tab = StudentTab(1, tag + "试");
+            OnDialog<Form>(list =>
+            {
+                Assert.Equal("FrmAudition", list.GetType().Name);
+                OnDialog<Consultation.FrmAudInfo>(f =>
+                {
+                    Pick(Ctl<ComboBox>(f, "edsubtype"), tag);
+                    Pick(Ctl<ComboBox>(f, "edSubject"), tag + "钢琴");
+                    Pick(Ctl<ComboBox>(f, "edTeacher"), tag + "师");
+                    Pick(Ctl<ComboBox>(f, "edClassRoom"), tag + "室");
+                    TestSession.Invoke(f, "buttonX4_Click");
+                });
+                TestSession.Invoke(list, "btnnew_Click");
+            });
+            TestSession.Invoke(tab, "buttonX17_Click");
+            Assert.Equal(subjectId, Id("SELECT F_SUBJECT_ID FROM T_AUDITION WHERE F_STU_ID=" + id));
         }
 
         [Fact]
