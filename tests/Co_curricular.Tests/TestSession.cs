@@ -44,7 +44,21 @@ namespace Co_curricular.Tests
         /// <summary>The tests' config is the program's App.config.</summary>
         public static void LoadSettings()
         {
+            KeepSettingsFromWebServices();
             Frmlogin.LoadSettings();
+        }
+
+        /// <summary>
+        /// In the test host (not in the program) Mono's System.Web replaces the configuration system when the first
+        /// web service proxy is created, and the settings read empty from then on: create one first and keep the settings.
+        /// </summary>
+        private static void KeepSettingsFromWebServices()
+        {
+            FieldInfo f = typeof(System.Configuration.ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic);
+            object saved = f == null ? null : f.GetValue(null);
+            try { new Co_curricular.WXWebservice.WXWebservice().Dispose(); }
+            catch (ArgumentNullException) { } // the address it read was already gone
+            if (f != null) f.SetValue(null, saved);
         }
 
         public static object Invoke(object target, string method, params object[] args)
