@@ -21,8 +21,10 @@ namespace FastReport.Utils
 
         public static string LocaleFolder { get; set; }
 
+        /// <summary>A relative name, written the Windows way, is taken from the program's folder.</summary>
         public static void LoadLocale(string fileName)
         {
+            fileName = Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, fileName.Replace('\\', Path.DirectorySeparatorChar));
             locale = File.Exists(fileName) ? XDocument.Load(fileName) : null;
         }
 
