@@ -145,9 +145,10 @@ namespace Co_curricular.Tests
             string name = "统计生" + seq;
             int stu = Student(name);
             Run("INSERT INTO T_CHARGE (F_STU_ID,F_CAMP_ID,F_CHARGE_ITEM,F_CHARGE_ALL_FACTPRICE,F_CHARGE_DATE) VALUES (@s,1,'美术',800,@d)", "@s", stu, "@d", DateTime.Now);
-            using (FrmStaticsInfo frm = new FrmStaticsInfo(1, 101))
+            using (FrmStatics hub = new FrmStatics())
             {
-                frm.CreateFilter();
+                hub.Show(); // the statistics tab: its first statistic (收费统计, report 101) opens with its filters
+                FrmStaticsInfo frm = hub.FormStaticsInfo;
                 TestSession.Field<Control[]>(frm, "TBox")[0].Text = name;
                 TestSession.Invoke(frm, "buttonX1_Click");
                 string text = PreviewText(TestSession.Field<FrmPaaperPrint>(frm, "FrmPaperView"));
