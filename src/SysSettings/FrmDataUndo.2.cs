@@ -1,0 +1,52 @@
+using System.Data;
+using System.Data.SqlClient;
+using Co_curricular.DA;
+using Co_curricular.Varaint;
+
+namespace Co_curricular.SysSettings
+{
+    public partial class FrmDataUndo : DevComponents.DotNetBar.OfficeForm
+    {
+        public FrmDataUndo()
+        {
+            InitializeComponent();
+            this.EnableGlass = false;
+            dsview_subject.AutoGenerateColumns = false;
+            dsview_subjecttype.AutoGenerateColumns = false;
+            Get_DelSubjectType();
+            Get_DelSubject();
+        }
+
+        /// <summary>
+        /// 已删除的课程类别
+        /// </summary>
+        private bool Get_DelSubjectType()
+        {
+            SqlServerDataBase db = new SqlServerDataBase();
+            DataSet ds = db.Select("SELECT * FROM V_SUBJECT_TYPE WHERE F_SCH_ID=@SchID AND F_DEL_FLAG=1",
+                new SqlParameter[] { new SqlParameter("@SchID", PubVaraint.SchID) });
+            if (ds != null)
+            {
+                dsview_subjecttype.DataSource = ds.Tables[0];
+                return true;
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// 已删除的课程
+        /// </summary>
+        private bool Get_DelSubject()
+        {
+            SqlServerDataBase db = new SqlServerDataBase();
+            DataSet ds = db.Select("SELECT * FROM V_DICT_SUBJECT WHERE F_SCH_ID=@SchID AND F_DEL_FLAG=1",
+                new SqlParameter[] { new SqlParameter("@SchID", PubVaraint.SchID) });
+            if (ds != null)
+            {
+                dsview_subject.DataSource = ds.Tables[0];
+                return true;
+            }
+            return false;
+        }
+    }
+}
