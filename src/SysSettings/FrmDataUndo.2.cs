@@ -23,7 +23,8 @@ namespace Co_curricular.SysSettings
         private bool Get_DelSubjectType()
         {
             SqlServerDataBase db = new SqlServerDataBase();
-            DataSet ds = db.Select("SELECT * FROM V_SUBJECT_TYPE WHERE F_SCH_ID=@SchID AND F_DEL_FLAG=1",
+            DataSet ds = db.Select("SELECT y.F_SUBT_TYPE_ID,y.F_SUBT_TYPE_NAME,c.F_CAMP_NAME FROM T_DICT_SUBJECT_TYPE y JOIN T_CAMPUSES c ON c.F_CAMP_ID=y.F_CAMP_ID"
+                + " WHERE c.F_SCH_ID=@SchID AND y.F_DEL_FLAG=1",
                 new SqlParameter[] { new SqlParameter("@SchID", PubVaraint.SchID) });
             if (ds != null)
             {
@@ -39,7 +40,8 @@ namespace Co_curricular.SysSettings
         private bool Get_DelSubject()
         {
             SqlServerDataBase db = new SqlServerDataBase();
-            DataSet ds = db.Select("SELECT * FROM V_DICT_SUBJECT WHERE F_SCH_ID=@SchID AND F_DEL_FLAG=1",
+            DataSet ds = db.Select("SELECT d.F_SUBJECT_ID,d.F_SUBJECT_NAME,y.F_SUBT_TYPE_NAME,c.F_CAMP_NAME FROM T_DICT_SUBJECT d JOIN T_DICT_SUBJECT_TYPE y ON y.F_SUBT_TYPE_ID=d.F_SUBT_TYPE_ID"
+                + " JOIN T_CAMPUSES c ON c.F_CAMP_ID=y.F_CAMP_ID WHERE c.F_SCH_ID=@SchID AND d.F_DEL_FLAG=1",
                 new SqlParameter[] { new SqlParameter("@SchID", PubVaraint.SchID) });
             if (ds != null)
             {

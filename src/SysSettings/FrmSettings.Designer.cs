@@ -4034,10 +4034,11 @@ namespace Co_curricular.SysSettings
             // 
             // Column34
             // 
+            this.Column34.DataPropertyName = "F_ACCOUNT_MEMO";
             this.Column34.HeaderText = "备注";
             this.Column34.Name = "Column34";
             this.Column34.ReadOnly = true;
-            this.Column34.Visible = false;
+            this.Column34.Width = 240;
             // 
             // btnRegister
             // 

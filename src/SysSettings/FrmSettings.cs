@@ -26,9 +26,6 @@ namespace Co_curricular.SysSettings
         /// disposed first.
         /// </summary>
         FrmDataUndo FormDataUndo;
-        FrmSMS FormSMS;
-        FrmTeachType FormTeachType;
-        FrmBillAppoint FormBillAppoint;
 
         #endregion
 
