@@ -82,5 +82,37 @@ namespace Co_curricular.Tests
             Assert.Single(files);
             Assert.Contains("T_USER", File.ReadAllText(files[0]));
         }
+    
+
+        [Fact]
+        public void MainWindowShowsEveryTabToTheAdministratorAndLogsTheExit()
+        {
+            TestSession.LoginAdmin();
+            using (Frmmain main = new Frmmain())
+            {
+                main.Show();
+                Application.DoEvents();
+                for (int i = 0; i <= 8; i++)
+                    Assert.True(TestSession.Field<DevComponents.DotNetBar.SuperTabItem>(main, "superTabItem" + i).Visible);
+                Assert.NotNull(TestSession.Field<object>(main, "FormWorkbench"));
+                main.Close();
+            }
+            Assert.Equal("用户退出", TestSession.Scalar("SELECT TOP 1 F_LOG_INFO FROM T_SYS_LOG WHERE F_USER_ID=" + PubVaraint.UserID + " ORDER BY F_LOG_ID DESC"));
+        }
+
+        [Fact]
+        public void UserSeesOnlyTheTabsOfHisRights()
+        {
+            string user = "tab" + System.Guid.NewGuid().ToString("N").Substring(0, 8);
+            var db = TestSession.Db; Assert.True(db.Update("INSERT INTO T_USER(F_SCH_ID,F_CAMP_ID,F_USER_NAME,F_USER_PWD,F_USER_TITLE) VALUES(1,1,'" + user + "','pw','部分权限')", null), db.ErrorMessage);
+            TestSession.Db.Update("INSERT INTO T_USER_FUNC(F_USER_ID,F_FUNC_ID) SELECT F_USER_ID,201 FROM T_USER WHERE F_USER_NAME='" + user + "'", null);
+            TestSession.Db.Update("INSERT INTO T_USER_FUNC(F_USER_ID,F_FUNC_ID) SELECT F_USER_ID,501 FROM T_USER WHERE F_USER_NAME='" + user + "'", null);
+            TestSession.Login(user, "pw");
+            using (Frmmain main = new Frmmain())
+            {
+                for (int i = 0; i <= 8; i++)
+                    Assert.Equal(i == 2 || i == 5, TestSession.Field<DevComponents.DotNetBar.SuperTabItem>(main, "superTabItem" + i).Visible);
+            }
+        }
     }
 }

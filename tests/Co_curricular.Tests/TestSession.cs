@@ -17,7 +17,14 @@ namespace Co_curricular.Tests
     /// </summary>
     public static class TestSession
     {
-        public static SqlServerDataBase Db { get { return new SqlServerDataBase(); } }
+        public static SqlServerDataBase Db
+        {
+            get
+            {
+                if (PubVaraint.Dbserver == "") LoadSettings();
+                return new SqlServerDataBase();
+            }
+        }
 
         /// <summary>Texts of the message boxes shown so far (caption + text).</summary>
         public static readonly List<string> Messages = new List<string>();
