@@ -18,19 +18,6 @@ namespace Co_curricular.Tests
     [Collection("db")]
     public class FingerTests : IDisposable
     {
-        /// <summary>
-        /// Under Mono the first web-service proxy (sign-in sends WeChat/SMS notices) puts System.Web's configuration
-        /// system in place, after which the settings read empty: let that happen once here and put the test's back.
-        /// </summary>
-        static FingerTests()
-        {
-            FieldInfo f = typeof(System.Configuration.ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic);
-            object saved = f == null ? null : f.GetValue(null);
-            try { Activator.CreateInstance(App.GetType("Co_curricular.WXWebservice.WXWebservice", true)); }
-            catch (TargetInvocationException) { }
-            if (f != null) f.SetValue(null, saved);
-        }
-
         public FingerTests()
         {
             TestSession.LoginAdmin();

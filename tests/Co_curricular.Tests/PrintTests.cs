@@ -19,19 +19,6 @@ namespace Co_curricular.Tests
         static int seq = Environment.TickCount % 100000;
         readonly string chargePrinter = Path.GetTempFileName(), signPrinter = Path.GetTempFileName();
 
-        /// <summary>
-        /// Under Mono the first web-service proxy (the receipt asks for a QR code) puts System.Web's configuration
-        /// system in place, after which the settings read empty: let that happen once here and put the test's back.
-        /// </summary>
-        static PrintTests()
-        {
-            FieldInfo f = typeof(System.Configuration.ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic);
-            object saved = f == null ? null : f.GetValue(null);
-            try { Activator.CreateInstance(typeof(FrmOweCharge).Assembly.GetType("Co_curricular.WXWebservice.WXWebservice")); }
-            catch (TargetInvocationException) { }
-            if (f != null) f.SetValue(null, saved);
-        }
-
         /// <summary>The printers and copies come from the school's settings through the login.</summary>
         public PrintTests()
         {

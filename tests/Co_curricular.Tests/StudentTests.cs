@@ -411,7 +411,6 @@ namespace Co_curricular.Tests
         public void WeChatAndSmsGoThroughTheService()
         {
             int id = NewStudent(tag + "壬");
-            KeepSettingsFromWebServices();
             SetPv("WeixinID", "1");
             var qr = new Weixin.FrmViewQCode(1, id);
             Assert.Contains("ticket=ticket-1-1" + id, Ctl<TextBox>(qr, "edurl").Text);
@@ -443,15 +442,6 @@ namespace Co_curricular.Tests
         /// Under Mono, the first web-service proxy in the test host makes System.Web put its own configuration
         /// system in place (the settings then read empty): make that happen once here and put the test's back.
         /// </summary>
-        private static void KeepSettingsFromWebServices()
-        {
-            FieldInfo f = typeof(System.Configuration.ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic);
-            object saved = f == null ? null : f.GetValue(null);
-            try { Activator.CreateInstance(typeof(Weixin.FrmViewQCode).Assembly.GetType("Co_curricular.WXWebservice.WXWebservice")); }
-            catch (TargetInvocationException) { }
-            if (f != null) f.SetValue(null, saved);
-        }
-
         private static string RepoRoot()
         {
             string d = AppDomain.CurrentDomain.BaseDirectory;
