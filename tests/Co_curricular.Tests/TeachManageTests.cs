@@ -3,7 +3,6 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
 using Co_curricular.TeachManage;
-using Co_curricular.Varaint;
 using Xunit;
 
 namespace Co_curricular.Tests
@@ -19,8 +18,6 @@ namespace Co_curricular.Tests
             TestSession.LoginAdmin();
             TestSession.Messages.Clear();
             TestSession.Answer = DialogResult.Yes;
-            // the WeChat/SMS proxy finds no service address in the test host (reported); edition 2 sends nothing
-            PubVaraint.ProType = 2;
         }
 
         static object Run(string sql, params object[] nameValues)
