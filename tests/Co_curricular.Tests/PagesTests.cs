@@ -68,15 +68,6 @@ namespace Co_curricular.Tests
             return TestSession.Field<T>(form, name);
         }
 
-        private static object Q(string sql, params object[] values)
-        {
-            SqlParameter[] ps = new SqlParameter[values.Length];
-            for (int i = 0; i < values.Length; i++) ps[i] = new SqlParameter("@p" + i, values[i]);
-            DataSet ds = TestSession.Db.Select(sql, ps);
-            Assert.True(ds != null, sql);
-            return ds.Tables.Count == 0 || ds.Tables[0].Rows.Count == 0 ? null : ds.Tables[0].Rows[0][0];
-        }
-
         private static void Said(string text)
         {
             Assert.True(TestSession.Messages.Exists(m => m.Contains(text)), text + " not in: " + string.Join(" | ", TestSession.Messages));
@@ -121,13 +112,13 @@ namespace Co_curricular.Tests
         private int NewStudent(string name)
         {
             TestSession.Db.Insert("INSERT INTO T_STUDENT(F_CAMP_ID,F_STU_NAME,F_STU_DATE) VALUES(1,@p0,GETDATE())", new[] { new SqlParameter("@p0", name) });
-            return Convert.ToInt32(Q("SELECT MAX(F_STU_ID) FROM T_STUDENT WHERE F_STU_NAME=@p0", name));
+            return Convert.ToInt32(TestSession.Scalar("SELECT MAX(F_STU_ID) FROM T_STUDENT WHERE F_STU_NAME=@p0", name));
         }
 
         private int NewTeacherOfSubject1(string name)
         {
             TestSession.Db.Insert("INSERT INTO T_TEACHER(F_CAMP_ID,F_TEACH_NAME,F_TEACH_TYPE_ID,F_WORK_TYPE_ID) VALUES(1,@p0,1,1)", new[] { new SqlParameter("@p0", name) });
-            int id = Convert.ToInt32(Q("SELECT MAX(F_TEACH_ID) FROM T_TEACHER WHERE F_TEACH_NAME=@p0", name));
+            int id = Convert.ToInt32(TestSession.Scalar("SELECT MAX(F_TEACH_ID) FROM T_TEACHER WHERE F_TEACH_NAME=@p0", name));
             TestSession.Db.Insert("INSERT INTO T_TEACH_SUBJECT(F_TEACH_ID,F_SUBJECT_ID,F_SUBTEACH_FLAG) VALUES(@p0,1,0)", new[] { new SqlParameter("@p0", id) });
             return id;
         }
@@ -162,9 +153,9 @@ namespace Co_curricular.Tests
             });
             Click(page, "btnnew_Click");
 
-            object id = Q("SELECT F_TEACH_ID FROM T_TEACHER WHERE F_TEACH_NAME=@p0", "教师" + tag);
+            object id = TestSession.Scalar("SELECT F_TEACH_ID FROM T_TEACHER WHERE F_TEACH_NAME=@p0", "教师" + tag);
             Assert.NotNull(id);
-            Assert.Equal(1, Convert.ToInt32(Q("SELECT COUNT(*) FROM T_TEACH_SUBJECT WHERE F_TEACH_ID=@p0 AND F_SUBJECT_ID=1", id)));
+            Assert.Equal(1, Convert.ToInt32(TestSession.Scalar("SELECT COUNT(*) FROM T_TEACH_SUBJECT WHERE F_TEACH_ID=@p0 AND F_SUBJECT_ID=1", id)));
             DataGridView grid = F<DataGridView>(page, "Dbview");
             Assert.True(GridHas(grid, "F_TEACH_NAME", "教师" + tag));
 
@@ -202,7 +193,7 @@ namespace Co_curricular.Tests
             Click(page, "btnnew_Click");
             DataGridView grid = F<DataGridView>(page, "Dbview");
             Assert.True(GridHas(grid, "F_STU_NAME", name));
-            object cust = Q("SELECT F_CUST_ID FROM T_CUSTOM WHERE F_STU_NAME=@p0", name);
+            object cust = TestSession.Scalar("SELECT F_CUST_ID FROM T_CUSTOM WHERE F_STU_NAME=@p0", name);
 
             SelectRow(grid, "F_STU_NAME", name);
             OnDialog<Frmtackinfo>(d =>
@@ -230,7 +221,7 @@ namespace Co_curricular.Tests
                 Assert.Equal(1, F<DataGridView>(a, "Dbview").Rows.Count);
             });
             Click(page, "btnaudition_Click");
-            Assert.Equal(3, Convert.ToInt32(Q("SELECT F_AUD_SOURCE_ID FROM T_AUDITION WHERE F_CUST_ID=@p0", cust)));
+            Assert.Equal(3, Convert.ToInt32(TestSession.Scalar("SELECT F_AUD_SOURCE_ID FROM T_AUDITION WHERE F_CUST_ID=@p0", cust)));
         }
 
         [Fact]
@@ -245,7 +236,7 @@ namespace Co_curricular.Tests
             });
             Click(page, "btnnew_Click");
             Said("电话不能为空");
-            Assert.Null(Q("SELECT F_CUST_ID FROM T_CUSTOM WHERE F_STU_NAME=@p0", "无电话" + tag));
+            Assert.Null(TestSession.Scalar("SELECT F_CUST_ID FROM T_CUSTOM WHERE F_STU_NAME=@p0", "无电话" + tag));
         }
 
         [Fact]
@@ -291,7 +282,7 @@ namespace Co_curricular.Tests
                 TestSession.Invoke(d, "btnsave_Click");
             });
             Click(spend, "buttonX3_Click");
-            Assert.Equal(12.5m, Convert.ToDecimal(Q("SELECT F_SPEND_PRICE FROM V_SPEND WHERE F_SPEND_NAME=@p0 AND F_SPEND_TYPE_NAME=@p1", "支出" + tag, "类型" + tag)));
+            Assert.Equal(12.5m, Convert.ToDecimal(TestSession.Scalar("SELECT F_SPEND_PRICE FROM V_SPEND WHERE F_SPEND_NAME=@p0 AND F_SPEND_TYPE_NAME=@p1", "支出" + tag, "类型" + tag)));
             Assert.True(GridHas(F<DataGridView>(spend, "Dbview"), "F_SPEND_NAME", "支出" + tag));
         }
 
@@ -314,7 +305,7 @@ namespace Co_curricular.Tests
             });
             Click(spend, "buttonX3_Click");
             Said("请输入支出人");
-            Assert.Null(Q("SELECT F_SPEND_ID FROM T_SPEND WHERE F_SPEND_NAME=@p0", "无支出人" + tag));
+            Assert.Null(TestSession.Scalar("SELECT F_SPEND_ID FROM T_SPEND WHERE F_SPEND_NAME=@p0", "无支出人" + tag));
             spend.Dispose();
         }
 
@@ -343,7 +334,7 @@ namespace Co_curricular.Tests
             });
             Click(query, "buttonX3_Click");
             Said("收费信息保存成功");
-            Assert.Equal(2, Convert.ToInt32(Q("SELECT F_OWE_FLAG FROM T_CHARGE WHERE F_STU_ID=@p0 AND F_CHARGE_ITEM='钢琴'", stu)));
+            Assert.Equal(2, Convert.ToInt32(TestSession.Scalar("SELECT F_OWE_FLAG FROM T_CHARGE WHERE F_STU_ID=@p0 AND F_CHARGE_ITEM='钢琴'", stu)));
             Assert.True(GridHas(grid, "F_OWE_STATUS", "欠费已交"));
         }
 

@@ -43,14 +43,6 @@ namespace Co_curricular.Tests
             Assert.True(TestSession.Db.Update(sql, ps), sql);
         }
 
-        static object Scalar(string sql, params object[] values)
-        {
-            SqlParameter[] ps = values.Select((v, i) => new SqlParameter("@p" + i, v)).ToArray();
-            System.Data.DataSet ds = TestSession.Db.Select(sql, ps);
-            Assert.True(ds != null, sql);
-            return ds.Tables[0].Rows.Count == 0 ? null : ds.Tables[0].Rows[0][0];
-        }
-
         static void Select(DataGridView g, int col, string value)
         {
             DataGridViewRow row = g.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells[col].Value) == value);
@@ -71,24 +63,24 @@ namespace Co_curricular.Tests
 
             OnDialog<FrmCustSource>(d => { TestSession.Field<TextBox>(d, "edname").Text = name; TestSession.Invoke(d, "btnsave_Click"); });
             TestSession.Invoke(frm, add + "_Click");
-            string id = Convert.ToString(Scalar("SELECT " + idf + " FROM " + table + " WHERE " + namef + "=@p0 AND F_SCH_ID=1", name));
+            string id = Convert.ToString(TestSession.Scalar("SELECT " + idf + " FROM " + table + " WHERE " + namef + "=@p0 AND F_SCH_ID=1", name));
             Assert.NotNull(id);
             Select(g, 0, id);
 
             OnDialog<FrmCustSource>(d => { TestSession.Field<TextBox>(d, "edname").Text = name + "改"; TestSession.Invoke(d, "btnsave_Click"); });
             TestSession.Invoke(frm, edit + "_Click");
-            Assert.Equal(name + "改", Scalar("SELECT " + namef + " FROM " + table + " WHERE " + idf + "=@p0", id));
+            Assert.Equal(name + "改", TestSession.Scalar("SELECT " + namef + " FROM " + table + " WHERE " + idf + "=@p0", id));
 
             Select(g, 0, id);
             TestSession.Invoke(frm, del + "_Click");
-            Assert.Equal("1", Convert.ToString(Scalar("SELECT F_DEL_FLAG FROM " + table + " WHERE " + idf + "=@p0", id)));
+            Assert.Equal("1", Convert.ToString(TestSession.Scalar("SELECT F_DEL_FLAG FROM " + table + " WHERE " + idf + "=@p0", id)));
 
             // a shared row (F_SCH_ID 0) is refused and stays
             Select(g, 1, "0");
             string shared = Convert.ToString(g.CurrentRow.Cells[0].Value);
             TestSession.Invoke(frm, del + "_Click");
             Assert.Contains(TestSession.Messages, m => m.Contains("公共信息"));
-            Assert.Equal("0", Convert.ToString(Scalar("SELECT F_DEL_FLAG FROM " + table + " WHERE " + idf + "=@p0", shared)));
+            Assert.Equal("0", Convert.ToString(TestSession.Scalar("SELECT F_DEL_FLAG FROM " + table + " WHERE " + idf + "=@p0", shared)));
             frm.Dispose();
         }
 
@@ -96,10 +88,10 @@ namespace Co_curricular.Tests
         public void CustomSource_EmptyNameRefused()
         {
             FrmCustSource d = new FrmCustSource(-1, "", 1);
-            object before = Scalar("SELECT COUNT(*) FROM T_DICT_CUSTOM_SOURCE");
+            object before = TestSession.Scalar("SELECT COUNT(*) FROM T_DICT_CUSTOM_SOURCE");
             TestSession.Invoke(d, "btnsave_Click");
             Assert.Contains(TestSession.Messages, m => m.Contains("请输入名称"));
-            Assert.Equal(before, Scalar("SELECT COUNT(*) FROM T_DICT_CUSTOM_SOURCE"));
+            Assert.Equal(before, TestSession.Scalar("SELECT COUNT(*) FROM T_DICT_CUSTOM_SOURCE"));
             d.Dispose();
         }
 
@@ -107,7 +99,7 @@ namespace Co_curricular.Tests
         public void Accounts_ShownPerCampus()
         {
             Exec("INSERT INTO T_CAMPUSES (F_SCH_ID,F_CAMP_NAME) VALUES (1,@p0)", "测试分校");
-            string camp = Convert.ToString(Scalar("SELECT MAX(F_CAMP_ID) FROM T_CAMPUSES WHERE F_CAMP_NAME=@p0", "测试分校"));
+            string camp = Convert.ToString(TestSession.Scalar("SELECT MAX(F_CAMP_ID) FROM T_CAMPUSES WHERE F_CAMP_NAME=@p0", "测试分校"));
             Exec("INSERT INTO T_DICT_ACCOUNT (F_CAMP_ID,F_ACCOUNT_NAME) VALUES (@p0,@p1)", camp, "分校账户");
             Exec("INSERT INTO T_USER_CAMP (F_USER_ID,F_CAMP_ID) VALUES (1,@p0)", camp);
             try
@@ -141,9 +133,9 @@ namespace Co_curricular.Tests
         public void DataUndo_RestoresDeletedSubject()
         {
             Exec("INSERT INTO T_DICT_SUBJECT_TYPE (F_CAMP_ID,F_SUBT_TYPE_NAME) VALUES (1,@p0)", "恢复测试类别");
-            string type = Convert.ToString(Scalar("SELECT MAX(F_SUBT_TYPE_ID) FROM T_DICT_SUBJECT_TYPE WHERE F_SUBT_TYPE_NAME=@p0", "恢复测试类别"));
+            string type = Convert.ToString(TestSession.Scalar("SELECT MAX(F_SUBT_TYPE_ID) FROM T_DICT_SUBJECT_TYPE WHERE F_SUBT_TYPE_NAME=@p0", "恢复测试类别"));
             Exec("INSERT INTO T_DICT_SUBJECT (F_SUBT_TYPE_ID,F_SUBJECT_NAME,F_DEL_FLAG) VALUES (@p0,@p1,1)", type, "恢复测试课程");
-            string id = Convert.ToString(Scalar("SELECT MAX(F_SUBJECT_ID) FROM T_DICT_SUBJECT WHERE F_SUBT_TYPE_ID=@p0", type));
+            string id = Convert.ToString(TestSession.Scalar("SELECT MAX(F_SUBJECT_ID) FROM T_DICT_SUBJECT WHERE F_SUBT_TYPE_ID=@p0", type));
             try
             {
                 FrmSettings frm = new FrmSettings();
@@ -153,11 +145,11 @@ namespace Co_curricular.Tests
                 // no selection: nothing is restored
                 g.ClearSelection();
                 TestSession.Invoke(undo, "buttonX8_Click");
-                Assert.Equal("1", Convert.ToString(Scalar("SELECT F_DEL_FLAG FROM T_DICT_SUBJECT WHERE F_SUBJECT_ID=@p0", id)));
+                Assert.Equal("1", Convert.ToString(TestSession.Scalar("SELECT F_DEL_FLAG FROM T_DICT_SUBJECT WHERE F_SUBJECT_ID=@p0", id)));
 
                 Select(g, 0, id);
                 TestSession.Invoke(undo, "buttonX8_Click");
-                Assert.Equal("0", Convert.ToString(Scalar("SELECT F_DEL_FLAG FROM T_DICT_SUBJECT WHERE F_SUBJECT_ID=@p0", id)));
+                Assert.Equal("0", Convert.ToString(TestSession.Scalar("SELECT F_DEL_FLAG FROM T_DICT_SUBJECT WHERE F_SUBJECT_ID=@p0", id)));
                 TestSession.Invoke(undo, "buttonX10_Click");
                 Assert.DoesNotContain(g.Rows.Cast<DataGridViewRow>(), r => Convert.ToString(r.Cells[0].Value) == id);
                 frm.Dispose();
@@ -215,7 +207,7 @@ namespace Co_curricular.Tests
 
         static string WxID()
         {
-            return Convert.ToString(Scalar("SELECT F_WX_ID FROM T_SCHOOL WHERE F_SCH_ID=1"));
+            return Convert.ToString(TestSession.Scalar("SELECT F_WX_ID FROM T_SCHOOL WHERE F_SCH_ID=1"));
         }
 
         [Fact]
@@ -225,14 +217,14 @@ namespace Co_curricular.Tests
             {
                 string wx = WxID();
                 Assert.NotEqual("-1", wx);
-                string appId = Convert.ToString(Scalar("SELECT F_WX_APP_ID FROM T_WX_WEIXIN WHERE F_WX_ID=@p0", wx));
+                string appId = Convert.ToString(TestSession.Scalar("SELECT F_WX_APP_ID FROM T_WX_WEIXIN WHERE F_WX_ID=@p0", wx));
                 Assert.NotEqual("wxappid123", appId);
                 Assert.Equal("wxappid123", new Encrypt().DecryptString(appId));
 
                 TestSession.Field<TextBox>(frm, "tbGHName").Text = "";
                 TestSession.Invoke(frm, "buttonX39_Click");
                 Assert.Contains(TestSession.Messages, m => m.Contains("请输入微信公众号名称"));
-                Assert.Equal("测试公众号", Scalar("SELECT F_WX_NAME FROM T_WX_WEIXIN WHERE F_WX_ID=@p0", wx));
+                Assert.Equal("测试公众号", TestSession.Scalar("SELECT F_WX_NAME FROM T_WX_WEIXIN WHERE F_WX_ID=@p0", wx));
             });
         }
 
@@ -256,7 +248,7 @@ namespace Co_curricular.Tests
 
                 TestSession.Invoke(frm, "Mbtn1_5_Click", TestSession.Field<object>(frm, "Mbtn1_2"), EventArgs.Empty);
                 Assert.Contains(TestSession.Messages, m => m.Contains("菜单名称为空"));
-                Assert.Null(Scalar("SELECT F_WX_MENU_ID FROM T_WX_MENU WHERE F_WX_ID=@p0 AND F_WX_MENU_KEY='MENU_1_2'", WxID()));
+                Assert.Null(TestSession.Scalar("SELECT F_WX_MENU_ID FROM T_WX_MENU WHERE F_WX_ID=@p0 AND F_WX_MENU_KEY='MENU_1_2'", WxID()));
             });
         }
 
@@ -267,21 +259,21 @@ namespace Co_curricular.Tests
             {
                 string wx = WxID();
                 TestSession.Invoke(frm, "buttonX40_Click");
-                Assert.Equal(Scalar("SELECT COUNT(*) FROM T_WX_TEMPLATE WHERE F_WX_ID=1"), Scalar("SELECT COUNT(*) FROM T_WX_TEMPLATE WHERE F_WX_ID=@p0", wx));
-                Assert.StartsWith("tmpl-" + wx, Convert.ToString(Scalar("SELECT MIN(F_WX_TMP_SYSID) FROM T_WX_TEMPLATE WHERE F_WX_ID=@p0", wx)));
+                Assert.Equal(TestSession.Scalar("SELECT COUNT(*) FROM T_WX_TEMPLATE WHERE F_WX_ID=1"), TestSession.Scalar("SELECT COUNT(*) FROM T_WX_TEMPLATE WHERE F_WX_ID=@p0", wx));
+                Assert.StartsWith("tmpl-" + wx, Convert.ToString(TestSession.Scalar("SELECT MIN(F_WX_TMP_SYSID) FROM T_WX_TEMPLATE WHERE F_WX_ID=@p0", wx)));
 
                 DataGridView g = TestSession.Field<DataGridView>(frm, "dsWxtemplate");
                 string tmp = Convert.ToString(g.Rows[0].Cells[0].Value);
                 Select(g, 0, tmp);
                 TestSession.Answer = DialogResult.No;   // a "No" to the confirmation changes nothing
                 TestSession.Invoke(frm, "buttonX62_Click");
-                Assert.Null(Scalar("SELECT F_WX_TMP_ID FROM T_WX_SCH_TEMPLATE WHERE F_SCH_ID=1 AND F_WX_TMP_ID=@p0", tmp));
+                Assert.Null(TestSession.Scalar("SELECT F_WX_TMP_ID FROM T_WX_SCH_TEMPLATE WHERE F_SCH_ID=1 AND F_WX_TMP_ID=@p0", tmp));
                 TestSession.Answer = DialogResult.Yes;
                 TestSession.Invoke(frm, "buttonX62_Click");
-                Assert.NotNull(Scalar("SELECT F_WX_TMP_ID FROM T_WX_SCH_TEMPLATE WHERE F_SCH_ID=1 AND F_WX_TMP_ID=@p0", tmp));
+                Assert.NotNull(TestSession.Scalar("SELECT F_WX_TMP_ID FROM T_WX_SCH_TEMPLATE WHERE F_SCH_ID=1 AND F_WX_TMP_ID=@p0", tmp));
                 Select(g, 0, tmp);
                 TestSession.Invoke(frm, "buttonX62_Click");
-                Assert.Null(Scalar("SELECT F_WX_TMP_ID FROM T_WX_SCH_TEMPLATE WHERE F_SCH_ID=1 AND F_WX_TMP_ID=@p0", tmp));
+                Assert.Null(TestSession.Scalar("SELECT F_WX_TMP_ID FROM T_WX_SCH_TEMPLATE WHERE F_SCH_ID=1 AND F_WX_TMP_ID=@p0", tmp));
 
                 // publish: the menu names are written and the service takes the menu
                 TestSession.Field<TextBox>(frm, "Tmenu1").Text = "学校";
@@ -290,7 +282,7 @@ namespace Co_curricular.Tests
                 TestSession.Field<TextBox>(frm, "Tmenu1").Text = "我的学校";
                 TestSession.Invoke(frm, "BtnSaveMenu_Click");
                 Assert.Contains(TestSession.Messages, m => m.Contains("微信菜单提交成功"));
-                Assert.Equal("我的学校", Scalar("SELECT F_WX_MENU_NAME FROM T_WX_MENU WHERE F_WX_ID=@p0 AND F_WX_MENU_KEY='MENU_1'", wx));
+                Assert.Equal("我的学校", TestSession.Scalar("SELECT F_WX_MENU_NAME FROM T_WX_MENU WHERE F_WX_ID=@p0 AND F_WX_MENU_KEY='MENU_1'", wx));
             });
         }
 
@@ -311,7 +303,7 @@ namespace Co_curricular.Tests
                 TestSession.Invoke(d, "buttonX1_Click");
                 d.Dispose();
                 Assert.Contains(TestSession.Messages, m => m.Contains("请输入内容"));
-                Assert.Equal("欢迎关注本校", Scalar("SELECT F_MSG_INFO FROM T_WX_USERDEF_MSG WHERE F_WX_ID=@p0", wx));
+                Assert.Equal("欢迎关注本校", TestSession.Scalar("SELECT F_MSG_INFO FROM T_WX_USERDEF_MSG WHERE F_WX_ID=@p0", wx));
             });
         }
     }

@@ -82,11 +82,14 @@ namespace Co_curricular.Tests
             return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(target);
         }
 
-        public static object Scalar(string sql)
+        /// <summary>The first cell of a query (null without rows); the values are its @p0, @p1 ...</summary>
+        public static object Scalar(string sql, params object[] values)
         {
-            System.Data.DataSet ds = Db.Select(sql, null);
+            System.Data.SqlClient.SqlParameter[] ps = new System.Data.SqlClient.SqlParameter[values.Length];
+            for (int i = 0; i < values.Length; i++) ps[i] = new System.Data.SqlClient.SqlParameter("@p" + i, values[i]);
+            System.Data.DataSet ds = Db.Select(sql, ps);
             Assert.True(ds != null, sql);
-            return ds.Tables[0].Rows.Count == 0 ? null : ds.Tables[0].Rows[0][0];
+            return ds.Tables.Count == 0 || ds.Tables[0].Rows.Count == 0 ? null : ds.Tables[0].Rows[0][0];
         }
 
         public static void StartCloser()
