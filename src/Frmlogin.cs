@@ -33,6 +33,12 @@ namespace Co_curricular
             PubVaraint.OEM_ProName = ConfigurationManager.AppSettings["OEM_ProName"] ?? "";
             PubVaraint.OEM_ProNameEx = ConfigurationManager.AppSettings["OEM_ProNameEx"] ?? "";
             PubVaraint.OEM_Weburl = ConfigurationManager.AppSettings["OEM_Weburl"] ?? "";
+            PubVaraint.OEM_CompName = ConfigurationManager.AppSettings["OEM_CompName"] ?? "";
+            PubVaraint.OEM_Telno = ConfigurationManager.AppSettings["OEM_Telno"] ?? "";
+            PubVaraint.OEM_Email = ConfigurationManager.AppSettings["OEM_Email"] ?? "";
+            PubVaraint.OEM_QQ1 = ConfigurationManager.AppSettings["OEM_QQ1"] ?? "";
+            PubVaraint.OEM_QQ2 = ConfigurationManager.AppSettings["OEM_QQ2"] ?? "";
+            PubVaraint.OEM_WxNO = ConfigurationManager.AppSettings["OEM_WxNO"] ?? "";
             PubVaraint.FingerDevNo = ConfigurationManager.AppSettings["FingerDevNo"] ?? "";
         }
 

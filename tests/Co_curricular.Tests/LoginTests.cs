@@ -114,5 +114,22 @@ namespace Co_curricular.Tests
                     Assert.Equal(i == 2 || i == 5, TestSession.Field<DevComponents.DotNetBar.SuperTabItem>(main, "superTabItem" + i).Visible);
             }
         }
+
+        [Fact]
+        public void MainWindowAndAboutShowTheOemContacts()
+        {
+            TestSession.LoginAdmin();
+            using (Frmmain main = new Frmmain())
+            {
+                Assert.Equal("800012345", TestSession.Field<DevComponents.DotNetBar.ButtonItem>(main, "LBQQ1").Text);
+                Assert.Equal("800067890", TestSession.Field<DevComponents.DotNetBar.ButtonItem>(main, "LBQQ2").Text);
+            }
+            using (var about = new Co_curricular.MyCoCurricular.FrmAbout())
+            {
+                string info = TestSession.Field<DevComponents.DotNetBar.LabelX>(about, "lbinfo").Text;
+                foreach (string line in new[] { "公司：培训学校", "电话：010-12345678", "邮箱：service@example.com", "QQ：800012345 800067890", "微信：peixun_school" })
+                    Assert.Contains(line, info);
+            }
+        }
     }
 }
