@@ -26,8 +26,8 @@ namespace Co_curricular.BillManage
         {
             frm.TopLevel = false;
             frm.Dock = DockStyle.Fill;
-            frm.FormBorderStyle = FormBorderStyle.None;
             frm.Parent = parent;
+            frm.FormBorderStyle = FormBorderStyle.None;
             frm.Show();
         }
     }

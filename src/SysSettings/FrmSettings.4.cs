@@ -36,8 +36,8 @@ namespace Co_curricular.SysSettings
             FormDataUndo = new FrmDataUndo();
             FormDataUndo.TopLevel = false;
             FormDataUndo.Dock = System.Windows.Forms.DockStyle.Fill;
-            FormDataUndo.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             FormDataUndo.Parent = pandataundo;
+            FormDataUndo.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             FormDataUndo.Show();
         }
 
