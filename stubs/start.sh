@@ -59,5 +59,5 @@ start_svc() { # name port args...
   wait_port "$port" "$name"
 }
 start_svc SqlServer 14330 --db-host 127.0.0.1 --db-port 13306 --db "$DB"
-start_svc WXService 18080 --outbox "$RUN/wx-outbox.txt" --files "$ROOT/stubs/files"
+start_svc WXService 18080 --outbox "$RUN/wx-outbox.txt" --files "$ROOT/stubs/files" --db-host 127.0.0.1 --db-port 13306 --db "$DB"
 echo "running: MariaDB 127.0.0.1:13306, SQL Server stand-in 127.0.0.1:14330, WeChat stand-in http://127.0.0.1:18080/"
