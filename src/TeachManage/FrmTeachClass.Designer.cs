@@ -27,6 +27,8 @@
             this.buttonX5 = new DevComponents.DotNetBar.ButtonX();
             this.buttonX6 = new DevComponents.DotNetBar.ButtonX();
             this.buttonX4 = new DevComponents.DotNetBar.ButtonX();
+            this.buttonX7 = new DevComponents.DotNetBar.ButtonX();
+            this.buttonX8 = new DevComponents.DotNetBar.ButtonX();
             this.Dbview_F_CLASS_ID = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Dbview_F_CAMP_ID = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Dbview_F_SUBT_TYPE_ID = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -89,6 +91,8 @@
             this.panelEx1.Controls.Add(this.buttonX5);
             this.panelEx1.Controls.Add(this.buttonX6);
             this.panelEx1.Controls.Add(this.buttonX4);
+            this.panelEx1.Controls.Add(this.buttonX7);
+            this.panelEx1.Controls.Add(this.buttonX8);
             this.panelEx1.Dock = System.Windows.Forms.DockStyle.Top;
             this.panelEx1.Size = new System.Drawing.Size(1100, 40);
             this.panelEx1.Name = "panelEx1";
@@ -140,6 +144,22 @@
             this.buttonX4.Text = "学生转班";
             this.buttonX4.Name = "buttonX4";
             this.buttonX4.Click += new System.EventHandler(this.buttonX4_Click);
+            // 
+            // buttonX7
+            // 
+            this.buttonX7.Location = new System.Drawing.Point(540, 6);
+            this.buttonX7.Size = new System.Drawing.Size(75, 26);
+            this.buttonX7.Text = "添加学员";
+            this.buttonX7.Name = "buttonX7";
+            this.buttonX7.Click += new System.EventHandler(this.buttonX7_Click);
+            // 
+            // buttonX8
+            // 
+            this.buttonX8.Location = new System.Drawing.Point(620, 6);
+            this.buttonX8.Size = new System.Drawing.Size(75, 26);
+            this.buttonX8.Text = "班级排课";
+            this.buttonX8.Name = "buttonX8";
+            this.buttonX8.Click += new System.EventHandler(this.buttonX8_Click);
             // 
             // Dbview_F_CLASS_ID
             // 
@@ -363,6 +383,8 @@
         private DevComponents.DotNetBar.ButtonX buttonX5;
         private DevComponents.DotNetBar.ButtonX buttonX6;
         private DevComponents.DotNetBar.ButtonX buttonX4;
+        private DevComponents.DotNetBar.ButtonX buttonX7;
+        private DevComponents.DotNetBar.ButtonX buttonX8;
         private System.Windows.Forms.DataGridViewTextBoxColumn Dbview_F_CLASS_ID;
         private System.Windows.Forms.DataGridViewTextBoxColumn Dbview_F_CAMP_ID;
         private System.Windows.Forms.DataGridViewTextBoxColumn Dbview_F_SUBT_TYPE_ID;

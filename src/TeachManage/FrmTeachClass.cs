@@ -93,6 +93,48 @@ namespace Co_curricular.TeachManage
             frm.Dispose();
         }
 
+        //添加学员：勾选的学员加入班级，并排入班级今后的课程
+        private void buttonX7_Click(object sender, EventArgs e)
+        {
+            if (Dbview.CurrentRow == null)
+                return;
+            DataGridViewRow r = Dbview.CurrentRow;
+            PubVaraint.SelStuIDList.Clear();
+            PubVaraint.SelStuNameList.Clear();
+            Co_curricular.SubjectSch.FrmSelstudent frm = new Co_curricular.SubjectSch.FrmSelstudent("F_CAMP_ID=" + r.Cells[1].Value.ToString() + " AND F_SUBJECT_ID=" + r.Cells[3].Value.ToString()
+                + " AND F_STU_ID NOT IN (SELECT F_STU_ID FROM T_CLASS_STUDENT WHERE F_CLASS_ID=" + r.Cells[0].Value.ToString() + ")", "V_STUDENT_SUBJECT", 2, -100);
+            if (frm.ShowDialog() == DialogResult.OK)
+            {
+                SqlServerDataBase db = new SqlServerDataBase();
+                foreach (string stu in PubVaraint.SelStuIDList)
+                {
+                    if (!db.Insert("INSERT INTO T_CLASS_STUDENT (F_CLASS_ID,F_STU_ID) VALUES (@class,@stu)\r"
+                        + "INSERT INTO T_SCHEX_STUDENT (F_SCHEX_ID,F_STU_ID,F_CLASS_HOUR_FLAG) SELECT x.F_SCHEX_ID,@stu,ISNULL((SELECT MAX(e.F_CLASS_HOUR_FLAG) FROM T_STU_SUBJECT e "
+                        + "WHERE e.F_STU_ID=@stu AND e.F_SUBJECT_ID=x.F_SUBJECT_ID AND e.F_DEL_FLAG=0),1) FROM T_SCHEDULE_EX x WHERE x.F_CLASS_ID=@class AND x.F_DEL_FLAG=0 AND x.F_BEGIN_TIME>GETDATE()\r"
+                        + "UPDATE T_SCHEDULE_EX SET F_STU_LIST=dbo.GET_SCH_STUDY_LIST(F_SCHEX_ID) WHERE F_CLASS_ID=@class AND F_BEGIN_TIME>GETDATE()",
+                        new SqlParameter[] { new SqlParameter("@class", r.Cells[0].Value), new SqlParameter("@stu", int.Parse(stu)) }))
+                    {
+                        MessageBox.Show("添加学员失败，请与系统管理员联系！" + db.ErrorMessage, " 添加学员", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        break;
+                    }
+                }
+                Dbview_SelectionChanged(Dbview, null);
+            }
+            frm.Dispose();
+        }
+
+        //班级排课
+        private void buttonX8_Click(object sender, EventArgs e)
+        {
+            if (Dbview.CurrentRow == null)
+                return;
+            DataGridViewRow r = Dbview.CurrentRow;
+            FrmClassSch frm = new FrmClassSch(1, int.Parse(r.Cells[0].Value.ToString()), int.Parse(r.Cells[1].Value.ToString()), int.Parse(r.Cells[3].Value.ToString()));
+            if (frm.ShowDialog() == DialogResult.OK)
+                Dbview_SelectionChanged(Dbview, null);
+            frm.Dispose();
+        }
+
         private string SelectedIDs()
         {
             string ids = "";

@@ -97,6 +97,18 @@ namespace Co_curricular.TeachManage
             frm.Dispose();
         }
 
+        //排课：为约课班级新建一节班课（学员由约课加入）
+        private void buttonX7_Click(object sender, EventArgs e)
+        {
+            if (Dbview.CurrentRow == null)
+                return;
+            DataGridViewCellCollection c = Dbview.CurrentRow.Cells;
+            FrmClassSch frm = new FrmClassSch(2, Convert.ToInt32(c[0].Value), Convert.ToInt32(c[1].Value), Convert.ToInt32(c[3].Value));
+            if (frm.ShowDialog() == DialogResult.OK)
+                buttonX5_Click(buttonX5, null);
+            frm.Dispose();
+        }
+
         //开课状态
         private void buttonX6_Click(object sender, EventArgs e)
         {

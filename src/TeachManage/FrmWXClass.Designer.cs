@@ -21,6 +21,7 @@
             this.buttonX3 = new DevComponents.DotNetBar.ButtonX();
             this.buttonX49 = new DevComponents.DotNetBar.ButtonX();
             this.buttonX15 = new DevComponents.DotNetBar.ButtonX();
+            this.buttonX7 = new DevComponents.DotNetBar.ButtonX();
             this.Dbview_F_WXSCH_ID = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Dbview_F_CAMP_ID = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Dbview_F_SUBT_TYPE_ID = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -105,6 +106,7 @@
             this.panelEx1.Controls.Add(this.buttonX3);
             this.panelEx1.Controls.Add(this.buttonX49);
             this.panelEx1.Controls.Add(this.buttonX15);
+            this.panelEx1.Controls.Add(this.buttonX7);
             this.panelEx1.Dock = System.Windows.Forms.DockStyle.Top;
             this.panelEx1.Size = new System.Drawing.Size(1100, 40);
             this.panelEx1.Name = "panelEx1";
@@ -180,6 +182,14 @@
             this.buttonX15.Text = "微信消息";
             this.buttonX15.Name = "buttonX15";
             this.buttonX15.Click += new System.EventHandler(this.buttonX15_Click);
+            // 
+            // buttonX7
+            // 
+            this.buttonX7.Location = new System.Drawing.Point(730, 6);
+            this.buttonX7.Size = new System.Drawing.Size(75, 26);
+            this.buttonX7.Text = "排课";
+            this.buttonX7.Name = "buttonX7";
+            this.buttonX7.Click += new System.EventHandler(this.buttonX7_Click);
             // 
             // Dbview_F_WXSCH_ID
             // 
@@ -557,6 +567,7 @@
         private DevComponents.DotNetBar.ButtonX buttonX3;
         private DevComponents.DotNetBar.ButtonX buttonX49;
         private DevComponents.DotNetBar.ButtonX buttonX15;
+        private DevComponents.DotNetBar.ButtonX buttonX7;
         private System.Windows.Forms.DataGridViewTextBoxColumn Dbview_F_WXSCH_ID;
         private System.Windows.Forms.DataGridViewTextBoxColumn Dbview_F_CAMP_ID;
         private System.Windows.Forms.DataGridViewTextBoxColumn Dbview_F_SUBT_TYPE_ID;
