@@ -69,9 +69,9 @@ namespace Co_curricular.TeachManage
             //班级的学员各得一行 T_SCHEX_STUDENT（微信约课班级没有班级学员）
             string sql = "INSERT INTO T_SCHEDULE_EX (F_CAMP_ID,F_CLASS_ID,F_SUBJECT_ID,F_TEACH_ID,F_CROOM_ID,F_CLASS_HOUR,F_BEGIN_TIME,F_END_TIME,F_WXSCH_ID,F_USER_ID) "
                 + "VALUES (@camp,@class,@sub,@teach,@croom,@hour,@b,@e,@wxsch,@user)\r"
-                + "INSERT INTO T_SCHEX_STUDENT (F_SCHEX_ID,F_STU_ID,F_CLASS_HOUR_FLAG) SELECT @@IDENTITY,cs.F_STU_ID,ISNULL((SELECT MAX(e.F_CLASS_HOUR_FLAG) FROM T_STU_SUBJECT e "
+                + "INSERT INTO T_SCHEX_STUDENT (F_SCHEX_ID,F_STU_ID,F_CLASS_HOUR_FLAG) SELECT SCOPE_IDENTITY(),cs.F_STU_ID,ISNULL((SELECT MAX(e.F_CLASS_HOUR_FLAG) FROM T_STU_SUBJECT e "
                 + "WHERE e.F_STU_ID=cs.F_STU_ID AND e.F_SUBJECT_ID=@sub AND e.F_DEL_FLAG=0),1) FROM T_CLASS_STUDENT cs WHERE cs.F_CLASS_ID=@class\r"
-                + "UPDATE T_SCHEDULE_EX SET F_STU_LIST=dbo.GET_SCH_STUDY_LIST(F_SCHEX_ID) WHERE F_SCHEX_ID=@@IDENTITY";
+                + "UPDATE T_SCHEDULE_EX SET F_STU_LIST=dbo.GET_SCH_STUDY_LIST(F_SCHEX_ID) WHERE F_SCHEX_ID=SCOPE_IDENTITY()";
             SqlServerDataBase db = new SqlServerDataBase();
             bool ok = db.Insert(sql, new SqlParameter[] { new SqlParameter("@camp", iCampID),
                 new SqlParameter("@class", iSchKind == 1 ? (object)iID : DBNull.Value), new SqlParameter("@sub", iSubjectID),
