@@ -62,6 +62,21 @@ namespace DevComponents.DotNetBar.Controls
             if (e.InheritedRowStyle.Font == null) e.InheritedRowStyle.Font = Font;
             base.OnRowPostPaint(e);
         }
+
+        protected override DataGridViewRowCollection CreateRowsInstance() => new BoundRows(this);
+
+        // As in .NET, removing a row of a bound grid removes its item from the bound list, which removes that row
+        // (Mono's grid removes a row of its own and leaves the list as it was); the other rows keep their selection.
+        class BoundRows : DataGridViewRowCollection
+        {
+            public BoundRows(DataGridView grid) : base(grid) { }
+
+            public override void RemoveAt(int index)
+            {
+                if (DataGridView.DataSource == null) base.RemoveAt(index);
+                else ((CurrencyManager)DataGridView.BindingContext[DataGridView.DataSource, DataGridView.DataMember]).RemoveAt(index);
+            }
+        }
     }
 
     public class BeforeCellPaintEventArgs : EventArgs { }

@@ -18,7 +18,8 @@ namespace DevComponents.Editors
         public override string ToString() => Text;
     }
 
-    // Value is an int; the range defaults to the whole int range and values are clamped into it.
+    // Value is an int; the range defaults to the whole int range and values are clamped into it. Setting Text to a
+    // number sets Value.
     public class IntegerInput : NumericUpDown
     {
         public IntegerInput()
@@ -31,6 +32,12 @@ namespace DevComponents.Editors
         {
             get => (int)base.Value;
             set => base.Value = Math.Max(Minimum, Math.Min(Maximum, value));
+        }
+
+        public override string Text
+        {
+            get => base.Text;
+            set { base.Text = value; int v; if (int.TryParse(value, out v)) Value = v; }
         }
 
         public int MinValue
@@ -50,7 +57,8 @@ namespace DevComponents.Editors
         public bool ShowUpDown { get; set; }
     }
 
-    // Value is a double shown with two decimals; Text may be set to "" and reads back "" until a value is entered.
+    // Value is a double shown with two decimals; setting Text to a number sets Value. Text may be set to "" and reads
+    // back "" until a value is entered.
     public class DoubleInput : NumericUpDown
     {
         bool blank, settingText;
@@ -84,7 +92,13 @@ namespace DevComponents.Editors
             {
                 if (settingText) { base.Text = value; return; }
                 settingText = true;
-                try { blank = string.IsNullOrEmpty(value); base.Text = value; }
+                try
+                {
+                    blank = string.IsNullOrEmpty(value);
+                    base.Text = value;
+                    decimal d;
+                    if (decimal.TryParse(value, out d)) base.Value = Math.Max(Minimum, Math.Min(Maximum, d));
+                }
                 finally { settingText = false; }
             }
         }

@@ -154,10 +154,11 @@ namespace DevComponents.DotNetBar
             return null;
         }
 
-        // An item with sub items opens them as a menu; any other item raises its Click.
+        // An item raises its Click; one with sub items then opens them as a menu.
         internal static void Activate(BaseItem item, Control owner, Point at)
         {
-            if (item.SubItems.Count == 0) { item.RaiseClick(); return; }
+            item.RaiseClick();
+            if (item.SubItems.Count == 0) return;
             menu.Items.Clear();
             Fill(menu.Items, item.SubItems);
             menu.Show(owner, at);
