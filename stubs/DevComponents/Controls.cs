@@ -1,6 +1,7 @@
 // Stands in for DevComponents DotNetBar (namespace DevComponents.DotNetBar.Controls): text, combo and check
 // boxes, grid and grid label column, list view, progress bar, rich text box, line and group panel.
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -66,15 +67,19 @@ namespace DevComponents.DotNetBar.Controls
         protected override DataGridViewRowCollection CreateRowsInstance() => new BoundRows(this);
 
         // As in .NET, removing a row of a bound grid removes its item from the bound list, which removes that row
-        // (Mono's grid removes a row of its own and leaves the list as it was); the other rows keep their selection.
+        // (Mono's grid removes a row of its own and leaves the list as it was), and the other rows keep their
+        // selection (Mono selects the row that becomes current instead).
         class BoundRows : DataGridViewRowCollection
         {
             public BoundRows(DataGridView grid) : base(grid) { }
 
             public override void RemoveAt(int index)
             {
-                if (DataGridView.DataSource == null) base.RemoveAt(index);
-                else ((CurrencyManager)DataGridView.BindingContext[DataGridView.DataSource, DataGridView.DataMember]).RemoveAt(index);
+                if (DataGridView.DataSource == null) { base.RemoveAt(index); return; }
+                var selected = new List<DataGridViewRow>();
+                foreach (DataGridViewRow r in DataGridView.SelectedRows) if (r.Index != index) selected.Add(r);
+                ((CurrencyManager)DataGridView.BindingContext[DataGridView.DataSource, DataGridView.DataMember]).RemoveAt(index);
+                foreach (DataGridViewRow r in this) if (r.Selected != selected.Contains(r)) r.Selected = !r.Selected;
             }
         }
     }

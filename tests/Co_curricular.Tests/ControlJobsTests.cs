@@ -90,6 +90,8 @@ namespace Co_curricular.Tests
                 DataGridView grid = TestSession.Field<DataGridView>(tab, "Dbview");
                 Assert.Equal(4, grid.Rows.Count);
                 int[] ids = grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToInt32(r.Cells[0].Value)).ToArray();
+                // as clicking row 1 and then row 3 with Ctrl leaves it: row 3 is the current row
+                grid.CurrentCell = grid.Rows[3].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
                 grid.ClearSelection();
                 grid.Rows[1].Selected = true;
                 grid.Rows[3].Selected = true;
