@@ -1,6 +1,6 @@
 #!/usr/bin/env bash
-# Starts the stand-ins for Microsoft SQL Server (MariaDB + stubs/SqlServer, a TDS front end)
-# and for the WeChat/SMS web service (stubs/WXService). Usage: stubs/start.sh [--fresh]
+# Starts the stand-ins for Microsoft SQL Server (MariaDB + stubs/SqlServer, a TDS front end),
+# for the WeChat/SMS web service (stubs/WXService) and for a printer (a CUPS queue). Usage: stubs/start.sh [--fresh]
 # Idempotent: what already runs is left alone. --fresh drops and reloads the database from db/*.sql.
 set -euo pipefail
 cd "$(dirname "$0")/.."
@@ -45,6 +45,22 @@ if [ $FRESH = 1 ] || [ -z "$(sql -N -e "SHOW DATABASES LIKE '$DB'")" ]; then
     echo "loading $f"
     sql --init-command="SET sql_mode='MSSQL'" "$DB" <"$f" || { sql -e "DROP DATABASE $DB"; echo "failed: $f" >&2; exit 1; }
   done
+fi
+
+# the printer: a CUPS queue on a private configuration (socket $RUN/cups.sock, the program finds it by CUPS_SERVER);
+# it prints to no device and keeps every job's document (PostScript) as $RUN/printer/d<job>-001
+if ! alive cupsd; then
+  mkdir -p "$RUN/cups" "$RUN/printer"
+  printf '%s\n' "Listen $RUN/cups.sock" "Browsing No" "WebInterface No" "PreserveJobFiles Yes" \
+    "<Location />" "</Location>" >"$RUN/cups/cupsd.conf"
+  printf '%s\n' "ServerRoot $RUN/cups" "CacheDir $RUN/cups" "StateDir $RUN/cups" "TempDir $RUN/cups" \
+    "RequestRoot $RUN/printer" "ErrorLog stderr" "AccessLog stderr" "PageLog stderr" "SystemGroup root" >"$RUN/cups/cups-files.conf"
+  rm -f "$RUN/cups.sock"
+  cupsd -f -c "$RUN/cups/cupsd.conf" -s "$RUN/cups/cups-files.conf" >"$RUN/cupsd.log" 2>&1 &
+  echo $! >"$RUN/cupsd.pid"
+  for _ in $(seq 1 60); do [ -S "$RUN/cups.sock" ] && break; sleep 0.5; done
+  CUPS_SERVER=$RUN/cups.sock lpadmin -p Printer -E -v file:///dev/null -m raw
+  CUPS_SERVER=$RUN/cups.sock lpadmin -d Printer
 fi
 
 # the .NET stand-in services

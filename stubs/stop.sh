@@ -1,9 +1,9 @@
 #!/usr/bin/env bash
-# Stops what stubs/start.sh started: the stand-ins for Microsoft SQL Server (stubs/SqlServer + MariaDB)
-# and for the WeChat/SMS web service (stubs/WXService).
+# Stops what stubs/start.sh started: the stand-ins for Microsoft SQL Server (stubs/SqlServer + MariaDB),
+# for the WeChat/SMS web service (stubs/WXService) and for a printer (cupsd).
 cd "$(dirname "$0")/.."
 RUN=$PWD/.run
-for name in SqlServer WXService mariadb; do
+for name in SqlServer WXService mariadb cupsd; do
   f=$RUN/$name.pid
   [ -f "$f" ] || continue
   pid=$(cat "$f")

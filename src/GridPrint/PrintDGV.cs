@@ -82,12 +82,14 @@ namespace Co_curricular.GridPrint
 
         private static void DrawLine(Graphics g, Font font, string[] cells, float[] w, float x, float y, float h)
         {
-            for (int i = 0; i < cells.Length; i++)
-            {
-                g.DrawRectangle(Pens.Black, x, y, w[i], h);
-                g.DrawString(cells[i], font, Brushes.Black, new RectangleF(x + 2, y + 2, w[i] - 4, h - 2));
-                x += w[i];
-            }
+            // 只排放得下的整行，不靠裁剪：Mono 打印到打印机时裁剪区域算错，格子里的字会被整个裁掉
+            using (StringFormat sf = new StringFormat(StringFormatFlags.LineLimit | StringFormatFlags.NoClip))
+                for (int i = 0; i < cells.Length; i++)
+                {
+                    g.DrawRectangle(Pens.Black, x, y, w[i], h);
+                    g.DrawString(cells[i], font, Brushes.Black, new RectangleF(x + 2, y + 2, w[i] - 4, h - 2), sf);
+                    x += w[i];
+                }
         }
     }
 }
