@@ -10,6 +10,7 @@ namespace Co_curricular.BillManage
     {
         public FrmBillQuery FormBillQuery;
         public FrmBillSpend FormBillSpend;
+        public Student.FrmStudent FormStuCharge;
 
         public FrmBillManage()
         {
@@ -20,6 +21,8 @@ namespace Co_curricular.BillManage
             ShowPage(FormBillQuery, tabControlPanel1);
             FormBillSpend = new FrmBillSpend();
             ShowPage(FormBillSpend, tabControlPanel2);
+            FormStuCharge = new Student.FrmStudent((int)Varaint.STUType.CHARGE);
+            ShowPage(FormStuCharge, tabControlPanel3);
         }
 
         private static void ShowPage(Form frm, Control parent)

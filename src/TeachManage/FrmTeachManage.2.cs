@@ -282,6 +282,7 @@ namespace Co_curricular.TeachManage
                 buttonItem11.Visible = false;
                 buttonItem12.Visible = false;
                 buttonItem13.Visible = false;
+                buttonItem14.Visible = false;
 
                 SqlServerDataBase sqlhelp = new SqlServerDataBase();
                 System.Data.DataSet ds = sqlhelp.Select("SELECT F_FUNC_ID,F_OBJ_ID FROM V_USER_FUNC WHERE F_USER_ID=" + PubVaraint.UserID + " AND F_OBJ_ID=4", null);
@@ -318,6 +319,7 @@ namespace Co_curricular.TeachManage
                                 break;
                             case 403:
                                 buttonItem3.Visible = true;
+                                buttonItem14.Visible = true;
                                 if (!IsFisrt)
                                 {
                                     buttonItem5_Click(buttonItem3, null); ;

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Windows.Forms;
 using Co_curricular.DA;
 using Co_curricular.Varaint;
 
@@ -111,6 +112,32 @@ namespace Co_curricular.TeachManage
             }
             node.Expand();
             return true;
+        }
+
+        /// <summary>
+        /// 学员排课：学生档案页面（排课）
+        /// </summary>
+        private Co_curricular.Student.FrmStudent FormStudentSch = null;
+
+        /// <summary>
+        /// 菜单-学员排课
+        /// </summary>
+        private void buttonItem14_Click(object sender, EventArgs e)
+        {
+            VisibleItems();
+            buttonItem14.Checked = true;
+            if (FormStudentSch == null)
+            {
+                LockWindowUpdate(this.Handle);
+                FormStudentSch = new Co_curricular.Student.FrmStudent((int)STUType.SCHEDULE);
+                FormStudentSch.TopLevel = false;
+                FormStudentSch.Dock = DockStyle.Fill;
+                FormStudentSch.FormBorderStyle = FormBorderStyle.None;
+                FormStudentSch.Parent = this.tabControlPanel17;
+                FormStudentSch.Show();
+                LockWindowUpdate((IntPtr.Zero));
+            }
+            this.tabControl1.SelectedTabIndex = 14;
         }
     }
 }

@@ -54,6 +54,7 @@
             this.buttonItem11 = new DevComponents.DotNetBar.ButtonItem();
             this.buttonItem12 = new DevComponents.DotNetBar.ButtonItem();
             this.buttonItem13 = new DevComponents.DotNetBar.ButtonItem();
+            this.buttonItem14 = new DevComponents.DotNetBar.ButtonItem();
             this.tabControl1 = new DevComponents.DotNetBar.TabControl();
             this.tabControlPanel1 = new DevComponents.DotNetBar.TabControlPanel();
             this.tabControlPanel2 = new DevComponents.DotNetBar.TabControlPanel();
@@ -69,6 +70,7 @@
             this.tabControlPanel12 = new DevComponents.DotNetBar.TabControlPanel();
             this.tabControlPanel13 = new DevComponents.DotNetBar.TabControlPanel();
             this.tabControlPanel14 = new DevComponents.DotNetBar.TabControlPanel();
+            this.tabControlPanel17 = new DevComponents.DotNetBar.TabControlPanel();
             this.Tabitem1 = new DevComponents.DotNetBar.TabItem(this.components);
             this.tabItem6 = new DevComponents.DotNetBar.TabItem(this.components);
             this.tabItem7 = new DevComponents.DotNetBar.TabItem(this.components);
@@ -83,6 +85,7 @@
             this.tabItem16 = new DevComponents.DotNetBar.TabItem(this.components);
             this.tabItem17 = new DevComponents.DotNetBar.TabItem(this.components);
             this.tabItem18 = new DevComponents.DotNetBar.TabItem(this.components);
+            this.tabItem21 = new DevComponents.DotNetBar.TabItem(this.components);
             this.tabItem2 = new DevComponents.DotNetBar.TabItem(this.components);
             this.tabItem3 = new DevComponents.DotNetBar.TabItem(this.components);
             this.tabItem4 = new DevComponents.DotNetBar.TabItem(this.components);
@@ -372,6 +375,7 @@
             this.tabControlPanel12.SuspendLayout();
             this.tabControlPanel13.SuspendLayout();
             this.tabControlPanel14.SuspendLayout();
+            this.tabControlPanel17.SuspendLayout();
             this.PanBuyWxsch.SuspendLayout();
             this.panelEx6.SuspendLayout();
             this.panelEx4.SuspendLayout();
@@ -510,6 +514,7 @@
             this.buttonItem1,
             this.buttonItem2,
             this.buttonItem3,
+            this.buttonItem14,
             this.buttonItem4,
             this.buttonItem5,
             this.buttonItem6,
@@ -539,6 +544,12 @@
             this.buttonItem3.Name = "buttonItem3";
             this.buttonItem3.Text = "一对一课程";
             this.buttonItem3.Click += new System.EventHandler(this.buttonItem5_Click);
+            // 
+            // buttonItem14
+            // 
+            this.buttonItem14.Name = "buttonItem14";
+            this.buttonItem14.Text = "学员排课";
+            this.buttonItem14.Click += new System.EventHandler(this.buttonItem14_Click);
             // 
             // buttonItem4
             // 
@@ -616,6 +627,7 @@
             this.tabControl1.Controls.Add(this.tabControlPanel12);
             this.tabControl1.Controls.Add(this.tabControlPanel13);
             this.tabControl1.Controls.Add(this.tabControlPanel14);
+            this.tabControl1.Controls.Add(this.tabControlPanel17);
             this.tabControl1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabControl1.TabsVisible = false;
             this.tabControl1.Tabs.Add(this.Tabitem1);
@@ -632,6 +644,7 @@
             this.tabControl1.Tabs.Add(this.tabItem16);
             this.tabControl1.Tabs.Add(this.tabItem17);
             this.tabControl1.Tabs.Add(this.tabItem18);
+            this.tabControl1.Tabs.Add(this.tabItem21);
             this.tabControl1.Name = "tabControl1";
             this.tabControl1.SelectedTabChanged += new System.EventHandler<DevComponents.DotNetBar.TabStripTabChangedEventArgs>(this.tabControl1_SelectedTabChanged);
             // 
@@ -737,6 +750,12 @@
             this.tabControlPanel14.TabItem = this.tabItem18;
             this.tabControlPanel14.Name = "tabControlPanel14";
             // 
+            // tabControlPanel17
+            // 
+            this.tabControlPanel17.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlPanel17.TabItem = this.tabItem21;
+            this.tabControlPanel17.Name = "tabControlPanel17";
+            // 
             // Tabitem1
             // 
             this.Tabitem1.AttachedControl = this.tabControlPanel1;
@@ -820,6 +839,12 @@
             this.tabItem18.AttachedControl = this.tabControlPanel14;
             this.tabItem18.Name = "tabItem18";
             this.tabItem18.Text = "交费提醒";
+            // 
+            // tabItem21
+            // 
+            this.tabItem21.AttachedControl = this.tabControlPanel17;
+            this.tabItem21.Name = "tabItem21";
+            this.tabItem21.Text = "学员排课";
             // 
             // tabItem2
             // 
@@ -2746,6 +2771,7 @@
             this.tabControlPanel12.ResumeLayout(false);
             this.tabControlPanel13.ResumeLayout(false);
             this.tabControlPanel14.ResumeLayout(false);
+            this.tabControlPanel17.ResumeLayout(false);
             this.PanBuyWxsch.ResumeLayout(false);
             this.panelEx6.ResumeLayout(false);
             this.panelEx4.ResumeLayout(false);
@@ -2777,5 +2803,9 @@
         }
 
         #endregion
+
+        private DevComponents.DotNetBar.ButtonItem buttonItem14;
+        private DevComponents.DotNetBar.TabControlPanel tabControlPanel17;
+        private DevComponents.DotNetBar.TabItem tabItem21;
     }
 }

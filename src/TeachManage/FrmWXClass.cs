@@ -307,12 +307,12 @@ namespace Co_curricular.TeachManage
                     }
                     if (db.Update(strsql,null) == false)
                     {
-                        MessageBox.Show("学员“" + Dbview1.SelectedRows[intNum-1].Cells[5].Value.ToString() + "”取消约课失败，请联系系统管理员！", " 预约管理", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        MessageBox.Show("学员“" + Dbview1.SelectedRows[intNum-1].Cells[6].Value.ToString() + "”取消约课失败，请联系系统管理员！", " 预约管理", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
                 }
                 else
                 {
-                    MessageBox.Show("学员“" + Dbview1.SelectedRows[intNum - 1].Cells[5].Value.ToString() + "”不能删除约课，系统只允许未签到的学员取消约课操作！", " 预约管理", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    MessageBox.Show("学员“" + Dbview1.SelectedRows[intNum - 1].Cells[6].Value.ToString() + "”不能删除约课，系统只允许未签到的学员取消约课操作！", " 预约管理", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
 
             }

@@ -165,6 +165,7 @@ namespace Co_curricular.TeachManage
       this.buttonItem11.Checked = false;
       this.buttonItem12.Checked = false;
       this.buttonItem13.Checked = false;
+      this.buttonItem14.Checked = false;
     }
     
     private void buttonItem1_Click(object sender, EventArgs e)

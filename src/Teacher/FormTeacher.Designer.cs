@@ -33,6 +33,7 @@ namespace Co_curricular.Teacher
             this.btnedit = new DevComponents.DotNetBar.ButtonX();
             this.btndel = new DevComponents.DotNetBar.ButtonX();
             this.btnfresh = new DevComponents.DotNetBar.ButtonX();
+            this.btnfinger = new DevComponents.DotNetBar.ButtonX();
             this.Dbview = new DevComponents.DotNetBar.Controls.DataGridViewX();
             this.F_TEACH_ID = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.F_CAMP_NAME = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -53,6 +54,7 @@ namespace Co_curricular.Teacher
             // 
             this.panelEx1.CanvasColor = System.Drawing.SystemColors.Control;
             this.panelEx1.ColorSchemeStyle = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.panelEx1.Controls.Add(this.btnfinger);
             this.panelEx1.Controls.Add(this.btnfresh);
             this.panelEx1.Controls.Add(this.btndel);
             this.panelEx1.Controls.Add(this.btnedit);
@@ -127,6 +129,21 @@ namespace Co_curricular.Teacher
             this.btnfresh.Text = "刷新";
             this.btnfresh.Tooltip = "刷新";
             this.btnfresh.Click += new System.EventHandler(this.btnfresh_Click);
+            // 
+            // btnfinger
+            // 
+            this.btnfinger.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.btnfinger.ColorTable = DevComponents.DotNetBar.eButtonColor.Flat;
+            this.btnfinger.Image = global::Co_curricular.Properties.Resources.Thumbs_up;
+            this.btnfinger.ImagePosition = DevComponents.DotNetBar.eImagePosition.Top;
+            this.btnfinger.Location = new System.Drawing.Point(259, 4);
+            this.btnfinger.Name = "btnfinger";
+            this.btnfinger.Size = new System.Drawing.Size(58, 58);
+            this.btnfinger.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.btnfinger.TabIndex = 6;
+            this.btnfinger.Text = "指纹";
+            this.btnfinger.Tooltip = "登记指纹";
+            this.btnfinger.Click += new System.EventHandler(this.btnfinger_Click);
             // 
             // Dbview
             // 
@@ -251,6 +268,7 @@ namespace Co_curricular.Teacher
         private DevComponents.DotNetBar.ButtonX btnedit;
         private DevComponents.DotNetBar.ButtonX btndel;
         private DevComponents.DotNetBar.ButtonX btnfresh;
+        private DevComponents.DotNetBar.ButtonX btnfinger;
         private DevComponents.DotNetBar.Controls.DataGridViewX Dbview;
         private System.Windows.Forms.DataGridViewTextBoxColumn F_TEACH_ID;
         private System.Windows.Forms.DataGridViewTextBoxColumn F_CAMP_NAME;

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 namespace Co_curricular.Teacher
 {
     /// <summary>
-    /// 教师管理：教师列表，新建、编辑（FrmTeacherInfo）与删除
+    /// 教师管理：教师列表，新建、编辑（FrmTeacherInfo）、删除与登记指纹（FrmFPRegister）
     /// </summary>
     public partial class FormTeacher : DevComponents.DotNetBar.OfficeForm
     {
@@ -100,6 +100,16 @@ namespace Co_curricular.Teacher
                     new SqlParameter[] { new SqlParameter("@ID", int.Parse(dw.Cells[0].Value.ToString())) });
             }
             LoadData();
+        }
+
+        private void btnfinger_Click(object sender, EventArgs e)
+        {
+            if (Dbview.CurrentRow == null) return;
+            int FpType = 2;//1学员指纹；2员工指纹
+            FingerPrint.FrmFPRegister frm = new FingerPrint.FrmFPRegister(FpType, int.Parse(Dbview.CurrentRow.Cells[0].Value.ToString()),
+                "教师：" + Dbview.CurrentRow.Cells[2].Value.ToString());
+            frm.ShowDialog();
+            frm.Dispose();
         }
     }
 }

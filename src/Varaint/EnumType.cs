@@ -22,6 +22,8 @@ namespace Co_curricular.Varaint
     /// </summary>
     public enum STUType
     {
+        CHARGE = 2,
+        SCHEDULE = 3,
         LEAVEEX = 4
     }
 
