@@ -97,6 +97,7 @@ namespace Co_curricular.Tests
         {
             int stu = Id("T_STUDENT", "F_STU_ID", "INSERT INTO T_STUDENT(F_CAMP_ID,F_STU_NAME) VALUES(1,@p0)", "交费" + tag);
             FrmBillManage page = Page(new FrmBillManage());
+            TestSession.Field<DevComponents.DotNetBar.TabControl>(page, "tabControl1").SelectedTabIndex = 2;
             Form students = TestSession.Field<Form>(page, "FormStuCharge");
             Find(students, "交费" + tag);
             OnDialog<Student.FrmStuCharge>(f =>
