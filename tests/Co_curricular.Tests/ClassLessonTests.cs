@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using Co_curricular.SubjectSch;
 using Co_curricular.TeachManage;
 using Xunit;
+using static Co_curricular.Tests.TestSession;
 
 namespace Co_curricular.Tests
 {
@@ -22,20 +23,6 @@ namespace Co_curricular.Tests
             TestSession.Answer = DialogResult.Yes;
         }
 
-        static object Run(string sql, params object[] nameValues)
-        {
-            SqlParameter[] p = new SqlParameter[nameValues.Length / 2];
-            for (int i = 0; i < p.Length; i++) p[i] = new SqlParameter((string)nameValues[2 * i], nameValues[2 * i + 1]);
-            System.Data.DataSet ds = TestSession.Db.Select(sql, p);
-            Assert.True(ds != null, sql);
-            return ds.Tables.Count == 0 || ds.Tables[0].Rows.Count == 0 ? null : ds.Tables[0].Rows[0][0];
-        }
-
-        static int NewId(string insert, string table, string key, params object[] nameValues)
-        {
-            Run(insert, nameValues);
-            return Convert.ToInt32(Run("SELECT MAX(" + key + ") FROM " + table));
-        }
 
         /// <summary>A group course with its teacher, and two students with cards and 10 hours of it; returns (subject, student 1, student 2).</summary>
         static int[] Course()

@@ -9,6 +9,7 @@ using Co_curricular.PaperPrint;
 using Co_curricular.Statics;
 using Co_curricular.Varaint;
 using Xunit;
+using static Co_curricular.Tests.TestSession;
 
 namespace Co_curricular.Tests
 {
@@ -37,21 +38,6 @@ namespace Co_curricular.Tests
             File.Delete(signPrinter);
         }
 
-        static object Run(string sql, params object[] nameValues)
-        {
-            SqlParameter[] p = new SqlParameter[nameValues.Length / 2];
-            for (int i = 0; i < p.Length; i++) p[i] = new SqlParameter((string)nameValues[2 * i], nameValues[2 * i + 1]);
-            Co_curricular.DA.SqlServerDataBase db = TestSession.Db;
-            System.Data.DataSet ds = db.Select(sql, p);
-            Assert.True(ds != null, sql + db.ErrorMessage);
-            return ds.Tables.Count == 0 || ds.Tables[0].Rows.Count == 0 ? null : ds.Tables[0].Rows[0][0];
-        }
-
-        static int NewId(string insert, string table, string key, params object[] nameValues)
-        {
-            Run(insert, nameValues);
-            return Convert.ToInt32(Run("SELECT MAX(" + key + ") FROM " + table));
-        }
 
         static int Student(string name)
         {

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Co_curricular.TeachManage;
 using Xunit;
+using static Co_curricular.Tests.TestSession;
 
 namespace Co_curricular.Tests
 {
@@ -20,20 +21,6 @@ namespace Co_curricular.Tests
             TestSession.Answer = DialogResult.Yes;
         }
 
-        static object Run(string sql, params object[] nameValues)
-        {
-            SqlParameter[] p = new SqlParameter[nameValues.Length / 2];
-            for (int i = 0; i < p.Length; i++) p[i] = new SqlParameter((string)nameValues[2 * i], nameValues[2 * i + 1]);
-            System.Data.DataSet ds = TestSession.Db.Select(sql, p);
-            Assert.True(ds != null, sql);
-            return ds.Tables.Count == 0 || ds.Tables[0].Rows.Count == 0 ? null : ds.Tables[0].Rows[0][0];
-        }
-
-        static int NewId(string insert, string table, string key, params object[] nameValues)
-        {
-            Run(insert, nameValues);
-            return Convert.ToInt32(Run("SELECT MAX(" + key + ") FROM " + table));
-        }
 
         /// <summary>A teacher, a one-to-one course, a student with 10 hours of it; returns (student, subject, teacher).</summary>
         static int[] Setup(out string card, out string teachCard)

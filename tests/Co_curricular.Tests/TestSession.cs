@@ -92,6 +92,24 @@ namespace Co_curricular.Tests
             return ds.Tables.Count == 0 || ds.Tables[0].Rows.Count == 0 ? null : ds.Tables[0].Rows[0][0];
         }
 
+        /// <summary>The first cell of a query (null without rows); nameValues are its parameters' names and values in turn.</summary>
+        public static object Run(string sql, params object[] nameValues)
+        {
+            System.Data.SqlClient.SqlParameter[] p = new System.Data.SqlClient.SqlParameter[nameValues.Length / 2];
+            for (int i = 0; i < p.Length; i++) p[i] = new System.Data.SqlClient.SqlParameter((string)nameValues[2 * i], nameValues[2 * i + 1]);
+            SqlServerDataBase db = Db;
+            System.Data.DataSet ds = db.Select(sql, p);
+            Assert.True(ds != null, sql + db.ErrorMessage);
+            return ds.Tables.Count == 0 || ds.Tables[0].Rows.Count == 0 ? null : ds.Tables[0].Rows[0][0];
+        }
+
+        /// <summary>Runs an insert and returns the table's largest key.</summary>
+        public static int NewId(string insert, string table, string key, params object[] nameValues)
+        {
+            Run(insert, nameValues);
+            return Convert.ToInt32(Run("SELECT MAX(" + key + ") FROM " + table));
+        }
+
         public static void StartCloser()
         {
             if (closer != null) return;

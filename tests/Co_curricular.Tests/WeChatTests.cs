@@ -12,6 +12,7 @@ using Co_curricular.Teacher;
 using Co_curricular.Varaint;
 using Co_curricular.Weixin;
 using Xunit;
+using static Co_curricular.Tests.TestSession;
 
 namespace Co_curricular.Tests
 {
@@ -29,20 +30,6 @@ namespace Co_curricular.Tests
             TestSession.Answer = DialogResult.Yes;
         }
 
-        static object Run(string sql, params object[] nameValues)
-        {
-            SqlParameter[] p = new SqlParameter[nameValues.Length / 2];
-            for (int i = 0; i < p.Length; i++) p[i] = new SqlParameter((string)nameValues[2 * i], nameValues[2 * i + 1]);
-            System.Data.DataSet ds = TestSession.Db.Select(sql, p);
-            Assert.True(ds != null, sql);
-            return ds.Tables.Count == 0 || ds.Tables[0].Rows.Count == 0 ? null : ds.Tables[0].Rows[0][0];
-        }
-
-        static int NewId(string insert, string table, string key, params object[] nameValues)
-        {
-            Run(insert, nameValues);
-            return Convert.ToInt32(Run("SELECT MAX(" + key + ") FROM " + table));
-        }
 
         static int Student(string name, string card = "")
         {
