@@ -23,7 +23,6 @@ namespace Co_curricular.Tests
             TestSession.Answer = DialogResult.Yes;
         }
 
-
         /// <summary>A group course with its teacher, and two students with cards and 10 hours of it; returns (subject, student 1, student 2).</summary>
         static int[] Course()
         {
@@ -38,21 +37,6 @@ namespace Co_curricular.Tests
                 Run("INSERT INTO T_STU_SUBJECT (F_STU_ID,F_SUBJECT_ID,F_SUBJECT_COUNT,F_BUY_COUNT) VALUES (@s,@j,10,10)", "@s", ids[i], "@j", sub);
             }
             return ids;
-        }
-
-        /// <summary>Acts on the next modal dialog of type T once it shows.</summary>
-        static void OnDialog<T>(Action<T> act) where T : Form
-        {
-            Timer t = new Timer { Interval = 50 };
-            t.Tick += delegate
-            {
-                T f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Modal && x.Visible);
-                if (f == null) return;
-                t.Dispose();
-                act(f);
-                if (f.Visible) f.Close();
-            };
-            t.Start();
         }
 
         /// <summary>The student picker: tick the student named (null: every student listed) and confirm.</summary>

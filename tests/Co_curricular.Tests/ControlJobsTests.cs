@@ -6,6 +6,7 @@ using Co_curricular.MyCoCurricular;
 using Co_curricular.Student;
 using DevComponents.DotNetBar;
 using Xunit;
+using static Co_curricular.Tests.TestSession;
 
 namespace Co_curricular.Tests
 {
@@ -20,21 +21,6 @@ namespace Co_curricular.Tests
             TestSession.LoginAdmin();
             TestSession.Messages.Clear();
             TestSession.Answer = DialogResult.OK;
-        }
-
-        /// <summary>When a modal form of type T shows, runs act on it, then closes it if still open.</summary>
-        private static void OnDialog<T>(Action<T> act) where T : Form
-        {
-            Timer t = new Timer { Interval = 50 };
-            t.Tick += delegate
-            {
-                T f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Modal && x.Visible);
-                if (f == null) return;
-                t.Dispose();
-                act(f);
-                if (f.Visible) f.Close();
-            };
-            t.Start();
         }
 
         private static int Id(string sql, params object[] values)

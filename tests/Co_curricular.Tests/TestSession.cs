@@ -110,6 +110,21 @@ namespace Co_curricular.Tests
             return Convert.ToInt32(Run("SELECT MAX(" + key + ") FROM " + table));
         }
 
+        /// <summary>Runs act on the next modal form of type T (shown by the code under test), then closes it if it is still open.</summary>
+        public static void OnDialog<T>(Action<T> act) where T : Form
+        {
+            Timer t = new Timer { Interval = 50 };
+            t.Tick += delegate
+            {
+                T f = System.Linq.Enumerable.FirstOrDefault(System.Linq.Enumerable.OfType<T>(Application.OpenForms), x => x.Modal && x.Visible);
+                if (f == null) return;
+                t.Dispose();
+                act(f);
+                if (f.Visible) f.Close();
+            };
+            t.Start();
+        }
+
         public static void StartCloser()
         {
             if (closer != null) return;

@@ -30,7 +30,6 @@ namespace Co_curricular.Tests
             TestSession.Answer = DialogResult.Yes;
         }
 
-
         static int Student(string name, string card = "")
         {
             return NewId("INSERT INTO T_STUDENT (F_CAMP_ID,F_STU_NAME,F_STU_CARDNO) VALUES (1,@n,@c)", "T_STUDENT", "F_STU_ID", "@n", name, "@c", card);
@@ -101,20 +100,6 @@ namespace Co_curricular.Tests
                     }
                 return sb.ToString();
             }
-        }
-
-        static void OnDialog<T>(Action<T> act) where T : Form
-        {
-            Timer t = new Timer { Interval = 50 };
-            t.Tick += delegate
-            {
-                T f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Modal && x.Visible);
-                if (f == null) return;
-                t.Dispose();
-                act(f);
-                if (f.Visible) f.Close();
-            };
-            t.Start();
         }
 
         [Fact]
