@@ -66,6 +66,15 @@ namespace DevComponents.DotNetBar.Controls
 
         protected override DataGridViewRowCollection CreateRowsInstance() => new BoundRows(this);
 
+        // While a bound row is removed Mono raises SelectionChanged with a current row whose item is already gone;
+        // as in .NET, handlers see the selection only once the removal is done.
+        bool removing;
+
+        protected override void OnSelectionChanged(EventArgs e)
+        {
+            if (!removing) base.OnSelectionChanged(e);
+        }
+
         // As in .NET, removing a row of a bound grid removes its item from the bound list, which removes that row
         // (Mono's grid removes a row of its own and leaves the list as it was), and the other rows keep their
         // selection (Mono selects the row that becomes current instead).
@@ -78,8 +87,15 @@ namespace DevComponents.DotNetBar.Controls
                 if (DataGridView.DataSource == null) { base.RemoveAt(index); return; }
                 var selected = new List<DataGridViewRow>();
                 foreach (DataGridViewRow r in DataGridView.SelectedRows) if (r.Index != index) selected.Add(r);
-                ((CurrencyManager)DataGridView.BindingContext[DataGridView.DataSource, DataGridView.DataMember]).RemoveAt(index);
-                foreach (DataGridViewRow r in this) if (r.Selected != selected.Contains(r)) r.Selected = !r.Selected;
+                var grid = (DataGridViewX)DataGridView;
+                grid.removing = true;
+                try
+                {
+                    ((CurrencyManager)grid.BindingContext[grid.DataSource, grid.DataMember]).RemoveAt(index);
+                    foreach (DataGridViewRow r in this) if (r.Selected != selected.Contains(r)) r.Selected = !r.Selected;
+                }
+                finally { grid.removing = false; }
+                grid.OnSelectionChanged(EventArgs.Empty);
             }
         }
     }

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
+using System.Linq;
 using System.Windows.Forms;
 using Co_curricular.BillManage;
 using Co_curricular.Consultation;
@@ -336,6 +337,27 @@ namespace Co_curricular.Tests
             Said("收费信息保存成功");
             Assert.Equal(2, Convert.ToInt32(TestSession.Scalar("SELECT F_OWE_FLAG FROM T_CHARGE WHERE F_STU_ID=@p0 AND F_CHARGE_ITEM='钢琴'", stu)));
             Assert.True(GridHas(grid, "F_OWE_STATUS", "欠费已交"));
+        }
+
+        [Fact]
+        public void Payment_in_the_middle_of_several_is_deleted_alone()
+        {
+            int stu = NewStudent("删交费" + tag);
+            for (int i = 0; i < 3; i++)
+                TestSession.Db.Insert("INSERT INTO T_CHARGE(F_STU_ID,F_CAMP_ID,F_CHARGE_ITEM,F_CHARGE_NUM,F_CHARGE_PRICE,F_CHARGE_ALL_PRICE,F_CHARGE_ALL_FACTPRICE,F_OWE_PRICE,F_OWE_FLAG,F_ACCOUNT_ID,F_CHARGE_DATE,F_USER_ID) VALUES(@p0,1,'钢琴',1,100,100,100,0,0,1,GETDATE(),1)",
+                    new[] { new SqlParameter("@p0", stu) });
+            FrmBillQuery query = Page(new FrmBillManage()).FormBillQuery;
+            DataGridView grid = F<DataGridView>(query, "Dbview");
+            List<DataGridViewRow> rows = grid.Rows.Cast<DataGridViewRow>().Where(r => Convert.ToString(r.Cells[3].Value) == "删交费" + tag).ToList();
+            Assert.Equal(3, rows.Count);
+            int middle = Convert.ToInt32(rows[1].Cells[0].Value);
+            grid.CurrentCell = rows[1].Cells[3];
+
+            TestSession.Answer = DialogResult.Yes;
+            Click(query, "buttonX2_Click");
+            Assert.Equal(1, Convert.ToInt32(TestSession.Scalar("SELECT SUM(F_DEL_FLAG) FROM T_CHARGE WHERE F_STU_ID=@p0", stu)));
+            Assert.Equal(1, Convert.ToInt32(TestSession.Scalar("SELECT F_DEL_FLAG FROM T_CHARGE WHERE F_CHARGE_ID=@p0", middle)));
+            Assert.Equal(2, grid.Rows.Cast<DataGridViewRow>().Count(r => Convert.ToString(r.Cells[3].Value) == "删交费" + tag));
         }
 
         [Fact]
