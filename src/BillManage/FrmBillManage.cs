@@ -31,7 +31,7 @@ namespace Co_curricular.BillManage
             frm.Dock = DockStyle.Fill;
             frm.Parent = parent;
             frm.FormBorderStyle = FormBorderStyle.None;
-            frm.Show();
+            parent.HandleCreated += (s, e) => frm.Show();
         }
     }
 }

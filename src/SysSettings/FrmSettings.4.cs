@@ -38,7 +38,7 @@ namespace Co_curricular.SysSettings
             FormDataUndo.Dock = System.Windows.Forms.DockStyle.Fill;
             FormDataUndo.Parent = pandataundo;
             FormDataUndo.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
-            FormDataUndo.Show();
+            pandataundo.HandleCreated += (s, e) => FormDataUndo.Show();
         }
 
         /// <summary>
