@@ -58,8 +58,10 @@ namespace Co_curricular.GridPrint
             doc.BeginPrint += delegate { next = 0; };
             doc.PrintPage += delegate (object sender, PrintPageEventArgs e)
             {
+                // 以磅为单位画整页：页边距（百分之一英寸）换算成磅，线条和文字同一单位
+                e.Graphics.PageUnit = GraphicsUnit.Point;
                 Font font = new Font("宋体", 9);
-                Rectangle m = e.MarginBounds;
+                RectangleF m = new RectangleF(e.MarginBounds.Left * 0.72f, e.MarginBounds.Top * 0.72f, e.MarginBounds.Width * 0.72f, e.MarginBounds.Height * 0.72f);
                 float h = font.GetHeight(e.Graphics) + 4;
                 float[] w = new float[cols.Count];
                 float total = 0;
@@ -82,14 +84,12 @@ namespace Co_curricular.GridPrint
 
         private static void DrawLine(Graphics g, Font font, string[] cells, float[] w, float x, float y, float h)
         {
-            // 只排放得下的整行，不靠裁剪：Mono 打印到打印机时裁剪区域算错，格子里的字会被整个裁掉
-            using (StringFormat sf = new StringFormat(StringFormatFlags.LineLimit | StringFormatFlags.NoClip))
-                for (int i = 0; i < cells.Length; i++)
-                {
-                    g.DrawRectangle(Pens.Black, x, y, w[i], h);
-                    g.DrawString(cells[i], font, Brushes.Black, new RectangleF(x + 2, y + 2, w[i] - 4, h - 2), sf);
-                    x += w[i];
-                }
+            for (int i = 0; i < cells.Length; i++)
+            {
+                g.DrawRectangle(Pens.Black, x, y, w[i], h);
+                g.DrawString(cells[i], font, Brushes.Black, new RectangleF(x + 2, y + 2, w[i] - 4, h - 2));
+                x += w[i];
+            }
         }
     }
 }

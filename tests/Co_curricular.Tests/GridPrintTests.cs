@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -75,6 +76,17 @@ namespace Co_curricular.Tests
             string text = ShownText(job);
             Assert.Contains(tag + "A", text);
             Assert.Contains(tag + "B", text);
+
+            // each text starts inside the box drawn just before it, its baseline on or above the box's bottom line
+            double[] box = null;
+            foreach (string[] p in File.ReadAllLines(job).Select(l => l.Split(' ')))
+                if (p.Length >= 6 && p[p.Length - 2] == "re" && p[p.Length - 1] == "S")
+                    box = p.Skip(p.Length - 6).Take(4).Select(v => double.Parse(v, CultureInfo.InvariantCulture)).ToArray();
+                else if (p[p.Length - 1] == "Tm")
+                {
+                    Assert.InRange(double.Parse(p[4], CultureInfo.InvariantCulture), box[0], box[0] + box[2]);
+                    Assert.InRange(double.Parse(p[5], CultureInfo.InvariantCulture), box[1], box[1] + box[3] + 1);
+                }
         }
     }
 }
