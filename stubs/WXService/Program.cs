@@ -78,7 +78,7 @@ void Answer(HttpListenerContext ctx)
             break;
         case "SendSMSMsg":
             Post(name, a);
-            RecordSms(Int(0), Int(1), Int(2), Int(3), a[7].Value);
+            RecordSms(Int(0), Int(1), Int(2), Int(3), Int(4), Int(5), a[7].Value);
             break;
         case "SetTemplatIndustry":
             Remember(Int(0));
@@ -113,16 +113,20 @@ void Post(string name, XElement[] a)
     File.AppendAllText(outbox, line + "\n");
 }
 
-// schoolId, smsType, stuId, teachId, content of SendSMSMsg. Types 4 7 9 16 19 go to the teacher (the teacher's
-// copy of 3 6 8 15 18); the others to the student, or to the teacher when no student is given.
-void RecordSms(int school, int type, int stu, int teach, string content)
+// schoolId, smsType, stuId, teachId, schId, schExId, content of SendSMSMsg. Types 4 7 9 16 19 go to the teacher (the
+// teacher's copy of 3 6 8 15 18); the others to the student, or to the teacher when no student is given. The teacher is
+// the session's (schId: T_SCHEDULE, schExId: T_SCHEDULE_EX) when one is named, else teachId.
+void RecordSms(int school, int type, int stu, int teach, int schId, int schExId, string content)
 {
     using var db = new MySqlConnection($"Server={dbHost};Port={dbPort};User ID=root;Database={dbName};SslMode=None;CharacterSet=utf8mb4");
     db.Open();
+    string teacher = "COALESCE((SELECT F_TEACH_ID FROM T_SCHEDULE WHERE F_SCH_ID=@schId), (SELECT F_TEACH_ID FROM T_SCHEDULE_EX WHERE F_SCHEX_ID=@schExId), @teach)";
     using var q = new MySqlCommand("SELECT (SELECT F_STU_NAME FROM T_STUDENT WHERE F_STU_ID=@stu), (SELECT F_STU_TELNO FROM T_STUDENT WHERE F_STU_ID=@stu), " +
-        "(SELECT F_TEACH_NAME FROM T_TEACHER WHERE F_TEACH_ID=@teach), (SELECT F_TEL_NO FROM T_TEACHER WHERE F_TEACH_ID=@teach)", db);
+        $"(SELECT F_TEACH_NAME FROM T_TEACHER WHERE F_TEACH_ID={teacher}), (SELECT F_TEL_NO FROM T_TEACHER WHERE F_TEACH_ID={teacher})", db);
     q.Parameters.AddWithValue("@stu", stu);
     q.Parameters.AddWithValue("@teach", teach);
+    q.Parameters.AddWithValue("@schId", schId);
+    q.Parameters.AddWithValue("@schExId", schExId);
     string[] v = new string[4];
     using (var r = q.ExecuteReader())
     {

@@ -28,7 +28,7 @@ namespace Co_curricular.Tests
         {
             int type = NewId("INSERT INTO T_DICT_SUBJECT_TYPE (F_CAMP_ID,F_SUBT_TYPE_NAME) VALUES (1,@n)", "T_DICT_SUBJECT_TYPE", "F_SUBT_TYPE_ID", "@n", "班课类" + seq);
             int sub = NewId("INSERT INTO T_DICT_SUBJECT (F_SUBT_TYPE_ID,F_SUBJECT_NAME,F_SUBJECT_FLAG) VALUES (@t,@n,2)", "T_DICT_SUBJECT", "F_SUBJECT_ID", "@t", type, "@n", "合唱" + seq);
-            int teach = NewId("INSERT INTO T_TEACHER (F_CAMP_ID,F_TEACH_NAME) VALUES (1,@n)", "T_TEACHER", "F_TEACH_ID", "@n", "赵老师" + seq);
+            int teach = NewId("INSERT INTO T_TEACHER (F_CAMP_ID,F_TEACH_NAME,F_TEL_NO) VALUES (1,@n,@t)", "T_TEACHER", "F_TEACH_ID", "@n", "赵老师" + seq, "@t", "1370" + seq);
             Run("INSERT INTO T_TEACH_SUBJECT (F_TEACH_ID,F_SUBJECT_ID) VALUES (@t,@s)", "@t", teach, "@s", sub);
             int[] ids = { sub, 0, 0 };
             for (int i = 1; i <= 2; i++)
@@ -159,6 +159,9 @@ namespace Co_curricular.Tests
                 int session = Convert.ToInt32(Run("SELECT F_SCHEX_ID FROM V_SCHEDULE_EX WHERE F_WXSCH_ID=(SELECT F_WXSCH_ID FROM T_SCHEUULE_WXCLASS WHERE F_WXCLASS_NAME=@n)", "@n", name));
                 Assert.Equal(1, Convert.ToInt32(Run("SELECT COUNT(*) FROM T_SCHEX_STUDENT WHERE F_SCHEX_ID=@i", "@i", session)));
                 Assert.DoesNotContain(",", Run("SELECT F_STU_LIST FROM T_SCHEDULE_EX WHERE F_SCHEX_ID=@i", "@i", session).ToString());
+                // the SMS to the teacher, given the course id and the session (opening: 16, 17; cancelling: 19), reach the session's teacher
+                Assert.NotEqual(ids[0], Convert.ToInt32(Run("SELECT F_TEACH_ID FROM T_SCHEDULE_EX WHERE F_SCHEX_ID=@i", "@i", session)));
+                Assert.Equal(3, Convert.ToInt32(Run("SELECT COUNT(*) FROM T_SMS_SEND WHERE F_RECV_NAME=@n AND F_TEL_NO=@t", "@n", "赵老师" + seq, "@t", "1370" + seq)));
             }
             finally
             {
