@@ -224,7 +224,7 @@ namespace Co_curricular.Tests
             typeof(PrintDocument).GetMethod("OnPrintPage", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(doc, new object[] { e });
             Assert.True(e.HasMorePages);
             Assert.Equal(0, page.GetPixel(5, 5).A);
-            Assert.NotEqual(0, page.GetPixel(50, 60).A);
+            Assert.NotEqual(0, page.GetPixel(48, 60).A); // the left margin, 50/100 inch, is 48 pixels of the 96 dpi bitmap
 
             //through the button: the print dialog, then the printer (here none may be installed)
             var pages = new BitmapPrintController();
