@@ -53,20 +53,35 @@ namespace Co_curricular.GridPrint
 
             PrintDocument doc = new PrintDocument();
             doc.DocumentName = dgv.FindForm() == null ? "表格打印" : dgv.FindForm().Text;
+            doc.DefaultPageSettings.Landscape = true;
             if (Controller != null) doc.PrintController = Controller;
             int next = 0;
             doc.BeginPrint += delegate { next = 0; };
             doc.PrintPage += delegate (object sender, PrintPageEventArgs e)
             {
-                // 以磅为单位画整页：页边距（百分之一英寸）换算成磅，线条和文字同一单位
+                // 以磅为单位画整页：页边距（百分之一英寸）换算成磅，线条和文字同一单位；字号也按页面单位给出
                 e.Graphics.PageUnit = GraphicsUnit.Point;
-                Font font = new Font("宋体", 9);
                 RectangleF m = new RectangleF(e.MarginBounds.Left * 0.72f, e.MarginBounds.Top * 0.72f, e.MarginBounds.Width * 0.72f, e.MarginBounds.Height * 0.72f);
-                float h = font.GetHeight(e.Graphics) + 4;
+                // 列宽取表头和各值中最宽的文字再加 8 磅；总宽超过页面时，文字宽和字号按同一比例缩小
+                float size = 9;
                 float[] w = new float[cols.Count];
                 float total = 0;
-                for (int i = 0; i < cols.Count; i++) total += cols[i].Width;
-                for (int i = 0; i < cols.Count; i++) w[i] = total == 0 ? 0 : m.Width * cols[i].Width / total;
+                using (Font f9 = new Font("宋体", size, GraphicsUnit.World))
+                    for (int i = 0; i < cols.Count; i++)
+                    {
+                        w[i] = e.Graphics.MeasureString(head[i], f9).Width;
+                        foreach (string[] line in lines) w[i] = Math.Max(w[i], e.Graphics.MeasureString(line[i], f9).Width);
+                        w[i] += 8;
+                        total += w[i];
+                    }
+                if (total > m.Width)
+                {
+                    float f = (m.Width - 8 * cols.Count) / (total - 8 * cols.Count);
+                    size = size * f;
+                    for (int i = 0; i < cols.Count; i++) w[i] = (w[i] - 8) * f + 8;
+                }
+                Font font = new Font("宋体", size, GraphicsUnit.World);
+                float h = e.Graphics.MeasureString("宋", font).Height + 2;
                 float y = m.Top;
                 DrawLine(e.Graphics, font, head, w, m.Left, y, h);
                 y += h;

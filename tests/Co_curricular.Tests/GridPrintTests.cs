@@ -15,17 +15,29 @@ namespace Co_curricular.Tests
     [Collection("db")]
     public class GridPrintTests
     {
-        /// <summary>The ASCII text a PostScript job from cairo shows: the strings of its TJ/Tj lines, a line each.</summary>
-        private static string ShownText(string file)
+        /// <summary>
+        /// The text of each box a PostScript job's page draws, in the order drawn: the characters ghostscript reads
+        /// from the page, each put in the box its left and right edges and its baseline lie in; a character outside every box fails.
+        /// </summary>
+        private static List<string> BoxTexts(string file)
         {
-            StringBuilder sb = new StringBuilder();
-            foreach (string line in File.ReadAllLines(file))
-                if (line.EndsWith("TJ") || line.EndsWith("Tj"))
-                {
-                    foreach (Match m in Regex.Matches(line, @"\(((?:\\.|[^\\)])*)\)")) sb.Append(m.Groups[1].Value);
-                    sb.AppendLine();
-                }
-            return sb.ToString();
+            List<double[]> boxes = new List<double[]>();
+            foreach (string[] p in File.ReadAllLines(file).Select(l => l.Split(' ')))
+                if (p.Length >= 6 && p[p.Length - 2] == "re" && p[p.Length - 1] == "S")
+                    boxes.Add(p.Skip(p.Length - 6).Take(4).Select(v => double.Parse(v, CultureInfo.InvariantCulture)).ToArray());
+            var gs = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("gs", "-q -dNOPAUSE -dBATCH -sDEVICE=txtwrite -dTextFormat=0 -sOutputFile=- \"" + file + "\"")
+            { UseShellExecute = false, RedirectStandardOutput = true, StandardOutputEncoding = Encoding.UTF8 });
+            string chars = gs.StandardOutput.ReadToEnd();
+            gs.WaitForExit();
+            StringBuilder[] texts = boxes.Select(x => new StringBuilder()).ToArray();
+            foreach (Match m in Regex.Matches(chars, "<char bbox=\"([^\"]*)\" c=\"([^\"]*)\""))
+            {
+                double[] c = m.Groups[1].Value.Split(' ').Select(v => double.Parse(v, CultureInfo.InvariantCulture)).ToArray();
+                int i = boxes.FindIndex(x => x[0] <= c[0] && c[2] <= x[0] + x[2] && x[1] <= c[3] && c[3] <= x[1] + x[3]);
+                Assert.True(i >= 0, "printed outside every box: " + m.Value);
+                texts[i].Append(System.Net.WebUtility.HtmlDecode(m.Groups[2].Value));
+            }
+            return texts.Select(x => x.ToString()).ToList();
         }
 
         private static IEnumerable<T> Controls<T>(Control c) where T : Control
@@ -42,15 +54,21 @@ namespace Co_curricular.Tests
         {
             TestSession.LoginAdmin();
             TestSession.Messages.Clear();
-            string tag = "G" + Guid.NewGuid().ToString("N").Substring(0, 6); // ASCII: CJK text is printed as glyph numbers
-            foreach (string name in new[] { tag + "A", tag + "B" })
+            string tag = "G" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            foreach (string name in new[] { tag + "乙二长名字学员A", tag + "B" })
                 Assert.True(TestSession.Db.Insert("INSERT INTO T_STUDENT (F_CAMP_ID,F_STU_NAME) VALUES (1,@n)", new[] { new SqlParameter("@n", name) }));
             var tab = (Form)Activator.CreateInstance(typeof(Student.FrmStudentInfo).Assembly.GetType("Co_curricular.Student.FrmStudent", true), 1);
             TestSession.Invoke(tab, "FrmStudent_Load");
             TestSession.Field<TextBox>(tab, "edname").Text = tag;
             TestSession.Invoke(tab, "btnquery_Click");
             DataGridView grid = TestSession.Field<DataGridView>(tab, "Dbview");
-            grid.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == "姓名").Width = 600; // widened, as a user would, to print whole names
+            // what the grid shows: its headers, then its values, in its column order
+            List<string> expected = new List<string>();
+            List<DataGridViewColumn> cols = grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).ToList();
+            expected.AddRange(cols.Select(c => c.HeaderText));
+            foreach (DataGridViewRow r in grid.Rows)
+                expected.AddRange(cols.Select(c => Convert.ToString(r.Cells[c.Index].FormattedValue)));
+            Assert.Equal(2, grid.Rows.Count);
 
             // the job files of the queue whose socket CUPS_SERVER names (stubs/start.sh: .run/cups.sock, .run/printer)
             string spool = Path.Combine(Path.GetDirectoryName(Environment.GetEnvironmentVariable("CUPS_SERVER")), "printer");
@@ -73,20 +91,8 @@ namespace Co_curricular.Tests
             Assert.Contains("Printer", printers);
             Assert.Empty(TestSession.Messages);
             string job = Assert.Single(Directory.GetFiles(spool, "d*").Except(before));
-            string text = ShownText(job);
-            Assert.Contains(tag + "A", text);
-            Assert.Contains(tag + "B", text);
-
-            // each text starts inside the box drawn just before it, its baseline on or above the box's bottom line
-            double[] box = null;
-            foreach (string[] p in File.ReadAllLines(job).Select(l => l.Split(' ')))
-                if (p.Length >= 6 && p[p.Length - 2] == "re" && p[p.Length - 1] == "S")
-                    box = p.Skip(p.Length - 6).Take(4).Select(v => double.Parse(v, CultureInfo.InvariantCulture)).ToArray();
-                else if (p[p.Length - 1] == "Tm")
-                {
-                    Assert.InRange(double.Parse(p[4], CultureInfo.InvariantCulture), box[0], box[0] + box[2]);
-                    Assert.InRange(double.Parse(p[5], CultureInfo.InvariantCulture), box[1], box[1] + box[3] + 1);
-                }
+            // every header and value of the grid, in its column order, whole and inside its own box (spaces are not drawn)
+            Assert.Equal(expected.Select(x => x.Replace(" ", "")), BoxTexts(job));
         }
     }
 }

@@ -238,7 +238,7 @@ namespace Co_curricular.Tests
             if (PrinterSettings.InstalledPrinters.Count == 0)
                 Assert.Contains(TestSession.Messages, m => m.Contains("打印失败"));
             else
-                Assert.Equal(2, pages.Pages.Count);
+                Assert.Equal(3, pages.Pages.Count); // landscape
         }
 
         [Fact]
