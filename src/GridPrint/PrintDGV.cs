@@ -62,25 +62,25 @@ namespace Co_curricular.GridPrint
                 // 以磅为单位画整页：页边距（百分之一英寸）换算成磅，线条和文字同一单位；字号也按页面单位给出
                 e.Graphics.PageUnit = GraphicsUnit.Point;
                 RectangleF m = new RectangleF(e.MarginBounds.Left * 0.72f, e.MarginBounds.Top * 0.72f, e.MarginBounds.Width * 0.72f, e.MarginBounds.Height * 0.72f);
-                // 列宽取表头和各值中最宽的文字再加 8 磅；总宽超过页面时，文字宽和字号按同一比例缩小
+                // 列宽用要画的字体量：表头和各值中最宽的文字再加 8 磅；总宽超过页面时，字号按比例缩小后重新量
                 float size = 9;
                 float[] w = new float[cols.Count];
-                float total = 0;
-                using (Font f9 = new Font("宋体", size, GraphicsUnit.World))
+                Font font;
+                while (true)
+                {
+                    font = new Font("宋体", size, GraphicsUnit.World);
+                    float total = 0;
                     for (int i = 0; i < cols.Count; i++)
                     {
-                        w[i] = e.Graphics.MeasureString(head[i], f9).Width;
-                        foreach (string[] line in lines) w[i] = Math.Max(w[i], e.Graphics.MeasureString(line[i], f9).Width);
+                        w[i] = e.Graphics.MeasureString(head[i], font).Width;
+                        foreach (string[] line in lines) w[i] = Math.Max(w[i], e.Graphics.MeasureString(line[i], font).Width);
                         w[i] += 8;
                         total += w[i];
                     }
-                if (total > m.Width)
-                {
-                    float f = (m.Width - 8 * cols.Count) / (total - 8 * cols.Count);
-                    size = size * f;
-                    for (int i = 0; i < cols.Count; i++) w[i] = (w[i] - 8) * f + 8;
+                    if (total <= m.Width) break;
+                    size = size * (m.Width - 8 * cols.Count) / (total - 8 * cols.Count);
+                    font.Dispose();
                 }
-                Font font = new Font("宋体", size, GraphicsUnit.World);
                 float h = e.Graphics.MeasureString("宋", font).Height + 2;
                 float y = m.Top;
                 DrawLine(e.Graphics, font, head, w, m.Left, y, h);

@@ -56,7 +56,8 @@ namespace Co_curricular.Tests
             TestSession.Messages.Clear();
             string tag = "G" + Guid.NewGuid().ToString("N").Substring(0, 6);
             foreach (string name in new[] { tag + "乙二长名字学员A", tag + "B" })
-                Assert.True(TestSession.Db.Insert("INSERT INTO T_STUDENT (F_CAMP_ID,F_STU_NAME) VALUES (1,@n)", new[] { new SqlParameter("@n", name) }));
+                Assert.True(TestSession.Db.Insert("INSERT INTO T_STUDENT (F_CAMP_ID,F_STU_NAME,F_STU_SCHOOL,F_STU_EMAIL) VALUES (1,@n,@s,@e)",
+                    new[] { new SqlParameter("@n", name), new SqlParameter("@s", "第一实验小学长名字分校区很长"), new SqlParameter("@e", "longname.student.address@example.com") }));
             var tab = (Form)Activator.CreateInstance(typeof(Student.FrmStudentInfo).Assembly.GetType("Co_curricular.Student.FrmStudent", true), 1);
             TestSession.Invoke(tab, "FrmStudent_Load");
             TestSession.Field<TextBox>(tab, "edname").Text = tag;
