@@ -735,12 +735,12 @@ namespace Co_curricular
             List<string> DPValue = new List<string>();
             string sWAPIUrl = "";
 
-            if (Varaint.PubVaraint.ProType != 2)
+            if (Varaint.PubVaraint.ProType != 2 && Varaint.PubVaraint.WeixinID != "-1")
             {
                 WXWebservice.WXWebservice wse = new WXWebservice.WXWebservice();
                 // The QR scene id is "1" followed by the student id, so StuID 123 gives 1123.
-                // int.Parse overflows for any StuID of 1000000000 or more. When ProType is 2 no
-                // service call is made and QRCodeURI stays empty.
+                // int.Parse overflows for any StuID of 1000000000 or more. When ProType is 2, or no
+                // WeChat account is set (WeixinID -1), no service call is made and QRCodeURI stays empty.
                 string Ticker = wse.GetQrcode(int.Parse(Varaint.PubVaraint.WeixinID), int.Parse("1" + StuID.ToString()));
                 sWAPIUrl = "https://mp.weixin.qq.com/cgi-bin/showqrcode?ticket=" + Ticker; //Ticker为返回的获取二维码Ticket
             }

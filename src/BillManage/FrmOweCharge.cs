@@ -208,13 +208,16 @@ namespace Co_curricular.BillManage
                 List<string> UrlMapID = new List<string>();
                 List<string> UrlMap = new List<string>();
 
-                WXWebservice.WXWebservice wXWebservice = new WXWebservice.WXWebservice();
-                // The scene value is the digit 1 placed before the student ID, e.g. student 57
-                // gives 157.
-                String ticket = wXWebservice.GetQrcode(int.Parse(Varaint.PubVaraint.WeixinID), int.Parse("1" + iStuID.ToString()));
-                String url = "https://mp.weixin.qq.com/cgi-bin/showqrcode?ticket=" + ticket;
-                UrlMapID.Add("QRCodeURI");
-                UrlMap.Add(url);
+                if (Varaint.PubVaraint.WeixinID != "-1")
+                {
+                    WXWebservice.WXWebservice wXWebservice = new WXWebservice.WXWebservice();
+                    // The scene value is the digit 1 placed before the student ID, e.g. student 57
+                    // gives 157.
+                    String ticket = wXWebservice.GetQrcode(int.Parse(Varaint.PubVaraint.WeixinID), int.Parse("1" + iStuID.ToString()));
+                    String url = "https://mp.weixin.qq.com/cgi-bin/showqrcode?ticket=" + ticket;
+                    UrlMapID.Add("QRCodeURI");
+                    UrlMap.Add(url);
+                }
 
                 PaperPrint.FrmPaaperPrint PF = new PaperPrint.FrmPaaperPrint(1, null, null, SearchString, ReplaceString, 1, UrlMapID, UrlMap);
             }

@@ -498,8 +498,8 @@ namespace Co_curricular.TeachManage
                     SchExID = int.Parse(ds.Tables[0].Rows[0]["F_SCH_ID"].ToString());
                 }
 
-                // When ProType is 2, no WeChat or SMS notices are sent and the printed slip gets
-                // an empty QR link.
+                // When ProType is 2, no WeChat or SMS notices are sent, and then, as without a WeChat
+                // account (WeixinID -1), the printed slip gets an empty QR link.
                 if (Varaint.PubVaraint.ProType != 2)
                 {
                     //微信通知
@@ -550,7 +550,7 @@ namespace Co_curricular.TeachManage
                     List<string> iRongintList = new List<string>();
                     List<string> iRongintValueList = new List<string>();
                     string sQRCodeUrl = "";
-                    if (Varaint.PubVaraint.ProType != 2)
+                    if (Varaint.PubVaraint.ProType != 2 && Varaint.PubVaraint.WeixinID != "-1")
                     {
                         Co_curricular.WXWebservice.WXWebservice webHttp = new Co_curricular.WXWebservice.WXWebservice();
                         string sTicket = webHttp.GetQrcode(int.Parse(Varaint.PubVaraint.WeixinID),

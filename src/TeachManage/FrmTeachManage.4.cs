@@ -425,7 +425,7 @@ namespace Co_curricular.TeachManage
                             List<string> List2 = new List<string>();//src
                             List<string> List2V = new List<string>();
                             string url = "";
-                            if (PubVaraint.ProType != 2)
+                            if (PubVaraint.ProType != 2 && PubVaraint.WeixinID != "-1")
                             {
                                 WXWebservice.WXWebservice web = new WXWebservice.WXWebservice();
                                 int signType = 1;//签到

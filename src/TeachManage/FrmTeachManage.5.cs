@@ -48,7 +48,7 @@ namespace Co_curricular.TeachManage
             List<string> psbKey = new List<string>();
             List<string> psbvalue = new List<string>();
             string sQrcodeURL = "";
-            if (PubVaraint.ProType != (int)ProgramType.SELFTHOOL)
+            if (PubVaraint.ProType != (int)ProgramType.SELFTHOOL && PubVaraint.WeixinID != "-1")
             {
                 Co_curricular.WXWebservice.WXWebservice ws = new WXWebservice.WXWebservice();
                 // The scene value is the digit 1 written in front of the student ID and then
@@ -57,8 +57,8 @@ namespace Co_curricular.TeachManage
                 string sQrcode = ws.GetQrcode(int.Parse(PubVaraint.WeixinID), int.Parse((1).ToString() + Dbview2.CurrentRow.Cells[1].Value.ToString()));
                 sQrcodeURL = "https://mp.weixin.qq.com/cgi-bin/showqrcode?ticket=" + sQrcode;
             }
-            // QRCodeURI is added for every program type. Under SELFTHOOL its value stays as
-            // initialised.
+            // QRCodeURI is added for every program type. Under SELFTHOOL, or without a WeChat
+            // account (WeixinID -1), its value stays as initialised.
             psbKey.Add("QRCodeURI");
             psbvalue.Add(sQrcodeURL);
             PaperPrint.FrmPaaperPrint p = new PaperPrint.FrmPaaperPrint((int)PaperType.PAPERSIGN, null, null, psKeys, psValues, 2,psbKey,psbvalue);

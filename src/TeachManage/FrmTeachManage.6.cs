@@ -313,7 +313,7 @@ namespace Co_curricular.TeachManage
                     List<string> CodeValue = new List<string>();
                     string strCodeURL = "";
                     //取出二维码的URL地址
-                    if (PubVaraint.ProType != 2)
+                    if (PubVaraint.ProType != 2 && PubVaraint.WeixinID != "-1")
                     {
                         WXWebservice.WXWebservice wxService = new WXWebservice.WXWebservice();
                         string strTicket = wxService.GetQrcode(int.Parse(PubVaraint.WeixinID), int.Parse((1.ToString() + Dbview2.CurrentRow.Cells[1].Value.ToString())));

@@ -56,7 +56,7 @@ namespace Co_curricular.TeachManage
           List<string> strvalue1 = new List<string>();
 
           string qrcodePath = "";
-          if (Co_curricular.Varaint.PubVaraint.ProType != 2)
+          if (Co_curricular.Varaint.PubVaraint.ProType != 2 && Co_curricular.Varaint.PubVaraint.WeixinID != "-1")
                 {
             Co_curricular.WXWebservice.WXWebservice wxws = new Co_curricular.WXWebservice.WXWebservice();
             string qrpath = wxws.GetQrcode(int.Parse(Co_curricular.Varaint.PubVaraint.WeixinID), int.Parse("1" + iStuID.ToString()));
@@ -130,7 +130,7 @@ namespace Co_curricular.TeachManage
               List<string> strnames1 = new List<string>();
               List<string> strvalue1 = new List<string>();
               string qrcodePath = "";
-              if (Co_curricular.Varaint.PubVaraint.ProType != 2)
+              if (Co_curricular.Varaint.PubVaraint.ProType != 2 && Co_curricular.Varaint.PubVaraint.WeixinID != "-1")
               {
                   Co_curricular.WXWebservice.WXWebservice wxws = new Co_curricular.WXWebservice.WXWebservice();
                   string qrpath = wxws.GetQrcode(int.Parse(Co_curricular.Varaint.PubVaraint.WeixinID), int.Parse("1" + iStuID.ToString()));
