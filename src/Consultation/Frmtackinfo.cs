@@ -73,6 +73,11 @@ namespace Co_curricular.Consultation
 
         private void btnsave_Click(object sender, EventArgs e)
         {
+            if (eddate.Value == DateTime.MinValue || edinfo.Text.Trim() == "")
+            {
+                MessageBox.Show("请填写跟进日期和本次跟进内容");
+                return;
+            }
             SqlServerDataBase db = new SqlServerDataBase();
             if (iStuFlag==0)
             {
