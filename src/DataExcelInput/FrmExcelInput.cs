@@ -528,7 +528,17 @@ namespace Co_curricular.DataExcelInput
 
             OleDbConnection objConn = new OleDbConnection(strCon);
 
-            objConn.Open();
+            try
+            {
+                objConn.Open();
+            }
+            catch (Exception ex)
+            {
+                PanInput.Visible = false;
+                buttonX5.Visible = true;
+                MessageBox.Show("数据文件读取失败：" + ex.Message);
+                return;
+            }
 
             DataSet ds = new DataSet();
             string sql = "";
@@ -560,7 +570,18 @@ namespace Co_curricular.DataExcelInput
                 da = new OleDbDataAdapter(sql, strCon);
 
                 ds = new DataSet();
-                da.Fill(ds, lt.Text);
+                try
+                {
+                    da.Fill(ds, lt.Text);
+                }
+                catch (Exception ex)
+                {
+                    objConn.Close();
+                    PanInput.Visible = false;
+                    buttonX5.Visible = true;
+                    MessageBox.Show("数据文件读取失败：" + ex.Message);
+                    return;
+                }
                 if (ds != null)
                 {
                     if (ds.Tables[0].Rows.Count != 0)
@@ -573,6 +594,7 @@ namespace Co_curricular.DataExcelInput
 
                 }
             }
+            objConn.Close();
             richTextBoxEx1.AppendText("信息导入完成！" + "\n");
             buttonX5.Visible = true;
             Runflag = true;
