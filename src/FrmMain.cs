@@ -939,8 +939,8 @@ namespace Co_curricular
                                         {
                                             WXWebservice.WXWebservice ws = new WXWebservice.WXWebservice();
                                             ws.SendTemplateMsg(int.Parse(Co_curricular.Varaint.PubVaraint.WeixinID), 2, StuID, int.Parse(dsSchedule.Tables[0].Rows[i]["F_TEACH_ID"].ToString()), ScheduleID, ObjectID, int.Parse(Co_curricular.Varaint.PubVaraint.UserID), "");
-                                            ws.SendSMSMsg(int.Parse(Co_curricular.Varaint.PubVaraint.SchID), 3, StuID, int.Parse(dsSchedule.Tables[0].Rows[0]["F_TEACH_ID"].ToString()), ScheduleID, ObjectID, -1, "", int.Parse(Co_curricular.Varaint.PubVaraint.UserID));
-                                            ws.SendSMSMsg(int.Parse(Co_curricular.Varaint.PubVaraint.SchID), 4, StuID, int.Parse(dsSchedule.Tables[0].Rows[0]["F_TEACH_ID"].ToString()), ScheduleID, ObjectID, -1, "", int.Parse(Co_curricular.Varaint.PubVaraint.UserID));
+                                            ws.SendSMSMsg(int.Parse(Co_curricular.Varaint.PubVaraint.SchID), 3, StuID, int.Parse(dsSchedule.Tables[0].Rows[i]["F_TEACH_ID"].ToString()), ScheduleID, ObjectID, -1, "", int.Parse(Co_curricular.Varaint.PubVaraint.UserID));
+                                            ws.SendSMSMsg(int.Parse(Co_curricular.Varaint.PubVaraint.SchID), 4, StuID, int.Parse(dsSchedule.Tables[0].Rows[i]["F_TEACH_ID"].ToString()), ScheduleID, ObjectID, -1, "", int.Parse(Co_curricular.Varaint.PubVaraint.UserID));
                                         }
                                         #endregion
                                         notifyIcon1.ShowBalloonTip(1000, "签到成功", "学生姓名：" + dsSchedule.Tables[0].Rows[i]["F_STU_NAME"].ToString() + "\r课程名称" + dsSchedule.Tables[0].Rows[i]["F_SUBJECT_NAME"].ToString() +
@@ -1177,8 +1177,8 @@ namespace Co_curricular
                                     {
                                         WXWebservice.WXWebservice ws = new WXWebservice.WXWebservice();
                                         ws.SendTemplateMsg(int.Parse(Co_curricular.Varaint.PubVaraint.WeixinID), 2, StuID, int.Parse(dsSchedule.Tables[0].Rows[i]["F_TEACH_ID"].ToString()), ScheduleID, ObjectID, int.Parse(Co_curricular.Varaint.PubVaraint.UserID), "");
-                                        ws.SendSMSMsg(int.Parse(Co_curricular.Varaint.PubVaraint.SchID), 3, StuID, int.Parse(dsSchedule.Tables[0].Rows[0]["F_TEACH_ID"].ToString()), ScheduleID, ObjectID, -1, "", int.Parse(Co_curricular.Varaint.PubVaraint.UserID));
-                                        ws.SendSMSMsg(int.Parse(Co_curricular.Varaint.PubVaraint.SchID), 4, StuID, int.Parse(dsSchedule.Tables[0].Rows[0]["F_TEACH_ID"].ToString()), ScheduleID, ObjectID, -1, "", int.Parse(Co_curricular.Varaint.PubVaraint.UserID));
+                                        ws.SendSMSMsg(int.Parse(Co_curricular.Varaint.PubVaraint.SchID), 3, StuID, int.Parse(dsSchedule.Tables[0].Rows[i]["F_TEACH_ID"].ToString()), ScheduleID, ObjectID, -1, "", int.Parse(Co_curricular.Varaint.PubVaraint.UserID));
+                                        ws.SendSMSMsg(int.Parse(Co_curricular.Varaint.PubVaraint.SchID), 4, StuID, int.Parse(dsSchedule.Tables[0].Rows[i]["F_TEACH_ID"].ToString()), ScheduleID, ObjectID, -1, "", int.Parse(Co_curricular.Varaint.PubVaraint.UserID));
                                     }
                                     #endregion
 
