@@ -340,6 +340,12 @@ namespace Co_curricular.PaperPrint
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                FastReport.Utils.Config.ReportSettings.StartProgress -= new EventHandler(ReportSettings_StartProgress);
+                FastReport.Utils.Config.ReportSettings.Progress -= new FastReport.ProgressEventHandler(ReportSettings_Progress);
+                FastReport.Utils.Config.ReportSettings.FinishProgress -= new EventHandler(ReportSettings_FinishProgress);
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();
