@@ -56,7 +56,7 @@ namespace Co_curricular.Stock
         private bool GetOutputInfo()
         {
             SqlServerDataBase sd = new SqlServerDataBase();
-            DataSet dset = sd.Select("SELECT * FROM V_STOCK_OUTPUT WHERE F_STOCK_INPUT_ID=" + iOutputID.ToString());
+            DataSet dset = sd.Select("SELECT * FROM V_STOCK_OUTPUT WHERE F_STOCK_OUTPUT_ID=" + iOutputID.ToString());
             if (dset != null )
             {
                 // Fields are filled only for exactly one matching row; otherwise the new-record
