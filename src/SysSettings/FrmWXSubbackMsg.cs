@@ -45,7 +45,7 @@ namespace Co_curricular.SysSettings
             string strCurID = "-1";
             if (Dbview.Rows.Count > 0)
             {
-                strCurID = this.Dbview.CurrentRow.Cells[0].ToString();
+                strCurID = this.Dbview.CurrentRow.Cells[1].Value.ToString();
             }
             // Read before rebinding, because assigning DataSource replaces all rows.
             int intCurRow = this.Dbview.FirstDisplayedScrollingRowIndex;
@@ -71,7 +71,7 @@ namespace Co_curricular.SysSettings
 
             foreach (DataGridViewRow dvr in this.Dbview.Rows)
             {
-                if (dvr.Cells[0].ToString() == strCurID)
+                if (dvr.Cells[1].Value.ToString() == strCurID)
                 {
                     dvr.Selected = true;
                     this.Dbview.FirstDisplayedScrollingRowIndex = intCurRow;
