@@ -415,9 +415,9 @@ namespace Co_curricular.TeachManage
             ComboBoxItemEx<int, string,int,int> s1
                 = (ComboBoxItemEx<int, string,int,int>)(CombSubject.SelectedItem);
             ComboBoxItem<int, string> s2
-                = (ComboBoxItem<int, string>)(CombTeacher.SelectedItem);
+                = CombTeacher.SelectedItem == null ? default(ComboBoxItem<int, string>) : (ComboBoxItem<int, string>)(CombTeacher.SelectedItem);
             ComboBoxItem<int, string> s3
-                = (ComboBoxItem<int, string>)(CombClassRoom.SelectedItem);
+                = CombClassRoom.SelectedItem == null ? default(ComboBoxItem<int, string>) : (ComboBoxItem<int, string>)(CombClassRoom.SelectedItem);
             // -1 is sent when no existing session is chosen.
             int iScheduleID = -1;
             ComboBoxItem<int, string> s4;
