@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
 using Co_curricular.DA;
@@ -255,19 +256,22 @@ namespace Co_curricular.TeachManage
                 string SQL = "";
                 if (this.Dbview2.SelectedRows[i - 1].Cells[4].Value.ToString() == "1")
                 {
-                    SQL = "SELECT F_SIGN_FLAG FROM T_SCHEDULE WHERE F_SCH_ID=" + this.Dbview2.SelectedRows[i - 1].Cells[0].Value.ToString();
+                    SQL = "SELECT F_SIGN_FLAG,F_SIGNIN_TIME,F_STU_SIGN_MODE_ID FROM T_SCHEDULE WHERE F_SCH_ID=" + this.Dbview2.SelectedRows[i - 1].Cells[0].Value.ToString();
                 }
                 else if (this.Dbview2.SelectedRows[i - 1].Cells[4].Value.ToString() == "2")
                 {
-                    SQL = "SELECT  F_SIGN_FLAG FROM T_SCHEX_STUDENT WHERE F_SCHEX_ID=" + this.Dbview2.SelectedRows[i - 1].Cells[0].Value.ToString() +
+                    SQL = "SELECT  F_SIGN_FLAG,F_SIGNIN_TIME,F_STU_SIGN_MODE_ID FROM T_SCHEX_STUDENT WHERE F_SCHEX_ID=" + this.Dbview2.SelectedRows[i - 1].Cells[0].Value.ToString() +
                     " AND F_STU_ID=" + this.Dbview2.SelectedRows[i - 1].Cells[1].Value.ToString();
                 }
 
                 SqlServerDataBase sqls = new SqlServerDataBase();
                 DataSet dataset = sqls.Select(SQL, null);
+                object oldTime = DBNull.Value, oldMode = DBNull.Value;
                 if (dataset != null && dataset.Tables[0].Rows.Count > 0)
                 {
                     stype = dataset.Tables[0].Rows[0]["F_SIGN_FLAG"].ToString();
+                    oldTime = dataset.Tables[0].Rows[0]["F_SIGNIN_TIME"];
+                    oldMode = dataset.Tables[0].Rows[0]["F_STU_SIGN_MODE_ID"];
                 }
                 if (stype != "1")
                 {
@@ -303,6 +307,8 @@ namespace Co_curricular.TeachManage
                     else
                     {
                         bcount++;
+                        sqlss.Update(SQLu.Substring(0, SQLu.IndexOf(" SET ")) + " SET F_SIGN_FLAG=1,F_SIGNIN_TIME=@T,F_STU_SIGN_MODE_ID=@M" + SQLu.Substring(SQLu.IndexOf(" WHERE ")),
+                            new SqlParameter[] { new SqlParameter("@T", oldTime), new SqlParameter("@M", oldMode) });
                         MessageBox.Show(this.Dbview2.SelectedRows[i - 1].Cells[8].Value.ToString() + "的课程取消签到失败，请与系统管理员联系！", " 学员取消签到", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
                 }
@@ -345,20 +351,22 @@ namespace Co_curricular.TeachManage
                 string SQL = "";
                 if (this.Dbview2.SelectedRows[i - 1].Cells[4].Value.ToString() == "1")
                 {
-                    SQL = "SELECT F_SIGN_FLAG FROM T_SCHEDULE WHERE F_SCH_ID=" + this.Dbview2.SelectedRows[i - 1].Cells[0].Value.ToString();
+                    SQL = "SELECT F_SIGN_FLAG,F_SIGNIN_TIME FROM T_SCHEDULE WHERE F_SCH_ID=" + this.Dbview2.SelectedRows[i - 1].Cells[0].Value.ToString();
                 }
                 else if (this.Dbview2.SelectedRows[i - 1].Cells[4].Value.ToString() == "2")
                 {
-                    SQL = "SELECT F_SIGN_FLAG FROM " +
+                    SQL = "SELECT F_SIGN_FLAG,F_SIGNIN_TIME FROM " +
                           " T_SCHEX_STUDENT WHERE F_SCHEX_ID=" + this.Dbview2.SelectedRows[i - 1].Cells[0].Value.ToString() +
                     " AND F_STU_ID=" + this.Dbview2.SelectedRows[i - 1].Cells[1].Value.ToString();
                 }
 
                 SqlServerDataBase sqls = new SqlServerDataBase();
                 DataSet dataset = sqls.Select(SQL, null);
+                object oldTime = DBNull.Value;
                 if (dataset != null && dataset.Tables[0].Rows.Count > 0)
                 {
                     stype = dataset.Tables[0].Rows[0]["F_SIGN_FLAG"].ToString();
+                    oldTime = dataset.Tables[0].Rows[0]["F_SIGNIN_TIME"];
                 }
                 if (stype != "0")
                 {
@@ -441,6 +449,8 @@ namespace Co_curricular.TeachManage
                     else
                     {
                         NGcount++;
+                        sqlss.Update(SQLu.Substring(0, SQLu.IndexOf(" SET ")) + " SET F_SIGN_FLAG=0,F_SIGNIN_TIME=@T" + SQLu.Substring(SQLu.IndexOf(" WHERE ")),
+                            new SqlParameter[] { new SqlParameter("@T", oldTime) });
                         MessageBox.Show(
                             this.Dbview2.SelectedRows[i - 1].Cells[8].Value.ToString() + "的课程签到失败，请与系统管理员联系！",
                             " 学员签到", MessageBoxButtons.OK, MessageBoxIcon.Warning);
