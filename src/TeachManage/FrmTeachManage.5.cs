@@ -209,7 +209,7 @@ namespace Co_curricular.TeachManage
                                int.Parse(Dbview0.Rows[i].Cells[2].Value.ToString()),
                                int.Parse(Dbview0.Rows[i].Cells[3].Value.ToString()),
                                (int)SignModeType.IDCARD_ID,
-                               int.Parse(Dbview0.CurrentRow.Cells[11].Value.ToString()));
+                               int.Parse(Dbview0.Rows[i].Cells[11].Value.ToString()));
             }
             if (PubVaraint.ProType != (int)ProgramType.SELFTHOOL)
             {
