@@ -255,11 +255,13 @@ namespace Co_curricular.TeachManage
                     if (ds == null)
                     {
                         MessageBox.Show("学员该课程取消缺课失败，请与系统管理员联系！", " 学员取消缺课", MessageBoxButtons.OK, MessageBoxIcon.Information); 
+                        return;
                     }
                 }
                 else
                 {
                     MessageBox.Show("学员该课程取消缺课失败，请与系统管理员联系！", " 学员取消缺课", MessageBoxButtons.OK, MessageBoxIcon.Information); 
+                    return;
                 }
             }
 
