@@ -145,6 +145,10 @@ namespace Co_curricular.TeachManage
         private void edsubtype_SelectedIndexChanged(object sender, EventArgs e)
         {
             edSubject.Items.Clear();
+            if (edsubtype.SelectedIndex == -1)
+            {
+                return;
+            }
             ComboBoxItem<int, string> Item = (ComboBoxItem<int, string>)(edsubtype).SelectedItem;
             DA.SqlServerDataBase sqlData = new DA.SqlServerDataBase();
             System.Data.DataSet myData = sqlData.Select("SELECT * FROM  V_DICT_SUBJECT WHERE F_SUBT_TYPE_ID= " + Item.Key.ToString(), null);
@@ -164,6 +168,10 @@ namespace Co_curricular.TeachManage
         /// </summary>
         private void edSubject_SelectedIndexChanged(object sender, EventArgs e)
         {
+            if (edSubject.SelectedIndex == -1)
+            {
+                return;
+            }
             ComboBoxItem<int, string> Item = (ComboBoxItem<int, string>)(edSubject).SelectedItem;
             DA.SqlServerDataBase sqlData = new DA.SqlServerDataBase();
             System.Data.DataSet myData = sqlData.Select("SELECT F_SUBJECT_FLAG FROM  T_DICT_SUBJECT WHERE F_SUBJECT_ID= " + Item.Key.ToString(), null);
