@@ -274,7 +274,7 @@ namespace Co_curricular.TeachManage
 
     private void buttonX7_Click(object sender, EventArgs e)
     {
-      String filter = Co_curricular.Varaint.PubVaraint.ReadCampFilter;
+      String filter = Co_curricular.Varaint.PubVaraint.ReadCampFilter == "" ? "(1=1) " : "(" + Co_curricular.Varaint.PubVaraint.ReadCampFilter + ") ";
       if (edcomp.SelectedIndex > 0)
             {
         ComboBoxItem<int, string> md1;
