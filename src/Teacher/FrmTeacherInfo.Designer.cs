@@ -1120,6 +1120,12 @@ namespace Co_curricular.Teacher
                 edteachType.Focus();
                 return;
             }
+            if (edworktype.SelectedIndex == -1)
+            {
+                MessageBox.Show("全/兼职不能为空，请您选择全/兼职！", " 教师信息保存", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                edworktype.Focus();
+                return;
+            }
            SqlServerDataBase objDataBase = new SqlServerDataBase();
            ComboBoxItem<int, string> CampItem = (ComboBoxItem<int, string>)edcamp.SelectedItem;
            ComboBoxItem<int, string> TeachTypeItem = (ComboBoxItem<int, string>)edteachType.SelectedItem;
@@ -1136,8 +1142,8 @@ namespace Co_curricular.Teacher
                 ",'"+SqlQuote(edname.Text)+
                 "','"+SqlQuote(edsex.Text)+
                  "','" + SqlQuote(edno.Text) +
-                 "','" + eddob.Value.ToString("yyyy.MM.dd ")+
-                "','" + SqlQuote(edcardno.Text) +
+                 "'," + (eddob.Value == DateTime.MinValue ? "NULL" : "'" + eddob.Value.ToString("yyyy.MM.dd ") + "'") +
+                ",'" + SqlQuote(edcardno.Text) +
                 "','" + SqlQuote(edidcard.Text) +
                 "','" + SqlQuote(edpost.Text) +
                "','" + SqlQuote(edtelno.Text) +
