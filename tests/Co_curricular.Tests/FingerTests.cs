@@ -183,6 +183,29 @@ namespace Co_curricular.Tests
         }
 
         [Fact]
+        public void TwoLessonsOfTwoTeachersSendEachTeacherTheirSms()
+        {
+            string name = "指纹学员" + DateTime.Now.Ticks;
+            int stu = NewStudent(name);
+            Exec("INSERT INTO T_STU_SUBJECT(F_STU_ID,F_SUBJECT_ID,F_CLASS_HOUR_FLAG,F_SUBJECT_COUNT,F_BUY_COUNT) VALUES(@s,1,1,10,10)", new SqlParameter("@s", stu));
+            int[] teach = { NewTeacher(name + "甲"), NewTeacher(name + "乙") };
+            foreach (int t in teach)
+                Exec("INSERT INTO T_SCHEDULE(F_CAMP_ID,F_STU_ID,F_SUBJECT_ID,F_TEACH_ID,F_CLASS_HOUR_FLAG,F_CLASS_HOUR,F_BEGIN_TIME,F_END_TIME) VALUES(1,@s,1,@t,1,1,@b,@e)",
+                    new SqlParameter("@s", stu), new SqlParameter("@t", t), new SqlParameter("@b", DateTime.Now), new SqlParameter("@e", DateTime.Now.AddHours(1)));
+            Enrolled(1, stu, Finger(name));
+            Form frm = ReaderOn();
+            SetPv("StuSignType", 1);
+            SetPv("StuSignOutType", 0);
+            WeChatTests.Outbox outbox = new WeChatTests.Outbox();
+
+            Assert.Contains("共签到了2个课程", PressFinger(Finger(name)));
+            string sent = outbox.Sent();
+            foreach (int t in teach)
+                Assert.Contains("smsType=4 stuId=" + stu + " teachId=" + t + " ", sent);
+            frm.Dispose();
+        }
+
+        [Fact]
         public void TeacherPressSignsIn()
         {
             string name = "指纹教师" + DateTime.Now.Ticks;

@@ -403,6 +403,11 @@ namespace Co_curricular.Tests
             Click(page, "btnoutput_Click");
             Assert.Equal("2", Convert.ToString(grid.CurrentRow.Cells["F_STOCK_NUM"].Value));
             Assert.Equal(1, F<DataGridView>(page, "Dbview2").Rows.Count);
+
+            // the record given out opens again with its own quantity
+            OnDialog<FrmStockOutPut>(d => Assert.Equal(3, F<NumericUpDown>(d, "ednum").Value));
+            TestSession.Invoke(page, "Dbview2_CellDoubleClick", null, new DataGridViewCellEventArgs(0, 0));
+            if (dialogError != null) throw dialogError;
         }
 
         [Fact]

@@ -146,6 +146,25 @@ namespace Co_curricular.Tests
         }
 
         [Fact]
+        public void UnscheduledSignJoinsTodaysSessionOfACourseWithoutTeachers()
+        {
+            seq++;
+            int type = NewId("INSERT INTO T_DICT_SUBJECT_TYPE (F_CAMP_ID,F_SUBT_TYPE_NAME) VALUES (1,@n)", "T_DICT_SUBJECT_TYPE", "F_SUBT_TYPE_ID", "@n", "类别" + seq);
+            int sub = NewId("INSERT INTO T_DICT_SUBJECT (F_SUBT_TYPE_ID,F_SUBJECT_NAME,F_SUBJECT_FLAG) VALUES (@t,@n,2)", "T_DICT_SUBJECT", "F_SUBJECT_ID", "@t", type, "@n", "合唱" + seq);
+            int stu = NewId("INSERT INTO T_STUDENT (F_CAMP_ID,F_STU_NAME) VALUES (1,@n)", "T_STUDENT", "F_STU_ID", "@n", "学员" + seq);
+            Run("INSERT INTO T_STU_SUBJECT (F_STU_ID,F_SUBJECT_ID,F_SUBJECT_COUNT,F_BUY_COUNT) VALUES (@s,@j,10,10)", "@s", stu, "@j", sub);
+            int ex = NewId("INSERT INTO T_SCHEDULE_EX (F_CAMP_ID,F_SUBJECT_ID,F_BEGIN_TIME,F_END_TIME) VALUES (1,@j,@b,@e)",
+                "T_SCHEDULE_EX", "F_SCHEX_ID", "@j", sub, "@b", DateTime.Now, "@e", DateTime.Now.AddHours(1));
+            using (FrmNOSchSign frm = new FrmNOSchSign(stu.ToString(), sub, 1, 1))
+            {
+                TestSession.Field<CheckBox>(frm, "Ck1").Checked = true;
+                TestSession.Field<ComboBox>(frm, "CombSign").SelectedIndex = 0;
+                TestSession.Invoke(frm, "buttonX3_Click");
+            }
+            Assert.Equal(1, Convert.ToInt32(Run("SELECT F_SIGN_FLAG FROM T_SCHEX_STUDENT WHERE F_SCHEX_ID=@x AND F_STU_ID=@s", "@x", ex, "@s", stu)));
+        }
+
+        [Fact]
         public void TeacherSignsInByCard()
         {
             string card, tcard;

@@ -70,7 +70,7 @@ namespace Co_curricular.Tests
         /// What the WeChat stand-in appends to .run/wx-outbox.txt of the checkout that started it: this checkout,
         /// or, when this is a git worktree, its main checkout. Only the text written after creation is read.
         /// </summary>
-        class Outbox
+        internal class Outbox
         {
             readonly Dictionary<string, long> start = new Dictionary<string, long>();
 
