@@ -68,7 +68,7 @@ namespace Co_curricular.Tests
         public void ViewRowsComeWithTheColumnNamesTheProgramReads()
         {
             int stu = DbRows.Student("视图学员");
-            // TeachManage/FrmTeachManage.2.cs:210
+            // TeachManage/FrmTeachManage.CardSign.cs:210
             DataTable t = DbRows.Q("SELECT * FROM  V_STUDENT WHERE F_STU_ID = " + stu + " AND   F_SCH_ID=" + Co_curricular.Varaint.PubVaraint.SchID.ToString());
             Assert.Equal(1, t.Rows.Count);
             Assert.Equal("F_STU_ID", t.Columns[0].ColumnName);
@@ -106,7 +106,7 @@ namespace Co_curricular.Tests
         {
             int stu = DbRows.Student("时间学员");
             int sch = DbRows.Lesson(stu, DateTime.Today.AddDays(3).AddHours(15));
-            // TeachManage/FrmTeachManage.4.cs:375 (CONVERT 102 + ' ' + CONVERT 108)
+            // TeachManage/FrmTeachManage.AttendanceSignIn.cs:375 (CONVERT 102 + ' ' + CONVERT 108)
             Assert.True(TestSession.Db.Update("UPDATE T_SCHEDULE SET F_SIGN_FLAG=1,F_SIGNIN_TIME=CONVERT(VARCHAR(20),GETDATE(),102)+' '+CONVERT(VARCHAR(20),GETDATE(),108) WHERE F_SCH_ID=" + sch, null));
             // TeachManage/FrmEditSchTime.cs:75 (the date kept, the time replaced)
             Assert.True(TestSession.Db.Update("UPDATE T_SCHEDULE SET F_BEGIN_TIME=CONVERT(VARCHAR(10),F_BEGIN_TIME,102)+' 08:30:00',F_END_TIME=CONVERT(VARCHAR(10),F_END_TIME,102)+' 10:00:00' WHERE F_SCH_ID IN(" + sch + ")", null));
@@ -122,7 +122,7 @@ namespace Co_curricular.Tests
         {
             int stu = DbRows.Student("条件学员");
             int sch = DbRows.Lesson(stu, DateTime.Today.AddHours(7));
-            // TeachManage/FrmTeachManage.5.cs:287 (ISNULL)
+            // TeachManage/FrmTeachManage.SignOut.cs:287 (ISNULL)
             Assert.Equal("0", DbRows.V("SELECT ISNULL(F_LEAVE_FLAG,0) AS F_LEAVE_FLAG FROM T_SCHEDULE WHERE F_SCH_ID=" + sch).ToString());
             TestSession.Db.Update("UPDATE T_SCHEDULE SET F_SIGN_FLAG=1,F_SIGNIN_TIME=@t WHERE F_SCH_ID=@id",
                 new[] { new SqlParameter("@t", DateTime.Now.AddMinutes(-50)), new SqlParameter("@id", sch) });
@@ -166,7 +166,7 @@ namespace Co_curricular.Tests
             // TeachManage/FrmWXClass.cs:305 (DELETE without FROM, then dbo.GET_SCH_STUDY_LIST)
             Assert.True(TestSession.Db.Update("DELETE T_SCHEX_STUDENT  WHERE F_SCHEX_ID=" + x + " AND F_STU_ID=" + a + " \r UPDATE T_SCHEDULE_EX SET F_STU_LIST=dbo.GET_SCH_STUDY_LIST(" + x + ") WHERE F_SCHEX_ID=" + x, null));
             Assert.Equal("批量乙", DbRows.V("SELECT F_STU_LIST FROM T_SCHEDULE_EX WHERE F_SCHEX_ID=" + x));
-            // SysSettings/FrmSettings.3.cs:386-427 (UPDATEs joined by NewLine): a failing one fails the batch
+            // SysSettings/FrmSettings.WeChat.cs:386-427 (UPDATEs joined by NewLine): a failing one fails the batch
             Assert.False(TestSession.Db.Update("UPDATE T_SCHEDULE_EX SET F_STU_LIST='x' WHERE F_SCHEX_ID=" + x + Environment.NewLine + "UPDATE T_NO_SUCH_TABLE SET F_X=1", null));
         }
 
@@ -174,7 +174,7 @@ namespace Co_curricular.Tests
         public void AliasAssignmentsInAUnionOfStars()
         {
             string SchID = Co_curricular.Varaint.PubVaraint.SchID;
-            // SysSettings/FrmSettings.2.cs:555 (F_X=expr in the select list)
+            // SysSettings/FrmSettings.DictionariesAccountsWeChatInfo.cs:555 (F_X=expr in the select list)
             DataTable t = DbRows.Q("SELECT F_OPEN_FLAG=1,F_OPEN_TYPE='已开通',* FROM T_DICT_SYS_FUNC WHERE F_SYS_FUNC_ID IN (SELECT F_SYS_FUNC_ID FROM T_SCH_SYS_FUNC WHERE F_SCH_ID=" + SchID + ") UNION  SELECT F_OPEN_FLAG=0,F_OPEN_TYPE='未开通',* FROM T_DICT_SYS_FUNC WHERE F_SYS_FUNC_ID NOT IN (SELECT F_SYS_FUNC_ID FROM T_SCH_SYS_FUNC WHERE F_SCH_ID=" + SchID + ")");
             Assert.Equal(Convert.ToInt32(DbRows.V("SELECT COUNT(*) FROM T_DICT_SYS_FUNC")), t.Rows.Count);
             Assert.Equal("F_OPEN_FLAG", t.Columns[0].ColumnName);

@@ -56,7 +56,7 @@ namespace Co_curricular.Tests
             return new[] { stu, sch };
         }
 
-        /// <summary>The slip as the card sign-in prints it (frmTeachManage.3.cs btnnew_Click).</summary>
+        /// <summary>The slip as the card sign-in prints it (FrmTeachManage.AttendanceList.cs btnnew_Click).</summary>
         static void PrintSlip(int stu, int sch)
         {
             new FrmPaaperPrint(2, null, null, new List<string> { "@F_STU_ID@", "@F_SCH_ID@", "@F_USER_ID@", "@F_SCH_TYPE@" },

@@ -20,7 +20,7 @@ namespace Co_curricular.Tests
 
         private static DataTable E(string sql) { return DbRows.Q(sql); }
 
-        /// <summary>The class hours left, as TeachManage/FrmTeachManage.2.cs:251 reads them.</summary>
+        /// <summary>The class hours left, as TeachManage/FrmTeachManage.CardSign.cs:251 reads them.</summary>
         private static decimal Left(int stu, int subject)
         {
             foreach (DataRow r in E("SELECT F_STU_ID,F_SUBJECT_ID,SUM(F_SUBJECT_COUNT) AS F_SUBJECT_COUNT,MAX(F_SUBJECT_NAME) AS F_SUBJECT_NAME FROM V_STU_CLASS_HOUR WHERE F_STU_ID=" + stu.ToString() + "  GROUP BY F_STU_ID,F_SUBJECT_ID").Rows)
@@ -42,7 +42,7 @@ namespace Co_curricular.Tests
             DbRows.Enrol(stu, 1, 10);
             DateTime day = DateTime.Today.AddDays(1);
             DbRows.Lesson(stu, day.AddHours(9)); DbRows.Lesson(stu, day.AddHours(11)); DbRows.Lesson(stu, day.AddHours(14));
-            // TeachManage/frmTeachManage.3.cs:276-317 and :209-215
+            // TeachManage/FrmTeachManage.AttendanceList.cs:276-317 and :209-215
             string filter = PubVaraint.ReadCampFilter + "and (F_STU_NAME like @%" + name + "%@ )and (F_SIGN_FLAG = 0 )"
                 + "and (F_BEGIN_TIME >= @" + day.ToString("yyyy.MM.dd 00:00:00") + "@   and F_BEGIN_TIME<= @" + day.ToString("yyyy.MM.dd 23:59:59") + "@ ) ";
             string filterstring = "(F_SCHOOL_ID=" + PubVaraint.SchID + ") and (" + filter + ") and (" + PubVaraint.ReadCampFilter + ")";
@@ -54,25 +54,25 @@ namespace Co_curricular.Tests
             Assert.Equal(name, a["F_STU_NAME"]);
             Func<DataRow, string> flag = r => DbRows.V("SELECT F_SIGN_FLAG FROM T_SCHEDULE WHERE F_SCH_ID=" + r[0]).ToString();
 
-            // sign in by hand (TeachManage/FrmTeachManage.4.cs:375, :388): 2 hours taken
+            // sign in by hand (TeachManage/FrmTeachManage.AttendanceSignIn.cs:375, :388): 2 hours taken
             Assert.True(TestSession.Db.Update("UPDATE T_SCHEDULE SET F_SIGN_FLAG=1,F_SIGNIN_TIME=CONVERT(VARCHAR(20),GETDATE(),102)+' '+CONVERT(VARCHAR(20),GETDATE(),108) WHERE F_SCH_ID=" + a[0], null));
             E("EXEC P_SAVE_STUDENT_SIGN " + Cells(a) + ",3");
             Assert.Equal(8m, Left(stu, 1));
-            // the card reader signs the same lesson again (FrmTeachManage.2.cs:651): no second deduction
+            // the card reader signs the same lesson again (FrmTeachManage.CardSign.cs:651): no second deduction
             E("EXEC P_SAVE_STUDENT_SIGN " + a[0] + "," + a[4] + "," + U + "," + stu + "," + a[2] + "," + a[18] + "," + 2);
             Assert.Equal(8m, Left(stu, 1));
-            // sign out (FrmTeachManage.2.cs:697, IDCARD_ID): no hours
+            // sign out (FrmTeachManage.CardSign.cs:697, IDCARD_ID): no hours
             E("EXEC P_SAVE_STUDENT_SIGN_OUT " + a[0] + "," + a[4] + "," + U + "," + stu + "," + a[2] + "," + a[18] + "," + 2);
             Assert.Equal("1", DbRows.V("SELECT F_LEAVE_FLAG FROM V_ALL_SCHEDULE WHERE F_SCH_TYPE=1 AND F_SCH_ID=" + a[0]).ToString());
             Assert.Equal(8m, Left(stu, 1));
-            // cancel the sign-in (FrmTeachManage.4.cs:283, :294): hours back, sign-out gone
+            // cancel the sign-in (FrmTeachManage.AttendanceSignIn.cs:283, :294): hours back, sign-out gone
             Assert.True(TestSession.Db.Update("UPDATE T_SCHEDULE SET F_SIGN_FLAG=0,F_SIGNIN_TIME=NULL,F_STU_SIGN_MODE_ID=NULL WHERE F_SCH_ID=" + a[0], null));
             E("EXEC P_SAVE_STUDENT_UNSIGN " + Cells(a));
             Assert.Equal(10m, Left(stu, 1));
             Assert.Equal("0", flag(a));
             Assert.Equal(DBNull.Value, DbRows.V("SELECT F_LEAVE_FLAG FROM T_SCHEDULE WHERE F_SCH_ID=" + a[0]));
 
-            // leave (frmTeachManage.3.cs:552, :570) and its cancel (FrmTeachManage.4.cs:63, :85)
+            // leave (FrmTeachManage.AttendanceList.cs:552, :570) and its cancel (FrmTeachManage.AttendanceSignIn.cs:63, :85)
             Assert.NotEqual(0, E("EXEC P_SAVE_STUDENT_LEAVECLASS " + Cells(b) + ",3").Rows.Count);
             TestSession.Db.Update("UPDATE T_SCHEDULE SET F_SIGN_FLAG=2 WHERE F_SCH_ID=" + b[0], null);
             Assert.Equal(8m, Left(stu, 1));
@@ -81,7 +81,7 @@ namespace Co_curricular.Tests
             TestSession.Db.Update("UPDATE T_SCHEDULE SET F_SIGN_FLAG=0 WHERE F_SCH_ID=" + b[0], null);
             Assert.Equal(10m, Left(stu, 1));
 
-            // absence (FrmTeachManage.5.cs:452, :465) and its cancel (FrmTeachManage.6.cs:50, :60)
+            // absence (FrmTeachManage.SignOut.cs:452, :465) and its cancel (FrmTeachManage.MakeUp.cs:50, :60)
             TestSession.Db.Update("UPDATE T_SCHEDULE SET F_SIGN_FLAG=3 WHERE F_SCH_ID=" + c[0], null);
             E("EXEC P_SAVE_STUDENT_MISSCLASS " + Cells(c) + ",3");
             Assert.Equal(8m, Left(stu, 1));
@@ -89,7 +89,7 @@ namespace Co_curricular.Tests
             TestSession.Db.Update("UPDATE T_SCHEDULE SET F_SIGN_FLAG=0,F_SIGNIN_TIME=NULL,F_STU_SIGN_MODE_ID=NULL WHERE F_SCH_ID=" + c[0], null);
             E("EXEC P_SAVE_STUDENT_UNMISSCLASS " + Cells(c));
             Assert.Equal(10m, Left(stu, 1));
-            // make-up lesson (FrmTeachManage.6.cs:272, :283): taken once more
+            // make-up lesson (FrmTeachManage.MakeUp.cs:272, :283): taken once more
             TestSession.Db.Update("UPDATE T_SCHEDULE SET F_SIGN_FLAG=1,F_SIGNIN_TIME=CONVERT(VARCHAR(20),GETDATE(),102)+' '+CONVERT(VARCHAR(20),GETDATE(),108),F_MAKEUP_FLAG=1,F_MAKEUP_TIME=GETDATE(),F_MAKEUP_USER='管理员' WHERE F_SCH_ID=" + c[0], null);
             E("EXEC P_SAVE_STUDENT_SIGN " + Cells(c) + ",5");
             Assert.Equal(8m, Left(stu, 1));
@@ -210,7 +210,7 @@ namespace Co_curricular.Tests
             // DataExcelInput/FrmExcelInput.cs:462 (17 args)
             E("EXEC P_SAVE_TEACHER -1,1,1,1,'表师" + t + "','男','T02','1991.01.02','','','','','','2021.09.01','','',''");
             Assert.Equal("0", DbRows.V("SELECT F_MANYCAMP_FLAG FROM T_TEACHER WHERE F_TEACH_NAME='表师" + t + "'").ToString());
-            // FrmMain.cs:1237, TeachManage/FrmTeachManage.2.cs:56
+            // FrmMain.cs:1237, TeachManage/FrmTeachManage.CardSign.cs:56
             DataSet dsr = TestSession.Db.Select("EXEC P_SAVE_TEACHSIGN -1," + id.ToString() + ",'指纹签到','','','',''", null);
             Assert.True(dsr != null && dsr.Tables.Count > 0);
             TestSession.Db.Select(@"EXEC P_SAVE_TEACHSIGN -1," + id + ",'刷卡签到','','','',''", null);
@@ -323,12 +323,12 @@ namespace Co_curricular.Tests
             Assert.Equal("<Report Name='b'/>", DbRows.V("SELECT F_FORMATE FROM T_PRN_PAGE_FORMATE WHERE F_SCH_ID=1 AND F_PRN_TYPE_ID=" + InPrnTypeID));
             Assert.Equal(2, E("SELECT * FROM T_PRN_PAGE_FORMATE WHERE F_PRN_TYPE_ID=" + InPrnTypeID).Rows.Count);
 
-            // SysSettings/FrmSettings.2.cs:410: a new account of the school
+            // SysSettings/FrmSettings.DictionariesAccountsWeChatInfo.cs:410: a new account of the school
             DataTable wx = E("EXEC P_SAVE_WEIXIN -1,'测试号','wxno','appid','appkey',1," + 30);
             Assert.Equal(1, wx.Rows.Count);
             string WeixinID = wx.Rows[0]["F_WX_ID"].ToString();
             Assert.Equal("30", DbRows.V("SELECT F_NOSIGN_TIME FROM T_WX_WEIXIN WHERE F_WX_ID=" + WeixinID).ToString());
-            // SysSettings/FrmSettings.3.cs:200, :260
+            // SysSettings/FrmSettings.WeChat.cs:200, :260
             string menu = E("EXEC P_SAVE_WX_MENU -1," + WeixinID + ",1,'课程','MENU_2_4',2,4,''").Rows[0]["F_WX_MENU_ID"].ToString();
             Assert.Equal("课程", DbRows.V("SELECT F_WX_MENU_NAME FROM T_WX_MENU WHERE F_WX_MENU_KEY='MENU_2_4' AND F_WX_ID=" + WeixinID));
             Assert.Equal(menu, E("EXEC P_SAVE_WX_MENU -1," + WeixinID + ",1,'课表','MENU_2_4',2,4,''").Rows[0]["F_WX_MENU_ID"].ToString());
