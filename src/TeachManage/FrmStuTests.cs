@@ -191,7 +191,7 @@ namespace Co_curricular.TeachManage
                 }
                 try
                 {
-                    edScore.Value = (double)Convert.ToDouble(ds.Tables[0].Rows[0]["F_TESTS_SCORE"].ToString());
+                    edScore.Value = Convert.ToDouble(ds.Tables[0].Rows[0]["F_TESTS_SCORE"].ToString());
                 }
                 catch { }
                 edDesc.Text = ds.Tables[0].Rows[0]["F_TESTS_DESC"].ToString();
