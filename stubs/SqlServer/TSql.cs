@@ -9,14 +9,14 @@ public record Stmt(string Sql, string BackupPath = null, string Database = null)
 
 public static class TSql
 {
-    enum K { Ws, Str, Num, Word, Name, Var, Op, Grp }
+    enum TokenKind { Ws, Str, Num, Word, Name, Var, Op, Grp }
 
-    class Tok
+    class Token
     {
-        public K K; public string S, V; public bool Text; // S: MariaDB text, V: value of a string literal
-        public Tok(K k, string s, string v = null, bool text = false) { K = k; S = s; V = v; Text = text; }
+        public TokenKind Kind; public string S, V; public bool Text; // S: MariaDB text, V: value of a string literal
+        public Token(TokenKind k, string s, string v = null, bool text = false) { Kind = k; S = s; V = v; Text = text; }
         public string U => S.ToUpperInvariant();
-        public bool Is(string w) => (K == K.Word && U == w) || (K == K.Op && S == w);
+        public bool Is(string w) => (Kind == TokenKind.Word && U == w) || (Kind == TokenKind.Op && S == w);
     }
 
     static readonly HashSet<string> Kw = new(StringComparer.OrdinalIgnoreCase) {
@@ -49,16 +49,16 @@ public static class TSql
 
     static string Quote(string v) => "'" + v.Replace("\\", "\\\\").Replace("'", "''") + "'";
 
-    static List<Tok> Lex(string s)
+    static List<Token> Lex(string s)
     {
-        var r = new List<Tok>();
+        var r = new List<Token>();
         char At(int k) => k < s.Length ? s[k] : '\0';
         for (int i = 0, j; i < s.Length; i = j)
         {
             char c = s[i]; j = i + 1;
-            if (char.IsWhiteSpace(c)) { while (char.IsWhiteSpace(At(j))) j++; r.Add(new(K.Ws, s[i..j])); }
-            else if (c == '-' && At(j) == '-') { j = s.IndexOf('\n', i); if (j < 0) j = s.Length; r.Add(new(K.Ws, " ")); }
-            else if (c == '/' && At(j) == '*') { j = s.IndexOf("*/", i + 2); j = j < 0 ? s.Length : j + 2; r.Add(new(K.Ws, " ")); }
+            if (char.IsWhiteSpace(c)) { while (char.IsWhiteSpace(At(j))) j++; r.Add(new(TokenKind.Ws, s[i..j])); }
+            else if (c == '-' && At(j) == '-') { j = s.IndexOf('\n', i); if (j < 0) j = s.Length; r.Add(new(TokenKind.Ws, " ")); }
+            else if (c == '/' && At(j) == '*') { j = s.IndexOf("*/", i + 2); j = j < 0 ? s.Length : j + 2; r.Add(new(TokenKind.Ws, " ")); }
             else if (c == '\'' || ((c == 'N' || c == 'n') && At(j) == '\''))
             {
                 if (c != '\'') j++;
@@ -68,54 +68,54 @@ public static class TSql
                     if (s[j] == '\'') { if (At(j + 1) != '\'') { j++; break; } j++; }
                     sb.Append(s[j++]);
                 }
-                r.Add(new(K.Str, Quote(sb.ToString()), sb.ToString(), true));
+                r.Add(new(TokenKind.Str, Quote(sb.ToString()), sb.ToString(), true));
             }
             else if (c == '[' || c == '"')
             {
                 j = s.IndexOf(c == '[' ? ']' : '"', j); j = j < 0 ? s.Length : j + 1;
                 var n = s[(i + 1)..Math.Max(i + 1, j - 1)];
-                r.Add(new(K.Name, "`" + n.Replace("`", "``") + "`", n));
+                r.Add(new(TokenKind.Name, "`" + n.Replace("`", "``") + "`", n));
             }
-            else if (c == '0' && (At(j) == 'x' || At(j) == 'X')) { j++; while (Uri.IsHexDigit(At(j))) j++; r.Add(new(K.Num, s[i..j])); }
+            else if (c == '0' && (At(j) == 'x' || At(j) == 'X')) { j++; while (Uri.IsHexDigit(At(j))) j++; r.Add(new(TokenKind.Num, s[i..j])); }
             else if (char.IsDigit(c) || (c == '.' && char.IsDigit(At(j))))
             {
                 while (char.IsDigit(At(j)) || At(j) == '.') j++;
                 if ((At(j) == 'e' || At(j) == 'E') && (char.IsDigit(At(j + 1)) || ("+-".Contains(At(j + 1)) && char.IsDigit(At(j + 2)))))
                     for (j += 2; char.IsDigit(At(j)); j++) { }
-                r.Add(new(K.Num, s[i..j]));
+                r.Add(new(TokenKind.Num, s[i..j]));
             }
             else if (char.IsLetter(c) || c == '_' || c == '#' || c == '@')
             {
                 while (char.IsLetterOrDigit(At(j)) || At(j) is '_' or '#' or '@' or '$') j++;
-                r.Add(new(c == '@' ? K.Var : K.Word, s[i..j]));
+                r.Add(new(c == '@' ? TokenKind.Var : TokenKind.Word, s[i..j]));
             }
             else
             {
                 var two = s.Substring(i, Math.Min(2, s.Length - i));
                 if (two is "<=" or ">=" or "<>" or "!=" or "!<" or "!>" or "||") j++;
-                r.Add(new(K.Op, s[i..j]));
+                r.Add(new(TokenKind.Op, s[i..j]));
             }
         }
         // dbo. prefixes go: MariaDB has one namespace per database
         for (int i = 0; i + 1 < r.Count; i++)
-            if ((r[i].K == K.Word || r[i].K == K.Name) && (r[i].V ?? r[i].S).Equals("dbo", StringComparison.OrdinalIgnoreCase) && r[i + 1].Is("."))
+            if ((r[i].Kind == TokenKind.Word || r[i].Kind == TokenKind.Name) && (r[i].V ?? r[i].S).Equals("dbo", StringComparison.OrdinalIgnoreCase) && r[i + 1].Is("."))
                 r.RemoveRange(i--, 2);
         return r;
     }
 
     // T-SQL needs no separator between statements: a new one starts at a top-level statement keyword.
-    static List<(int, int)> Split(List<Tok> t)
+    static List<(int, int)> Split(List<Token> t)
     {
         var r = new List<(int, int)>();
         int start = 0, depth = 0; string first = null, prev = null; bool sel = false;
-        void Add(int a, int b) { if (t.Skip(a).Take(b - a).Any(x => x.K != K.Ws)) r.Add((a, b)); }
+        void Add(int a, int b) { if (t.Skip(a).Take(b - a).Any(x => x.Kind != TokenKind.Ws)) r.Add((a, b)); }
         for (int i = 0; i < t.Count; i++)
         {
             var k = t[i];
             if (k.Is("(")) depth++;
             else if (k.Is(")")) depth--;
             else if (depth == 0 && k.Is(";")) { Add(start, i); start = i + 1; first = prev = null; sel = false; continue; }
-            else if (depth == 0 && k.K == K.Word)
+            else if (depth == 0 && k.Kind == TokenKind.Word)
             {
                 var u = k.U;
                 bool brk = first != null && (u is "UPDATE" or "DELETE" or "INSERT" or "EXEC" or "EXECUTE" or "BACKUP"
@@ -124,26 +124,26 @@ public static class TSql
                 first ??= u;
                 if (u is "SELECT" or "VALUES") sel = true;
             }
-            if (first == null && k.K != K.Ws) first = k.U;
-            if (k.K != K.Ws) prev = k.U;
+            if (first == null && k.Kind != TokenKind.Ws) first = k.U;
+            if (k.Kind != TokenKind.Ws) prev = k.U;
         }
         Add(start, t.Count);
         return r;
     }
 
-    static Stmt Statement(List<Tok> t, Func<string, int> arity)
+    static Stmt Statement(List<Token> t, Func<string, int> arity)
     {
-        var w = t.Where(x => x.K != K.Ws).ToList();
+        var w = t.Where(x => x.Kind != TokenKind.Ws).ToList();
         if (w[0].Is("BACKUP"))
         {
             int d = w.FindIndex(x => x.Is("DISK"));
-            var path = w.Skip(d + 1).FirstOrDefault(x => x.K is K.Str or K.Var) is Tok pt ? (pt.K == K.Var ? pt.S : pt.V) : null; // a literal, or @name of a parameter
+            var path = w.Skip(d + 1).FirstOrDefault(x => x.Kind is TokenKind.Str or TokenKind.Var) is Token pt ? (pt.Kind == TokenKind.Var ? pt.S : pt.V) : null; // a literal, or @name of a parameter
             var db = w.Count > 2 ? w[2].V ?? w[2].S : null;
             return new Stmt(null, path, db);
         }
         if (w[0].Is("SET") && w.Count == 3 && (w[2].Is("ON") || w[2].Is("OFF"))) return null; // SET NOCOUNT ON and the like
         var it = Scope(t, 0, t.Count).Items;
-        var v = it.Where(x => x.K != K.Ws && x.S != "").ToList();
+        var v = it.Where(x => x.Kind != TokenKind.Ws && x.S != "").ToList();
         if (v[0].Is("DELETE") && v.Count > 1 && !v[1].Is("FROM") && !v[1].Is("TOP") && !v.Any(x => x.Is("FROM")))
             v[1].S = "FROM " + v[1].S;
         if (v[0].Is("EXEC") || v[0].Is("EXECUTE")) return new Stmt(Exec(v, arity));
@@ -151,23 +151,23 @@ public static class TSql
     }
 
     // EXEC P_X a, b  ->  CALL P_X(a, b, NULL...) padded to the procedure's parameter count
-    static string Exec(List<Tok> v, Func<string, int> arity)
+    static string Exec(List<Token> v, Func<string, int> arity)
     {
         int i = 1;
-        if (v.Count > 2 && v[1].K == K.Var && v[2].Is("=")) i = 3; // EXEC @rc = P_X
+        if (v.Count > 2 && v[1].Kind == TokenKind.Var && v[2].Is("=")) i = 3; // EXEC @rc = P_X
         var name = new StringBuilder();
-        for (; i < v.Count && (v[i].K is K.Word or K.Name || v[i].Is(".")); i++)
+        for (; i < v.Count && (v[i].Kind is TokenKind.Word or TokenKind.Name || v[i].Is(".")); i++)
         {
             if (name.Length > 0 && !v[i].Is(".") && !v[i - 1].Is(".")) break;
             name.Append(v[i].S);
         }
         var args = new List<string>();
-        var cur = new List<Tok>();
+        var cur = new List<Token>();
         for (; i <= v.Count; i++)
         {
             if (i == v.Count || v[i].Is(","))
             {
-                if (cur.Count > 2 && cur[0].K == K.Var && cur[1].Is("=")) cur.RemoveRange(0, 2); // @name = value
+                if (cur.Count > 2 && cur[0].Kind == TokenKind.Var && cur[1].Is("=")) cur.RemoveRange(0, 2); // @name = value
                 if (cur.Count > 0) args.Add(Join(cur));
                 cur = new();
             }
@@ -177,43 +177,43 @@ public static class TSql
         return $"CALL {name}({string.Join(", ", args)})";
     }
 
-    static string Join(List<Tok> it)
+    static string Join(List<Token> it)
     {
         var sb = new StringBuilder();
-        Tok prev = null;
+        Token prev = null;
         foreach (var x in it)
         {
             if (x.S == "") continue;
-            if (prev != null && prev.K is K.Num or K.Str && x.K is K.Word or K.Name or K.Num) sb.Append(' '); // "=3ORDER BY"
+            if (prev != null && prev.Kind is TokenKind.Num or TokenKind.Str && x.Kind is TokenKind.Word or TokenKind.Name or TokenKind.Num) sb.Append(' '); // "=3ORDER BY"
             sb.Append(x.S); prev = x;
         }
         return sb.ToString();
     }
 
-    record Sc(List<Tok> Items, bool Text);
+    record Sc(List<Token> Items, bool Text);
 
     // Translates tokens [a,b) of one parenthesis level; returns its items and whether it is a text expression.
-    static Sc Scope(List<Tok> t, int a, int b)
+    static Sc Scope(List<Token> t, int a, int b)
     {
-        var it = new List<Tok>();
+        var it = new List<Token>();
         for (int i = a; i < b; i++)
         {
             var k = t[i];
-            if (k.K == K.Var && k.U is "@@IDENTITY") { it.Add(new(K.Grp, "LAST_INSERT_ID()")); continue; }
-            if (k.K == K.Var && k.U is "@@ROWCOUNT") { it.Add(new(K.Grp, "ROW_COUNT()")); continue; }
-            if (!k.Is("(")) { it.Add(new(k.K, k.S, k.V, k.Text)); continue; }
+            if (k.Kind == TokenKind.Var && k.U is "@@IDENTITY") { it.Add(new(TokenKind.Grp, "LAST_INSERT_ID()")); continue; }
+            if (k.Kind == TokenKind.Var && k.U is "@@ROWCOUNT") { it.Add(new(TokenKind.Grp, "ROW_COUNT()")); continue; }
+            if (!k.Is("(")) { it.Add(new(k.Kind, k.S, k.V, k.Text)); continue; }
             int e = i + 1;
             for (int d = 1; e < b; e++) { if (t[e].Is("(")) d++; else if (t[e].Is(")") && --d == 0) break; }
-            int p = it.FindLastIndex(x => x.K != K.Ws);
-            var call = p >= 0 && it[p].K == K.Word ? Call(it[p].S, t, Args(t, i + 1, e)) : null;
+            int p = it.FindLastIndex(x => x.Kind != TokenKind.Ws);
+            var call = p >= 0 && it[p].Kind == TokenKind.Word ? Call(it[p].S, t, Args(t, i + 1, e)) : null;
             if (call != null) { it.RemoveRange(p, it.Count - p); it.Add(call); }
-            else { var s = Scope(t, i + 1, e); it.Add(new(K.Grp, "(" + Join(s.Items) + ")", null, s.Text)); }
+            else { var s = Scope(t, i + 1, e); it.Add(new(TokenKind.Grp, "(" + Join(s.Items) + ")", null, s.Text)); }
             i = e;
         }
-        var v = it.Where(x => x.K != K.Ws).ToList();
+        var v = it.Where(x => x.Kind != TokenKind.Ws).ToList();
         // WITH (NOLOCK) table hints
         for (int i = 1; i + 1 < v.Count; i++)
-            if (v[i].Is("WITH") && v[i + 1].K == K.Grp && v[i + 1].U.Contains("LOCK")) v[i].S = v[i + 1].S = "";
+            if (v[i].Is("WITH") && v[i + 1].Kind == TokenKind.Grp && v[i + 1].U.Contains("LOCK")) v[i].S = v[i + 1].S = "";
         // TOP n -> LIMIT n at the end of this level
         string limit = null;
         int sel = v.FindIndex(x => x.Is("SELECT"));
@@ -230,30 +230,30 @@ public static class TSql
         }
         for (int i = 0; i < v.Count; i++) if (v[i].Is("SELECT")) SelectList(v, i + 1);
         bool text = Concat(v);
-        if (limit != null) it.Add(new(K.Ws, " LIMIT " + limit));
+        if (limit != null) it.Add(new(TokenKind.Ws, " LIMIT " + limit));
         return new Sc(it, text);
     }
 
     // A select list: "alias = expr" becomes "expr AS alias"; a bare * after other items becomes table.*
-    static void SelectList(List<Tok> v, int i)
+    static void SelectList(List<Token> v, int i)
     {
         if (i < v.Count && (v[i].Is("DISTINCT") || v[i].Is("ALL"))) i++;
         int end = i;
-        while (end < v.Count && !(v[end].K == K.Word && ListEnd.Contains(v[end].S))) end++;
+        while (end < v.Count && !(v[end].Kind == TokenKind.Word && ListEnd.Contains(v[end].S))) end++;
         string table = null;
         if (end < v.Count && v[end].Is("FROM") && end + 1 < v.Count)
         {
             int f = end + 1;
             table = v[f].S;
             if (f + 1 < v.Count && v[f + 1].Is("AS")) f++;
-            if (f + 1 < v.Count && v[f + 1].K is K.Word or K.Name && !Kw.Contains(v[f + 1].S)) table = v[f + 1].S;
+            if (f + 1 < v.Count && v[f + 1].Kind is TokenKind.Word or TokenKind.Name && !Kw.Contains(v[f + 1].S)) table = v[f + 1].S;
         }
         for (int s = i, n = 0; s < end; n++)
         {
             int e = s;
             while (e < end && !v[e].Is(",")) e++;
             var seg = v.GetRange(s, e - s).Where(x => x.S != "").ToList();
-            if (seg.Count > 2 && (seg[0].K == K.Name || (seg[0].K == K.Word && !Kw.Contains(seg[0].S))) && seg[1].Is("="))
+            if (seg.Count > 2 && (seg[0].Kind == TokenKind.Name || (seg[0].Kind == TokenKind.Word && !Kw.Contains(seg[0].S))) && seg[1].Is("="))
             {
                 var alias = seg[0].S;
                 seg[0].S = seg[1].S = "";
@@ -265,12 +265,12 @@ public static class TSql
     }
 
     // "+" next to text (a literal or a text-valued call) joins strings: the whole chain of "+" becomes "||".
-    static bool Concat(List<Tok> v)
+    static bool Concat(List<Token> v)
     {
-        var chain = new List<Tok>();
+        var chain = new List<Token>();
         bool txt = false, broken = false;
         int operands = 0;
-        bool IsOperand(Tok x) => x.K is K.Str or K.Num or K.Name or K.Var or K.Grp || (x.K == K.Word && !Kw.Contains(x.S)) || x.Is(".");
+        bool IsOperand(Token x) => x.Kind is TokenKind.Str or TokenKind.Num or TokenKind.Name or TokenKind.Var or TokenKind.Grp || (x.Kind == TokenKind.Word && !Kw.Contains(x.S)) || x.Is(".");
         void Flush() { if (txt) foreach (var c in chain) c.S = "||"; chain.Clear(); }
         var w = v.Where(x => x.S != "").ToList();
         for (int p = 0; p < w.Count; p++)
@@ -290,7 +290,7 @@ public static class TSql
         return single;
     }
 
-    static List<(int, int)> Args(List<Tok> t, int a, int b)
+    static List<(int, int)> Args(List<Token> t, int a, int b)
     {
         var r = new List<(int, int)>();
         int s = a, d = 0;
@@ -305,14 +305,14 @@ public static class TSql
     }
 
     // Function calls MariaDB names or shapes differently; null = leave the call as it is.
-    static Tok Call(string name, List<Tok> t, List<(int a, int b)> args)
+    static Token Call(string name, List<Token> t, List<(int a, int b)> args)
     {
         var fn = name.ToUpperInvariant();
         string A(int i) => Join(Scope(t, args[i].a, args[i].b).Items);
         bool Tx(int i) => Scope(t, args[i].a, args[i].b).Text;
         string All() => string.Join(",", args.Select((_, i) => A(i)));
-        string Word(int i) => t.Skip(args[i].a).Take(args[i].b - args[i].a).FirstOrDefault(x => x.K != K.Ws)?.U ?? "";
-        Tok G(string s, bool text = false) => new(K.Grp, s, null, text);
+        string Word(int i) => t.Skip(args[i].a).Take(args[i].b - args[i].a).FirstOrDefault(x => x.Kind != TokenKind.Ws)?.U ?? "";
+        Token G(string s, bool text = false) => new(TokenKind.Grp, s, null, text);
         int n = args.Count;
         switch (fn)
         {
@@ -383,10 +383,10 @@ public static class TSql
 
     static bool IsChar(string ty) => ty is "VARCHAR" or "NVARCHAR" or "CHAR" or "NCHAR" or "TEXT" or "NTEXT" or "SYSNAME";
 
-    static (string, int, int) TypeOf(List<Tok> t, int a, int b)
+    static (string, int, int) TypeOf(List<Token> t, int a, int b)
     {
-        var w = t.Skip(a).Take(b - a).Where(x => x.K != K.Ws).ToList();
-        var nums = w.Where(x => x.K == K.Num).Select(x => int.TryParse(x.S, out var v) ? v : 0).ToList();
+        var w = t.Skip(a).Take(b - a).Where(x => x.Kind != TokenKind.Ws).ToList();
+        var nums = w.Where(x => x.Kind == TokenKind.Num).Select(x => int.TryParse(x.S, out var v) ? v : 0).ToList();
         return (w.Count > 0 ? w[0].U.Trim('`') : "", nums.Count > 0 ? nums[0] : 0, nums.Count > 1 ? nums[1] : 0);
     }
 
