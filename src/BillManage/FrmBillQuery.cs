@@ -279,7 +279,7 @@ namespace Co_curricular.BillManage
             }
         }
 
-        private void X1PostalCode_BeforeCellPaint(object sender, DevComponents.DotNetBar.Controls.BeforeCellPaintEventArgs e)
+        private void ChargeTypeColumn_BeforeCellPaint(object sender, DevComponents.DotNetBar.Controls.BeforeCellPaintEventArgs e)
         {
             DataGridViewLabelXColumn d = sender as DataGridViewLabelXColumn;
             if (d != null)
@@ -298,7 +298,7 @@ namespace Co_curricular.BillManage
 
 
         }
-        private void X2PostalCode_BeforeCellPaint(object sender, DevComponents.DotNetBar.Controls.BeforeCellPaintEventArgs e)
+        private void OweStateColumn_BeforeCellPaint(object sender, DevComponents.DotNetBar.Controls.BeforeCellPaintEventArgs e)
         {
             DataGridViewLabelXColumn d = sender as DataGridViewLabelXColumn;
             if (d != null)
@@ -326,12 +326,12 @@ namespace Co_curricular.BillManage
             DataGridViewLabelXColumn d = Dbview.Columns[5] as DataGridViewLabelXColumn;
             if (d != null)
             {
-                d.BeforeCellPaint += new EventHandler<DevComponents.DotNetBar.Controls.BeforeCellPaintEventArgs>(X1PostalCode_BeforeCellPaint);
+                d.BeforeCellPaint += new EventHandler<DevComponents.DotNetBar.Controls.BeforeCellPaintEventArgs>(ChargeTypeColumn_BeforeCellPaint);
             }
             DataGridViewLabelXColumn d2 = Dbview.Columns[6] as DataGridViewLabelXColumn;
             if (d2 != null)
             {
-                d2.BeforeCellPaint += new EventHandler<DevComponents.DotNetBar.Controls.BeforeCellPaintEventArgs>(X2PostalCode_BeforeCellPaint);
+                d2.BeforeCellPaint += new EventHandler<DevComponents.DotNetBar.Controls.BeforeCellPaintEventArgs>(OweStateColumn_BeforeCellPaint);
             }
 
             eddate1.Text = System.DateTime.Now.ToString();

@@ -206,75 +206,75 @@ namespace Co_curricular.Student
             }
         }
 
-        void X1PostalCode_BeforeCellPaint(object sender, DevComponents.DotNetBar.Controls.BeforeCellPaintEventArgs e)
+        void WeixinBindColumn_BeforeCellPaint(object sender, DevComponents.DotNetBar.Controls.BeforeCellPaintEventArgs e)
         {
-            DevComponents.DotNetBar.Controls.DataGridViewLabelXColumn X1PostalCode = sender as DevComponents.DotNetBar.Controls.DataGridViewLabelXColumn;
+            DevComponents.DotNetBar.Controls.DataGridViewLabelXColumn column = sender as DevComponents.DotNetBar.Controls.DataGridViewLabelXColumn;
 
-            if (X1PostalCode != null)
+            if (column != null)
             {
-                if(X1PostalCode.Text=="未绑定")
+                if(column.Text=="未绑定")
                 {
-                    X1PostalCode.Image = imageList2.Images[0];
-                    X1PostalCode.Text = "<font color=\"black\">未绑定</font>";
+                    column.Image = imageList2.Images[0];
+                    column.Text = "<font color=\"black\">未绑定</font>";
                 }
-                else if (X1PostalCode.Text == "已绑定")
+                else if (column.Text == "已绑定")
                 {
-                    X1PostalCode.Image = imageList2.Images[1];
-                    X1PostalCode.Text = "<font color=\"green\">已绑定</font>";
+                    column.Image = imageList2.Images[1];
+                    column.Text = "<font color=\"green\">已绑定</font>";
                 }
             }
         }
-        void X2PostalCode_BeforeCellPaint(object sender, DevComponents.DotNetBar.Controls.BeforeCellPaintEventArgs e)
+        void FingerprintColumn_BeforeCellPaint(object sender, DevComponents.DotNetBar.Controls.BeforeCellPaintEventArgs e)
         {
-            DevComponents.DotNetBar.Controls.DataGridViewLabelXColumn X2PostalCode = sender as DevComponents.DotNetBar.Controls.DataGridViewLabelXColumn;
+            DevComponents.DotNetBar.Controls.DataGridViewLabelXColumn column = sender as DevComponents.DotNetBar.Controls.DataGridViewLabelXColumn;
 
-            if (X2PostalCode != null)
+            if (column != null)
             {
-                if (X2PostalCode.Text == "未采集")
+                if (column.Text == "未采集")
                 {
-                    X2PostalCode.Image = imageList2.Images[0];
-                    X2PostalCode.Text = "<font color=\"black\">未采集</font>";
+                    column.Image = imageList2.Images[0];
+                    column.Text = "<font color=\"black\">未采集</font>";
                 }
-                else if (X2PostalCode.Text == "已采集")
+                else if (column.Text == "已采集")
                 {
-                    X2PostalCode.Image = imageList2.Images[1];
-                    X2PostalCode.Text = "<font color=\"green\">已采集</font>";
+                    column.Image = imageList2.Images[1];
+                    column.Text = "<font color=\"green\">已采集</font>";
                 }
             }
         }
-        void X3PostalCode_BeforeCellPaint(object sender, DevComponents.DotNetBar.Controls.BeforeCellPaintEventArgs e)
+        void StudentStateColumn_BeforeCellPaint(object sender, DevComponents.DotNetBar.Controls.BeforeCellPaintEventArgs e)
         {
-            DevComponents.DotNetBar.Controls.DataGridViewLabelXColumn X2PostalCode = sender as DevComponents.DotNetBar.Controls.DataGridViewLabelXColumn;
+            DevComponents.DotNetBar.Controls.DataGridViewLabelXColumn column = sender as DevComponents.DotNetBar.Controls.DataGridViewLabelXColumn;
 
-            if (X2PostalCode != null)
+            if (column != null)
             {
-                if (X2PostalCode.Text == "流失")
+                if (column.Text == "流失")
                 {
-                    X2PostalCode.Image = imageList2.Images[0];
-                    X2PostalCode.Text = "<font color=\"black\">流失</font>";
+                    column.Image = imageList2.Images[0];
+                    column.Text = "<font color=\"black\">流失</font>";
                 }
-                else if (X2PostalCode.Text == "正常")
+                else if (column.Text == "正常")
                 {
-                    X2PostalCode.Image = imageList2.Images[1];
-                    X2PostalCode.Text = "<font color=\"green\">正常</font>";
+                    column.Image = imageList2.Images[1];
+                    column.Text = "<font color=\"green\">正常</font>";
                 }
             }
         }
-        void X4PostalCode_BeforeCellPaint(object sender, DevComponents.DotNetBar.Controls.BeforeCellPaintEventArgs e)
+        void FaceColumn_BeforeCellPaint(object sender, DevComponents.DotNetBar.Controls.BeforeCellPaintEventArgs e)
         {
-            DevComponents.DotNetBar.Controls.DataGridViewLabelXColumn X2PostalCode = sender as DevComponents.DotNetBar.Controls.DataGridViewLabelXColumn;
+            DevComponents.DotNetBar.Controls.DataGridViewLabelXColumn column = sender as DevComponents.DotNetBar.Controls.DataGridViewLabelXColumn;
 
-            if (X2PostalCode != null)
+            if (column != null)
             {
-                if (X2PostalCode.Text == "未注册")
+                if (column.Text == "未注册")
                 {
-                    X2PostalCode.Image = imageList2.Images[0];
-                    X2PostalCode.Text = "<font color=\"black\">未注册</font>";
+                    column.Image = imageList2.Images[0];
+                    column.Text = "<font color=\"black\">未注册</font>";
                 }
-                else if (X2PostalCode.Text == "已注册")
+                else if (column.Text == "已注册")
                 {
-                    X2PostalCode.Image = imageList2.Images[1];
-                    X2PostalCode.Text = "<font color=\"green\">已注册</font>";
+                    column.Image = imageList2.Images[1];
+                    column.Text = "<font color=\"green\">已注册</font>";
                 }
             }
         }
@@ -401,22 +401,22 @@ namespace Co_curricular.Student
             DevComponents.DotNetBar.Controls.DataGridViewLabelXColumn Column14C = Dbview.Columns[9] as DevComponents.DotNetBar.Controls.DataGridViewLabelXColumn;
             if (Column14C != null)
             {
-                Column14C.BeforeCellPaint += X1PostalCode_BeforeCellPaint;
+                Column14C.BeforeCellPaint += WeixinBindColumn_BeforeCellPaint;
             }
             DevComponents.DotNetBar.Controls.DataGridViewLabelXColumn Column14X = Dbview.Columns[10] as DevComponents.DotNetBar.Controls.DataGridViewLabelXColumn;
             if (Column14X != null)
             {
-                Column14X.BeforeCellPaint += X2PostalCode_BeforeCellPaint;
+                Column14X.BeforeCellPaint += FingerprintColumn_BeforeCellPaint;
             }
             DevComponents.DotNetBar.Controls.DataGridViewLabelXColumn Column14Y = Dbview.Columns[11] as DevComponents.DotNetBar.Controls.DataGridViewLabelXColumn;
             if (Column14Y != null)
             {
-                Column14Y.BeforeCellPaint += X3PostalCode_BeforeCellPaint;
+                Column14Y.BeforeCellPaint += StudentStateColumn_BeforeCellPaint;
             }
             DevComponents.DotNetBar.Controls.DataGridViewLabelXColumn Column14Z = Dbview.Columns[12] as DevComponents.DotNetBar.Controls.DataGridViewLabelXColumn;
             if (Column14Z != null)
             {
-                Column14Z.BeforeCellPaint += X4PostalCode_BeforeCellPaint;
+                Column14Z.BeforeCellPaint += FaceColumn_BeforeCellPaint;
             }
 
             eddate1.Text = System.DateTime.Now.ToString();

@@ -119,17 +119,17 @@ namespace Co_curricular.SysSettings
             }
         }
 
-        private void X3PostalCode_BeforeCellPaint(object sender, BeforeCellPaintEventArgs e)
+        private void EnabledColumn_BeforeCellPaint(object sender, BeforeCellPaintEventArgs e)
         {
             PaintFlag(sender, "启用", "停用");
         }
 
-        private void X4PostalCode_BeforeCellPaint(object sender, BeforeCellPaintEventArgs e)
+        private void AdminColumn_BeforeCellPaint(object sender, BeforeCellPaintEventArgs e)
         {
             PaintFlag(sender, "是", "否");
         }
 
-        private void X5PostalCode_BeforeCellPaint(object sender, BeforeCellPaintEventArgs e)
+        private void WeixinBindColumn_BeforeCellPaint(object sender, BeforeCellPaintEventArgs e)
         {
             PaintFlag(sender, "已绑定", "未绑定");
         }

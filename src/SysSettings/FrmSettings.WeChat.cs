@@ -262,7 +262,7 @@ namespace Co_curricular.SysSettings
             }
             GetWxTemplate();
         }
-        private void X1PostalCode_BeforeCellPaint(object sender, BeforeCellPaintEventArgs e)
+        private void OpenStateColumn_BeforeCellPaint(object sender, BeforeCellPaintEventArgs e)
         {
             DataGridViewLabelXColumn c = sender as DataGridViewLabelXColumn;
             if (c != null)
@@ -291,24 +291,24 @@ namespace Co_curricular.SysSettings
             DataGridViewLabelXColumn c = dsWxtemplate.Columns[2] as DataGridViewLabelXColumn;
             if (c != null)
                 c.BeforeCellPaint +=
-                    new EventHandler<BeforeCellPaintEventArgs>(X1PostalCode_BeforeCellPaint);
+                    new EventHandler<BeforeCellPaintEventArgs>(OpenStateColumn_BeforeCellPaint);
 
             DataGridViewLabelXColumn dvc = dsviewsysfunc.Columns[2] as DataGridViewLabelXColumn;
             if (dvc != null)
                 dvc.BeforeCellPaint +=
-                    new EventHandler<BeforeCellPaintEventArgs>(X1PostalCode_BeforeCellPaint);
+                    new EventHandler<BeforeCellPaintEventArgs>(OpenStateColumn_BeforeCellPaint);
             DataGridViewLabelXColumn dvuc = userdsview.Columns[5] as DataGridViewLabelXColumn;
             if (dvuc != null)
                 dvuc.BeforeCellPaint +=
-                    new EventHandler<BeforeCellPaintEventArgs>(X3PostalCode_BeforeCellPaint);
+                    new EventHandler<BeforeCellPaintEventArgs>(EnabledColumn_BeforeCellPaint);
             DataGridViewLabelXColumn dvuc2 = userdsview.Columns[6] as DataGridViewLabelXColumn;
             if (dvuc2 != null)
                 dvuc2.BeforeCellPaint +=
-                    new EventHandler<BeforeCellPaintEventArgs>(X4PostalCode_BeforeCellPaint);
+                    new EventHandler<BeforeCellPaintEventArgs>(AdminColumn_BeforeCellPaint);
             DataGridViewLabelXColumn dvuc3 = userdsview.Columns[7] as DataGridViewLabelXColumn;
             if (dvuc3 != null)
                 dvuc3.BeforeCellPaint +=
-                    new EventHandler<BeforeCellPaintEventArgs>(X5PostalCode_BeforeCellPaint);
+                    new EventHandler<BeforeCellPaintEventArgs>(WeixinBindColumn_BeforeCellPaint);
         }
 
         private void buttonX62_Click(object sender, EventArgs e)

@@ -108,7 +108,7 @@ namespace Co_curricular.TeachManage
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void X1PostalCode_BeforeCellPaint(object sender, BeforeCellPaintEventArgs e)
+        private void SignStateColumn_BeforeCellPaint(object sender, BeforeCellPaintEventArgs e)
         {
             var column = sender as DataGridViewLabelXColumn;
             if (column != null)
@@ -140,7 +140,7 @@ namespace Co_curricular.TeachManage
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void X2PostalCode_BeforeCellPaint(object sender, BeforeCellPaintEventArgs e)
+        private void SignOutStateColumn_BeforeCellPaint(object sender, BeforeCellPaintEventArgs e)
         {
             var column = sender as DataGridViewLabelXColumn;
             if (column != null)
@@ -162,7 +162,7 @@ namespace Co_curricular.TeachManage
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void X3PostalCode_BeforeCellPaint(object sender, BeforeCellPaintEventArgs e)
+        private void MakeUpColumn_BeforeCellPaint(object sender, BeforeCellPaintEventArgs e)
         {
             var column = sender as DataGridViewLabelXColumn;
             if (column != null)
@@ -189,27 +189,27 @@ namespace Co_curricular.TeachManage
             Dbview.AutoGenerateColumns = false;
             dataGridViewX1.AutoGenerateColumns = false;
             Dsview1.AutoGenerateColumns = false;
-            var TestPostalCode = Dbview2.Columns[15] as DataGridViewLabelXColumn;
-            var X2PostalCode = Dbview2.Columns[16] as DataGridViewLabelXColumn;
-            var X3PostalCode = Dbview2.Columns[17] as DataGridViewLabelXColumn;
+            var signColumn = Dbview2.Columns[15] as DataGridViewLabelXColumn;
+            var signOutColumn = Dbview2.Columns[16] as DataGridViewLabelXColumn;
+            var makeUpColumn = Dbview2.Columns[17] as DataGridViewLabelXColumn;
             if (PubVaraint.Prn_CardSign_Flag == 2)
             {
                 CkAutoPrn.Checked = true;
             }
-            if (TestPostalCode != null)
+            if (signColumn != null)
             {
-                TestPostalCode.BeforeCellPaint +=
-                    new EventHandler<BeforeCellPaintEventArgs>(X1PostalCode_BeforeCellPaint);
+                signColumn.BeforeCellPaint +=
+                    new EventHandler<BeforeCellPaintEventArgs>(SignStateColumn_BeforeCellPaint);
             }
-            if (X2PostalCode != null)
+            if (signOutColumn != null)
             {
-                X2PostalCode.BeforeCellPaint +=
-                    new EventHandler<BeforeCellPaintEventArgs>(X2PostalCode_BeforeCellPaint);
+                signOutColumn.BeforeCellPaint +=
+                    new EventHandler<BeforeCellPaintEventArgs>(SignOutStateColumn_BeforeCellPaint);
             }
-            if (X3PostalCode != null)
+            if (makeUpColumn != null)
             {
-                X3PostalCode.BeforeCellPaint +=
-                    new EventHandler<BeforeCellPaintEventArgs>(X3PostalCode_BeforeCellPaint);
+                makeUpColumn.BeforeCellPaint +=
+                    new EventHandler<BeforeCellPaintEventArgs>(MakeUpColumn_BeforeCellPaint);
             }
             if (PubVaraint.StuSignOutType == 1)//是否开启学员签到后自动签离功能：0 否 1 是
             {
