@@ -392,23 +392,23 @@ namespace Co_curricular.TeachManage
             }
             if (edname1.Text != "")
             {
-                strSql = strSql + "and (F_STU_NAME like @%" + edname1.Text + "%@ )";
+                strSql = strSql + "and (F_STU_NAME like @%" + SafeLikeText(edname1.Text) + "%@ )";
             }
             if (edno.Text != "")
             {
-                strSql = strSql + "and (F_STU_NO like @%" + edno.Text + "%@ )";
+                strSql = strSql + "and (F_STU_NO like @%" + SafeLikeText(edno.Text) + "%@ )";
             }
             if (edsex.Text != "")
             {
-                strSql = strSql + "and (F_STU_SEX = @" + edsex.Text + "@ )";
+                strSql = strSql + "and (F_STU_SEX = @" + SafeLikeText(edsex.Text) + "@ )";
             }
             if (edcardno1.Text != "")
             {
-                strSql = strSql + "and (F_STU_CARDNO like @%" + edcardno1.Text + "%@ )";
+                strSql = strSql + "and (F_STU_CARDNO like @%" + SafeLikeText(edcardno1.Text) + "%@ )";
             }
             if (edtelno.Text != "")
             {
-                strSql = strSql + "and (F_STU_TELNO like @%" + edtelno.Text + "%@ )";
+                strSql = strSql + "and (F_STU_TELNO like @%" + SafeLikeText(edtelno.Text) + "%@ )";
             }
 
             if (chboxdate1.Checked)

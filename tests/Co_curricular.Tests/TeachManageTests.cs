@@ -84,6 +84,10 @@ namespace Co_curricular.Tests
                 TestSession.Invoke(frm, "buttonX42_Click");
                 Assert.Equal(1, TestSession.Field<DataGridView>(frm, "Dsview1").Rows.Count);
                 Assert.Equal("共1条数据", TestSession.Field<Label>(frm, "lbrecordcount1").Text);
+                // a quote typed after the name still finds the student
+                TestSession.Field<TextBox>(frm, "edname1").Text = "学员" + seq + "'";
+                TestSession.Invoke(frm, "buttonX42_Click");
+                Assert.Equal(1, TestSession.Field<DataGridView>(frm, "Dsview1").Rows.Count);
             }
         }
 
